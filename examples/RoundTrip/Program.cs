@@ -1,0 +1,7 @@
+// Placeholder until the serializer builds.
+class Program
+{
+    static void Main()
+    {
+    }
+}

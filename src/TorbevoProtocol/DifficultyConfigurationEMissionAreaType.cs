@@ -1,0 +1,21 @@
+using ProtoBuf;
+
+namespace TorbevoProtocol
+{
+	[ProtoContract]
+	public class DifficultyConfigurationEMissionAreaType : IExtensible
+	{
+		[ProtoMember(1)]
+		public ProbabilityValueEMissionAreaType[] probabilityValue;
+
+		[ProtoMember(2)]
+		public int difficultyLevel;
+
+		private IExtension extensionObject;
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

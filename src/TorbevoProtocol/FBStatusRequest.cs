@@ -1,0 +1,21 @@
+using ProtoBuf;
+
+namespace TorbevoProtocol
+{
+	[ProtoContract]
+	public class FBStatusRequest : IExtensible
+	{
+		[ProtoMember(1)]
+		public string accessToken;
+
+		[ProtoMember(2)]
+		public ESocialNetwork socialNetwork = ESocialNetwork.ESN_FACEBOOK;
+
+		private IExtension extensionObject;
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using ProtoBuf;
+
+namespace TorbevoProtocol
+{
+	[ProtoContract]
+	public class InventorySlotCostsMapping : IExtensible
+	{
+		[ProtoMember(1)]
+		public InventorySlotCostsMapping.Entry[] entries;
+
+		[ProtoMember(2)]
+		public long version;
+
+		[ProtoContract]
+		public class Entry : IExtensible
+		{
+			[ProtoMember(1)]
+			public uint purchaseIndex;
+
+			[ProtoMember(2)]
+			public Resources costs;
+
+			[ProtoMember(3)]
+			public uint amount;
+
+			private IExtension extensionObject;
+
+			IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+			{
+				return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+			}
+		}
+
+		private IExtension extensionObject;
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using ProtoBuf;
+
+namespace TorbevoProtocol
+{
+	[ProtoContract]
+	public class ObjectiveFreeCaptivesContent : IExtensible
+	{
+		[ProtoMember(1)]
+		public int MaximumCasualties;
+
+		[ProtoMember(10)]
+		public ObjectiveBaseContent ObjectiveBaseContent;
+
+		private IExtension extensionObject;
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

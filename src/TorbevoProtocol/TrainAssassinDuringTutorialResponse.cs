@@ -1,0 +1,15 @@
+using ProtoBuf;
+
+namespace TorbevoProtocol
+{
+	[ProtoContract]
+	public class TrainAssassinDuringTutorialResponse : IExtensible
+	{
+		private IExtension extensionObject;
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}
