@@ -18,7 +18,7 @@ public sealed partial class WelbeVex : TypeModel
         if(obj.GetType() != expected) TypeModel.ThrowUnexpectedSubtype(expected, obj.GetType());
         
         if(obj.Active) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(obj.Active, dest);
         }
         // A position of exactly 0 is skipped and reads back as 0, so round-trips keep the value;
@@ -36,7 +36,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.WriteSingle(obj.PositionZ, dest);
         }
         if(obj.UniqueId != 0) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.UniqueId, dest);
         }
         // Unknown fields captured on read are written back last, so data from newer senders

@@ -14,7 +14,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 		// the default on its own; this keeps the message empty when nothing is set.
 		if (fieldValue != default(TorbevoProtocol.ETutorialCategory))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// The wire numbers are fixed by this table, not by the enum's own values, and 3 and 4
 			// are not used; a new enum member needs a case here and in the reader, or writing it
 			// throws.
@@ -225,7 +225,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 		{
 			// Field 1 shares its number table with the finished request; the two tables must
 			// change together.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (fieldValue)
 			{
 				case TorbevoProtocol.ETutorialCategory.None:
@@ -285,7 +285,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 		// sign-extends them.
 		if (counter != default(int))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(counter, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
@@ -453,14 +453,14 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 		var senderDuration = message.senderDuration;
 		if (senderDuration != default(int))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(senderDuration, writer);
 		}
 		var wasRewardGiven = message.wasRewardGiven;
 		// Only true is written; false is the default and is left out.
 		if (wasRewardGiven)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteBoolean(wasRewardGiven, writer);
 		}
 		var createdMissionId = message.createdMissionId;

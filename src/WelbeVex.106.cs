@@ -262,7 +262,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Null is passed so each element is a fresh Entry. Elements are never
                             // merged into existing array items.
-                            global::TorbevoProtocol.StoryMissionRewardMapping.Entry arg2 = ReadEntry(null, source);
+                            global::TorbevoProtocol.StoryMissionRewardMapping.Entry arg2 = ReadEntry((global::TorbevoProtocol.StoryMissionRewardMapping.Entry)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             arg.Add(arg2);
                         }
@@ -420,7 +420,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         {
                             ProtoBuf.Meta.BasicList arg = basicList;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::TorbevoProtocol.StoryMissionRewardMapping.Entry.RankEntry arg2 = ReadRankEntry(null, source);
+                            global::TorbevoProtocol.StoryMissionRewardMapping.Entry.RankEntry arg2 = ReadRankEntry((global::TorbevoProtocol.StoryMissionRewardMapping.Entry.RankEntry)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             arg.Add(arg2);
                         }
@@ -468,7 +468,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         {
                             ProtoBuf.Meta.BasicList arg3 = basicList2;
                             ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::TorbevoProtocol.StoryMissionRewardMapping.Entry.RankEntry arg4 = ReadRankEntry(null, source);
+                            global::TorbevoProtocol.StoryMissionRewardMapping.Entry.RankEntry arg4 = ReadRankEntry((global::TorbevoProtocol.StoryMissionRewardMapping.Entry.RankEntry)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token2, source);
                             arg3.Add(arg4);
                         }
@@ -744,7 +744,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     case global::TorbevoProtocol.ESpawnPointKind.Assassin:
                         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::TorbevoProtocol.ESpawnPointKind.Patrol:
+                    case global::TorbevoProtocol.ESpawnPointKind.ESPK_Garden:
                         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
                     case global::TorbevoProtocol.ESpawnPointKind.TriggeredAssassin:

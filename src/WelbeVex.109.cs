@@ -106,7 +106,7 @@ public sealed partial class WelbeVex : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(b);
 					// Each element is read into a fresh object; passing null makes ReadCategory
 					// create and register it.
-					list.Add(ReadCategory(null, b));
+					list.Add(ReadCategory((Tutorial.Category)null, b));
 					ProtoReader.EndSubItem(token, b);
 				}
 				while (b.TryReadFieldHeader(num));
@@ -398,7 +398,7 @@ public sealed partial class WelbeVex : TypeModel
 				do
 				{
 					SubItemToken token = ProtoReader.StartSubItem(b);
-					list.Add(ReadEntry(null, b));
+					list.Add(ReadEntry((TutorialCategoryMapping.Entry)null, b));
 					ProtoReader.EndSubItem(token, b);
 				}
 				while (b.TryReadFieldHeader(num));

@@ -89,7 +89,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
             // field at whatever the target object already holds, which is the default only for a
             // freshly created object.
             if (value != default(long)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
             }
         }
@@ -103,7 +103,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         {
             int value = obj.favoriteCount;
             if (value != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 // Negative Int32 values are sign-extended to 64 bits on the wire, so each one
                 // costs ten bytes.
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
@@ -112,7 +112,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         {
             int value = obj.retweetCount;
             if (value != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -350,14 +350,14 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
             // has no field 4 on the wire and relies on the reader's default.
             int value = obj.start;
             if (value != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
         {
             int value = obj.end;
             if (value != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -588,14 +588,14 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         {
             int value = obj.cost;
             if (value != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
         {
             int value = obj.unlockLevel;
             if (value != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -681,7 +681,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         {
             int value = obj.tierId;
             if (value != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -691,7 +691,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
             // it reads back as whatever skillClass a new instance starts with. If that start value
             // is not 1, a 1 does not round-trip.
             if (value != (global::TorbevoProtocol.AssassinSkillInTraining.SkillClass)1) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 // Only the values 1, 2 and 3 can be written. Anything else, including 0, reaches
                 // the default branch and throws, after the field header has already been emitted.
                 switch (value) {
@@ -858,7 +858,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         {
             int value = obj.tierId;
             if (value != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -867,7 +867,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
             // A skill class of 1 is not written; one outside 1 to 3 throws after its field header
             // has been written.
             if (value != (global::TorbevoProtocol.AssassinSkillInTraining.SkillClass)1) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 switch (value) {
                     case (global::TorbevoProtocol.AssassinSkillInTraining.SkillClass)1: {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);

@@ -48,6 +48,38 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         return instance;
     }
     /// <summary>
+    /// Reads a message that has no known fields, as ReadVerifyAppResponse does: every field is kept
+    /// as extension data, and an empty message still yields an object.
+    /// </summary>
+    static T ReadExtensionDataOnly<T>(T instance, ProtoReader reader) where T : class, IExtensible, new()
+    {
+        while (reader.ReadFieldHeader() > 0)
+        {
+            if (instance == null)
+            {
+                instance = new T();
+                ProtoReader.NoteObject(instance, reader);
+            }
+            reader.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            instance = new T();
+            ProtoReader.NoteObject(instance, reader);
+        }
+        return instance;
+    }
+    /// <summary>
+    /// Writes a message that has no known fields: only the exact type is accepted, and only the
+    /// extension data kept from an earlier read goes out.
+    /// </summary>
+    static void WriteExtensionDataOnly<T>(T instance, ProtoWriter writer) where T : class, IExtensible
+    {
+        if (instance.GetType() != typeof(T))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(T), instance.GetType());
+        ProtoWriter.AppendExtensionData(instance, writer);
+    }
+    /// <summary>
     /// Fields are written in ascending field number order. Null or empty strings are omitted, so on
     /// reading they come back with the class default rather than an empty string.
     /// </summary>
@@ -622,7 +654,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Each entry is read into a fresh object, passing null, so entries never
                         // share state with each other or with earlier ones.
-                        list.Add(ReadEntry(null, reader));
+                        list.Add(ReadEntry((global::TorbevoProtocol.XpPerLevelTable.Entry)null, reader));
                         ProtoReader.EndSubItem(token, reader);
                     } while (reader.TryReadFieldHeader(field));
                     var previous = entries; int previousLength = previous == null ? 0 : previous.Length;

@@ -11,7 +11,7 @@ public sealed partial class WelbeVex : TypeModel
     /// the full type names in alphabetical order, so adding or removing a type shifts every later
     /// key. Keys must then be rebuilt together with this switch, never edited by hand.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // Each named case casts value to its record type before reading. A non-null value of
         // another type throws InvalidCastException here. A null value passes the cast and goes to

@@ -33,7 +33,7 @@ public sealed partial class WelbeVex : TypeModel
 			// the output. The header byte is 0x08 (field 1 shifted left 3, wire type 0). So code 5
 			// encodes as 08 05, and code 534 as 08 96 04, because values above 127 need a second
 			// varint byte (534 = 4 * 128 + 22, giving 0x96 then 0x04).
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Only the codes with a case here can be sent: 1, 3-17, 19, 20, 22-60, 62-68, 85-141,
 			// 300, 301, 314-398, 400-507, 519-537, 540 and 550-566. Any other value goes to the
 			// default branch, including 2, 18, 21, 61, 69-84, 142-299, 302-313, 399, 508-518, 538,
@@ -1124,7 +1124,7 @@ public sealed partial class WelbeVex : TypeModel
 			// The header byte is 0x10 (field 2 shifted left 3, wire type 0), so a set flag always
 			// encodes as 10 01. Fields go out in ascending field-number order, field 1 before
 			// field 2, with extension data last.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(isClientTrusted, dest);
 		}
 		else

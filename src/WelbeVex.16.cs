@@ -239,7 +239,7 @@ int field1 = reader.FieldNumber;
 do {
 SubItemToken token1 = ProtoReader.StartSubItem(reader);
 // Each element starts from a fresh instance, so one element's values never leak into another.
-TorbevoProtocol.DailyRewardBuyBackMapping.Entry item1 = ReadEntry(null, reader);
+TorbevoProtocol.DailyRewardBuyBackMapping.Entry item1 = ReadEntry((TorbevoProtocol.DailyRewardBuyBackMapping.Entry)null, reader);
 ProtoReader.EndSubItem(token1, reader);
 list1.Add(item1);
 } while(reader.TryReadFieldHeader(field1));

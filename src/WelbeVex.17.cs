@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// fields holding their default value and writes unknown fields last. Each Read method merges the
 /// fields into an existing object, or creates one if none is given.
 /// </summary>
-public sealed class WelbeVex : ProtoBuf.Meta.TypeModel {
+public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Writes the fields of one WeightedLoot to dest in field-number order 1 to 8, then any kept
 	/// unknown fields.

@@ -99,11 +99,11 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.WriteSingle(obj.upDiffExp, dest);
         }
         if(obj.levelOffsetMax1 != 1) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.levelOffsetMax1, dest);
         }
         if(obj.levelOffsetMax2 != 2) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.levelOffsetMax2, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);

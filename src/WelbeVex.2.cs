@@ -17,7 +17,7 @@ public sealed partial class WelbeVex : TypeModel
 		{
 			// The header is written before the enum value is checked, so an unknown kind throws
 			// after the header is already in the output.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			int counterValue = (int)counterType;
 			if (IsKnownCounterType(counterValue))
 			{
@@ -31,7 +31,7 @@ public sealed partial class WelbeVex : TypeModel
 		long goal = a.goal;
 		if (goal != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt64(goal, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);

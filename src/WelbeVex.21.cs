@@ -15,7 +15,7 @@ public sealed partial class WelbeVex : TypeModel
 		// The field header goes out before the value is checked, so an unknown value fails after
 		// the header is already written. Callers should treat a thrown writer as unusable rather
 		// than retry on it.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.ECustomLootTemplateType.CUSTOM_LOOT_TEMPLATE_TYPE_FIXED:
@@ -56,7 +56,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEDirtyFlag(global::TorbevoProtocol.EDirtyFlag value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EDirtyFlag.EDIRTY_FLAG_BASIC:
@@ -109,7 +109,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEDurationType(global::TorbevoProtocol.EDurationType value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EDurationType.DURATION_TYPE_LONG:
@@ -151,7 +151,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEEffectSpawnerSoundType(global::TorbevoProtocol.EEffectSpawnerSoundType value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EEffectSpawnerSoundType.eEffectSpawnerSoundType_OnSpawn:
@@ -205,7 +205,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEEra(global::TorbevoProtocol.EEra value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EEra.ERA_Unknow:
@@ -277,7 +277,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEEventChallengeStatus(global::TorbevoProtocol.EEventChallengeStatus value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EEventChallengeStatus.EVENT_CHALLENGE_STATUS_BATTLING:
@@ -325,7 +325,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEEventType(global::TorbevoProtocol.EEventType value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EEventType.EVENT_TYPE_NONE:
@@ -420,7 +420,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEExclusiveContentType(global::TorbevoProtocol.EExclusiveContentType value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EExclusiveContentType.EXCLUSIVECONTENTTYPE_DEACTIVATED:
@@ -454,7 +454,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEFadeMode(global::TorbevoProtocol.EFadeMode value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EFadeMode.EFADE_CATCH:
@@ -500,7 +500,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEFBStatus(global::TorbevoProtocol.EFBStatus value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EFBStatus.EFB_Denied:
@@ -541,7 +541,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEFeature(global::TorbevoProtocol.EFeature value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EFeature.EFEATURE_INVALID:
@@ -605,7 +605,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEForeignAssassinType(global::TorbevoProtocol.EForeignAssassinType value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EForeignAssassinType.EForeignAssassinType_Auto:
@@ -651,7 +651,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEFormationIterationDirection(global::TorbevoProtocol.EFormationIterationDirection value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EFormationIterationDirection.EFormationIterationDirection_Forward:
@@ -691,7 +691,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEFormationIterationType(global::TorbevoProtocol.EFormationIterationType value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EFormationIterationType.EFormationIterationType_BigToSmall:
@@ -731,7 +731,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEFriendType(global::TorbevoProtocol.EFriendType value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EFriendType.FRIENDTYPE_TEMP:
@@ -771,7 +771,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEGlobalMissionParameter(global::TorbevoProtocol.EGlobalMissionParameter value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EGlobalMissionParameter.EGlobalMissionParameter_Regular:
@@ -806,7 +806,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEHotspot(global::TorbevoProtocol.EHotspot value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EHotspot.EHotspot_Invalid:
@@ -903,7 +903,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEHotspotParameter(global::TorbevoProtocol.EHotspotParameter value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case global::TorbevoProtocol.EHotspotParameter.EHotspotParameter_Invalid:

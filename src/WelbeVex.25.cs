@@ -654,7 +654,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Each entry is read into a new object (null target). Entries never merge with
 					// one another or with existing ones.
-					global::TorbevoProtocol.EntitlementInventory.Entry item = ReadEntry(null, reader);
+					global::TorbevoProtocol.EntitlementInventory.Entry item = ReadEntry((global::TorbevoProtocol.EntitlementInventory.Entry)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					basicList2.Add(item);
 				}

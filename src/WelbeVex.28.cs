@@ -20,7 +20,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
             // The field header is written before the value is checked. If the switch below throws,
             // this header is already in dest with no value after it, so the caller must discard
             // the whole output rather than send it.
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(category)
             {
                 case TorbevoProtocol.ErrorCategory.InternalCode:
@@ -134,7 +134,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
             TorbevoProtocol.ErrorCode code = obj.code;
             // The code is written after the category, which keeps field numbers in ascending order
             // on the wire. If the category has already thrown, this line is never reached.
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch(code)
             {
                 case TorbevoProtocol.ErrorCode.TimeOut:

@@ -5,7 +5,7 @@ using TorbevoProtocol;
 /// Serializer for ErrorCategory over protobuf-net's TypeModel. The write and read methods form a
 /// pair and must be kept in step.
 /// </summary>
-public sealed class WelbeVex : global::ProtoBuf.Meta.TypeModel
+public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 {
   /// <summary>
   /// Writes one ErrorCategory as field 1. Valid values round-trip unchanged through

@@ -13,7 +13,7 @@ public sealed partial class WelbeVex : TypeModel
 		// The field header is written before the switch, so it is already in the stream when the
 		// default branch throws for an unlisted value. A caller that catches that exception is
 		// left with a header that has no value after it and should treat the output as unusable.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// The numbers are grouped by range. 0 to 3 are general outcomes, 1000 to 1020 are
 		// processing faults, 3000 is auth, 4000 and up are game rules, 5000 and up are game-state
 		// faults, 6000 and up are connection, 7000 and up are login conflicts, 8000 and up are

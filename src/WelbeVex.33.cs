@@ -15,7 +15,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         // value zero cannot be told apart from "not set".
         if(tmpvar_type != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // The wire numbers 0 to 10 are fixed per member and do not depend on the enum's own
             // numeric values. Reordering or renumbering EEventType keeps the wire format as long
             // as this switch and the one in ReadEvent stay paired. A new member needs a case here
@@ -76,14 +76,14 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         // as a varint it takes 10 bytes.
         if(tmpvar_startTimeUTC != default(long))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmpvar_startTimeUTC, dest);
         }
 
         long tmpvar_endTimeUTC = obj.endTimeUTC;
         if(tmpvar_endTimeUTC != default(long))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmpvar_endTimeUTC, dest);
         }
 
@@ -760,7 +760,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         // 10-byte varint.
         if(tmpvar_score != default(long))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmpvar_score, dest);
         }
 
@@ -786,7 +786,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         // 0x05. A negative position is sign-extended and takes 10 bytes.
         if(tmpvar_leaderboardPosition != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmpvar_leaderboardPosition, dest);
         }
 

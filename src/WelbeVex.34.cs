@@ -81,4 +81,57 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         }
         return value;
     }
+
+    /// <summary>
+    /// Writes a ChallengeEvent as fields 1 to 8, the mirror of ReadChallengeEvent. Fields at their
+    /// default (null, 0) are left out, and the enums accept only defined members, as the reader
+    /// does.
+    /// </summary>
+    private static void WriteChallengeEvent(global::TorbevoProtocol.EventsProgress.ChallengeEvent value, global::ProtoBuf.ProtoWriter writer)
+    {
+        if (value.GetType() != typeof(global::TorbevoProtocol.EventsProgress.ChallengeEvent)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.EventsProgress.ChallengeEvent), value.GetType());
+        }
+        if (value.challengeId != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(value.challengeId, writer);
+        }
+        if (value.startCounterValue != 0) {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(value.startCounterValue, writer);
+        }
+        if (value.challengeCounter != 0) {
+            if (!Enum.IsDefined(typeof(global::TorbevoProtocol.ECounterType), value.challengeCounter)) {
+                ProtoWriter.ThrowEnumException(writer, value.challengeCounter);
+            }
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32((int)value.challengeCounter, writer);
+        }
+        if (value.status != 0) {
+            if (!Enum.IsDefined(typeof(global::TorbevoProtocol.EEventChallengeStatus), value.status)) {
+                ProtoWriter.ThrowEnumException(writer, value.status);
+            }
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32((int)value.status, writer);
+        }
+        if (value.timesToComplete != 0) {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(value.timesToComplete, writer);
+        }
+        if (value.rewardScore != 0) {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(value.rewardScore, writer);
+        }
+        if (value.rewardLoot != null) {
+            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(value.rewardLoot, writer);
+            WriteMissionGoalLoot(value.rewardLoot, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        if (value.challengeIndex != 0) {
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(value.challengeIndex, writer);
+        }
+        ProtoWriter.AppendExtensionData(value, writer);
+    }
 }

@@ -440,7 +440,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 					do
 					{
 						ProtoBuf.SubItemToken __token = ProtoBuf.ProtoReader.StartSubItem(source);
-						TorbevoProtocol.ForgeMapping.CostData.Entry __item = ReadEntry(null, source);
+						TorbevoProtocol.ForgeMapping.CostData.Entry __item = ReadEntry((TorbevoProtocol.ForgeMapping.CostData.Entry)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(__token, source);
 						__tmp.Add(__item);
 					}

@@ -72,7 +72,7 @@ continue;
             if(value.rank is {} __val1
  && __val1 != 0) // always a member
             {
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__val1, writer);
             }
             
@@ -138,7 +138,7 @@ continue;
             if(value.rank is {} __val0
  && __val0 != 0) // always a member
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__val0, writer);
             }
             
@@ -251,35 +251,35 @@ continue;
             if(value.alreadyHandledToday is {} __val1
  && __val1) // always a member
             {
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(__val1, writer);
             }
             
             if(value.missedDays is {} __val2
  && __val2 != 0) // always a member
             {
-                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__val2, writer);
             }
             
             if(value.firstMissedDay is {} __val3
  && __val3 != 0) // always a member
             {
-                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__val3, writer);
             }
             
             if(value.currentDay is {} __val4
  && __val4 != 0) // always a member
             {
-                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__val4, writer);
             }
             
             if(value.maxDay is {} __val5
  && __val5 != 0) // always a member
             {
-                ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__val5, writer);
             }
             
@@ -288,7 +288,7 @@ continue;
             if(value.nextDayTimeStamp is {} __val6
  && __val6 != 0) // always a member
             {
-                ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt64(__val6, writer);
             }
         }
@@ -377,7 +377,7 @@ continue;
             if(value.type is {} __val0
  && __val0 != global::TorbevoProtocol.EForeignAssassinType.Hireling) // always a member
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 switch (__val0)
                 {
                     // This case cannot be reached from the guard above, since Hireling is filtered

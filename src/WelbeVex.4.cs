@@ -709,7 +709,7 @@ public sealed partial class WelbeVex : TypeModel
                 do
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    global::TorbevoProtocol.AdColonyRewardMapping.RankEntry item = ReadRankEntry(null, source);
+                    global::TorbevoProtocol.AdColonyRewardMapping.RankEntry item = ReadRankEntry((global::TorbevoProtocol.AdColonyRewardMapping.RankEntry)null, source);
                     ProtoReader.EndSubItem(token, source);
                     buffer.Add(item);
                 }while(source.TryReadFieldHeader(field));

@@ -8,7 +8,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         // absent field 1 as that default.
         if (value != default(global::TorbevoProtocol.EGlobalMissionParameter))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             var tmp = value;
 
 
@@ -30,7 +30,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         // field 2 as K_ET_String. Changing this default breaks how older data is read.
         if (value2 != TorbevoProtocol.ParameterType.K_ET_String)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             var tmp2 = value2;
 
 

@@ -26,7 +26,7 @@ public sealed partial class WelbeVex : TypeModel
             // the type's default only when a fresh object is read into.
             if (fieldValue != 40u)
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -34,7 +34,7 @@ public sealed partial class WelbeVex : TypeModel
             uint fieldValue = value.initalMaxEnergy;
             if (fieldValue != 40u)
             {
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -42,7 +42,7 @@ public sealed partial class WelbeVex : TypeModel
             int fieldValue = value.energyIncrementStep;
             if (fieldValue != 1)
             {
-                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(fieldValue, dest);
             }
         }
@@ -50,7 +50,7 @@ public sealed partial class WelbeVex : TypeModel
             int fieldValue = value.missionEnergyCost;
             if (fieldValue != 8)
             {
-                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(fieldValue, dest);
             }
         }
@@ -58,7 +58,7 @@ public sealed partial class WelbeVex : TypeModel
             ulong fieldValue = value.timeIncrementStepInSeconds;
             if (fieldValue != 120ul)
             {
-                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(fieldValue, dest);
             }
         }
@@ -66,7 +66,7 @@ public sealed partial class WelbeVex : TypeModel
             int fieldValue = value.minimumAllowedEnergy;
             if (fieldValue != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(fieldValue, dest);
             }
         }
@@ -86,7 +86,7 @@ public sealed partial class WelbeVex : TypeModel
             // a reader that treats a missing field as false would invert the setting.
             if (fieldValue != true)
             {
-                ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(fieldValue, dest);
             }
         }
@@ -197,7 +197,7 @@ public sealed partial class WelbeVex : TypeModel
             // back as DILAPIDATED by whatever sets the field's initial value.
             if (fieldValue != TorbevoProtocol.Quality.EQuality.DILAPIDATED)
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // The wire numbers are mapped explicitly, one case per member, so renumbering the
                 // C# enum does not change the encoding; any member not listed here throws instead
                 // of writing an undefined number.
@@ -314,7 +314,7 @@ public sealed partial class WelbeVex : TypeModel
             uint fieldValue = value.missionLevel;
             if (fieldValue != 0u)
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -322,7 +322,7 @@ public sealed partial class WelbeVex : TypeModel
             uint fieldValue = value.powRecommendation;
             if (fieldValue != 0u)
             {
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -525,7 +525,7 @@ public sealed partial class WelbeVex : TypeModel
             // extension data.
             if (fieldValue != false)
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(fieldValue, dest);
             }
         }
@@ -639,7 +639,7 @@ public sealed partial class WelbeVex : TypeModel
                 do
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    TorbevoProtocol.HeroicRankMapping.Entry newFieldValue = ReadEntry(null, source);
+                    TorbevoProtocol.HeroicRankMapping.Entry newFieldValue = ReadEntry((TorbevoProtocol.HeroicRankMapping.Entry)null, source);
                     ProtoReader.EndSubItem(token, source);
                     lst.Add(newFieldValue);
                 } while (source.TryReadFieldHeader(__fieldNumber));
@@ -680,7 +680,7 @@ public sealed partial class WelbeVex : TypeModel
             int fieldValue = value.rankIdx;
             if (fieldValue != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(fieldValue, dest);
             }
         }
@@ -690,7 +690,7 @@ public sealed partial class WelbeVex : TypeModel
             int fieldValue = value.randomMissionsScalingLevelLower;
             if (fieldValue != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(fieldValue, dest);
             }
         }
@@ -698,7 +698,7 @@ public sealed partial class WelbeVex : TypeModel
             int fieldValue = value.randomMissionsScalingLevelUpper;
             if (fieldValue != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(fieldValue, dest);
             }
         }
@@ -747,7 +747,7 @@ public sealed partial class WelbeVex : TypeModel
             int fieldValue = value.requiredLockPicks;
             if (fieldValue != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(fieldValue, dest);
             }
         }

@@ -126,7 +126,7 @@ public sealed partial class WelbeVex : TypeModel
         // unchanged.
         if (tmp0 != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
         }
         global::TorbevoProtocol.EHotspotParameter num = instance.name;
@@ -135,7 +135,7 @@ public sealed partial class WelbeVex : TypeModel
         // round trips change the value.
         if (num != (global::TorbevoProtocol.EHotspotParameter)9)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch (num)
             {
                 case (global::TorbevoProtocol.EHotspotParameter)9:
@@ -363,7 +363,7 @@ public sealed partial class WelbeVex : TypeModel
         // category unchanged.
         if (num != (global::TorbevoProtocol.EObjectCategory)0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch (num)
             {
                 case (global::TorbevoProtocol.EObjectCategory)0:
@@ -414,7 +414,7 @@ public sealed partial class WelbeVex : TypeModel
                 global::TorbevoProtocol.EObjectSubCategory num3 = tmp1[i];
                 // Every subcategory is written with its own header in unpacked form; the reader
                 // accepts both this and the packed form.
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 switch (num3)
                 {
                     case (global::TorbevoProtocol.EObjectSubCategory)1:
@@ -571,7 +571,7 @@ public sealed partial class WelbeVex : TypeModel
                             // Packed form: varints are read until the block length is used up, so
                             // an empty block adds nothing.
                             SubItemToken token = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 BasicList list = tmp3;
                                 int subCategoryValue = source.ReadInt32();
@@ -656,7 +656,7 @@ public sealed partial class WelbeVex : TypeModel
         // direction.
         if (tmp0 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
         }
         global::TorbevoProtocol.InventoryElement[] tmp1 = instance.elements;
@@ -780,7 +780,7 @@ public sealed partial class WelbeVex : TypeModel
         // Category 1 is the default and is not written; 0 is not a valid value and throws.
         if (tmp7 != (global::TorbevoProtocol.EInventoryElementCategory)1)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch (tmp7)
             {
                 case (global::TorbevoProtocol.EInventoryElementCategory)1:
@@ -819,7 +819,7 @@ public sealed partial class WelbeVex : TypeModel
         // Quality 1 is the default and is omitted; only 1 to 5 are accepted.
         if (tmp6 != (global::TorbevoProtocol.Quality.EQuality)1)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch (tmp6)
             {
                 case (global::TorbevoProtocol.Quality.EQuality)1:
@@ -884,7 +884,7 @@ public sealed partial class WelbeVex : TypeModel
         // prior value.
         if (tmp2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp2, dest);
         }
         string tmp1 = instance.templateName;
@@ -899,7 +899,7 @@ public sealed partial class WelbeVex : TypeModel
         int tmp0 = instance.stackSize;
         if (tmp0 != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
         }
         string tmp9 = instance.debugRollCode;
@@ -915,7 +915,7 @@ public sealed partial class WelbeVex : TypeModel
         // Only true is written; false is the default and produces no bytes.
         if (tmp10)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(tmp10, dest);
         }
         string tmp11 = instance.technicalName;

@@ -67,7 +67,7 @@ public sealed partial class WelbeVex : TypeModel {
             // A zero slice difference is not written at all. An object with every value at zero
             // serializes to no bytes apart from any extension data.
             if (tmp != default(int)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -264,7 +264,7 @@ public sealed partial class WelbeVex : TypeModel {
             // 7 and keeps its own default. The wire numbers below do not follow the member order:
             // 0, 1, 2, then 4, 8, 16, 32. An unlisted value throws rather than writing an
             // arbitrary number.
-            if ((tmp) != default(TorbevoProtocol.EEra)) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            if ((tmp) != default(TorbevoProtocol.EEra)) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             switch (tmp) {
             case TorbevoProtocol.EEra.WEST: ProtoWriter.WriteInt32(0, dest); break;
             case TorbevoProtocol.EEra.TARTARIA: ProtoWriter.WriteInt32(1, dest); break;
@@ -280,7 +280,7 @@ public sealed partial class WelbeVex : TypeModel {
             var tmp = obj.mood;
             // Mood follows the same rule: it is skipped at the enum's zero value, and any member
             // not listed here throws.
-            if ((tmp) != default(TorbevoProtocol.EMood)) { ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            if ((tmp) != default(TorbevoProtocol.EMood)) { ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             switch (tmp) {
             case TorbevoProtocol.EMood.NONE: ProtoWriter.WriteInt32(0, dest); break;
             case TorbevoProtocol.EMood.NATURE: ProtoWriter.WriteInt32(1, dest); break;
@@ -299,7 +299,7 @@ public sealed partial class WelbeVex : TypeModel {
             // The wire numbers are not in member order here. GERMANY writes 7 and ARMENIA writes
             // 8, while SIBERIA through TURKEY write 9 to 14. A member added in between must get
             // its own unused number. Region is also omitted when it holds the enum's zero value.
-            if ((tmp) != default(TorbevoProtocol.ERegion)) { ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            if ((tmp) != default(TorbevoProtocol.ERegion)) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             switch (tmp) {
             case TorbevoProtocol.ERegion.FRANCE: ProtoWriter.WriteInt32(0, dest); break;
             case TorbevoProtocol.ERegion.ENGLAND: ProtoWriter.WriteInt32(1, dest); break;
@@ -331,7 +331,7 @@ public sealed partial class WelbeVex : TypeModel {
                         // Each key gets its own header and is not packed. Zeros are written too,
                         // so a zero key keeps its position. For example, {5, 0, 7} becomes three
                         // field-11 entries.
-                        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                         ProtoWriter.WriteInt32(tmp2, dest);
                     }
                 }
@@ -344,7 +344,7 @@ public sealed partial class WelbeVex : TypeModel {
                     int i = 0, len = tmp.Length;
                     for (; i < len; ++i) {
                         int tmp2 = tmp[i];
-                        ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                         ProtoWriter.WriteInt32(tmp2, dest);
                     }
                 }
@@ -357,7 +357,7 @@ public sealed partial class WelbeVex : TypeModel {
                     int i = 0, len = tmp.Length;
                     for (; i < len; ++i) {
                         int tmp2 = tmp[i];
-                        ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                         ProtoWriter.WriteInt32(tmp2, dest);
                     }
                 }

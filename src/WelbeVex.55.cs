@@ -208,7 +208,7 @@ public sealed partial class WelbeVex : TypeModel
 		// default value.
 		if (type != EMysteryBoxType.Random)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Wire numbers start at 1, not 0, so they are not the enum's own values; changing this
 			// table breaks every stored or peer message that uses it.
 			switch (type)
@@ -240,13 +240,13 @@ public sealed partial class WelbeVex : TypeModel
 		uint minAmount = instance.minAmount;
 		if (minAmount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(minAmount, dest);
 		}
 		uint maxAmount = instance.maxAmount;
 		if (maxAmount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(maxAmount, dest);
 		}
 		// Extension data is written last, after all known fields.
@@ -429,7 +429,7 @@ public sealed partial class WelbeVex : TypeModel
 		{
 			for (int i = 0; i < itemCategories.Length; i++)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				switch (itemCategories[i])
 				{
 				case Item.EItemCategory.Treasure:
@@ -485,7 +485,7 @@ public sealed partial class WelbeVex : TypeModel
 		{
 			for (int j = 0; j < resourceTypes.Length; j++)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				switch (resourceTypes[j])
 				{
 				case EResourceType.Drobulius:
@@ -519,7 +519,7 @@ public sealed partial class WelbeVex : TypeModel
 		{
 			for (int k = 0; k < moduleTypes.Length; k++)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				switch (moduleTypes[k])
 				{
 				// Module types are written from 0, matching the numbers ReadModuleTemplate accepts
@@ -574,7 +574,7 @@ public sealed partial class WelbeVex : TypeModel
 		{
 			for (int l = 0; l < blueprintTypes.Length; l++)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				switch (blueprintTypes[l])
 				{
 				case EBlueprintType.Shield:
@@ -609,7 +609,7 @@ public sealed partial class WelbeVex : TypeModel
 		{
 			for (int m = 0; m < mysteryBoxTypes.Length; m++)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				switch (mysteryBoxTypes[m])
 				{
 				// Same mapping as WriteMysteryBoxTemplate field 1; both tables must stay in step.
@@ -642,7 +642,7 @@ public sealed partial class WelbeVex : TypeModel
 		{
 			for (int n = 0; n < customLootTemplateTypes.Length; n++)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				switch (customLootTemplateTypes[n])
 				{
 				// Only one custom template kind is defined; any other value throws.

@@ -275,10 +275,10 @@ public sealed partial class WelbeVex : TypeModel
 		default:
 			ProtoWriter.ThrowEnumException(writer, emailPriority);
 			break;
-		case TorbevoProtocol.EMailPriority.Normal:
+		case TorbevoProtocol.EMailPriority.EMP_Normal:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case TorbevoProtocol.EMailPriority.Important:
+		case TorbevoProtocol.EMailPriority.EMP_Mid:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
 		case TorbevoProtocol.EMailPriority.Urgent:

@@ -96,7 +96,7 @@ public sealed partial class WelbeVex : TypeModel
     // though the switch maps it.
     if(type != TorbevoProtocol.EMailTemplateType.Empty)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // This table must stay in step with the one in ReadMailTemplate. The numbers written are
       // wire values and have a gap: 1 to 25, then 101 to 110. A new member needs the same number
       // on both sides.
@@ -253,14 +253,14 @@ public sealed partial class WelbeVex : TypeModel
     // new object.
     if(fullInventory)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(fullInventory, dest);
     }
     TorbevoProtocol.EMailPriority priority = instance.priority;
     // Disabled maps to wire 0 but is never emitted here, since it is the skipped default.
     if(priority != TorbevoProtocol.EMailPriority.Disabled)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       TorbevoProtocol.EMailPriority enumValue = priority;
       switch (enumValue)
       {
@@ -651,13 +651,13 @@ public sealed partial class WelbeVex : TypeModel
     int level = instance.level;
     if(level != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(level, dest);
     }
     int maxFriends = instance.maxFriends;
     if(maxFriends != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(maxFriends, dest);
     }
     ProtoWriter.AppendExtensionData((IExtensible) instance, dest);

@@ -19,7 +19,7 @@ public sealed partial class WelbeVex : TypeModel
         // zero back. Any nonzero value outside 1 to 7 throws instead of being written as an
         // arbitrary number.
         if ((val = obj.Type) != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch ((int) val) {
                 case 0:
                     ProtoWriter.WriteInt32(0, writer);
@@ -52,7 +52,7 @@ public sealed partial class WelbeVex : TypeModel
         }
         // A false flag is skipped as the default, so only true ever goes on the wire.
         if ((uint) (num = obj.DoNotRenderOnMiniMap ? 1 : 0) != 0U) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(num != 0, writer);
         }
         MissionBaseContent missionBaseContent;
@@ -139,7 +139,7 @@ public sealed partial class WelbeVex : TypeModel
         EAreaSize val;
         // A zero AreaSize is the default and is omitted. Values other than 1 to 3 throw.
         if ((val = obj.AreaSize) != 0) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             switch ((int) val) {
                 case 0:
                     ProtoWriter.WriteInt32(0, writer);
@@ -217,7 +217,7 @@ public sealed partial class WelbeVex : TypeModel
         // A zero Target is omitted as the default. Negative values are still written, and a plain
         // int64 varint uses 10 bytes for them.
         if ((num1 = obj.Target) != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num1, writer);
         }
         float num2;
@@ -333,17 +333,17 @@ public sealed partial class WelbeVex : TypeModel
         if (obj.GetType() != typeof (MissionBaseContent)) TypeModel.ThrowUnexpectedSubtype(typeof (MissionBaseContent), obj.GetType());
         long num1;
         if ((num1 = obj.ActivateAtId) != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num1, writer);
         }
         long num2;
         if ((num2 = obj.RemoveAtId) != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num2, writer);
         }
         EMapIconType val;
         if ((val = obj.MapIcon) != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // The accepted MapIcon values are 0 to 9, 11, 12 and 15 to 24. The values 10, 13 and
             // 14 throw, just like out-of-range values. This list must match the reader's check.
             switch ((int) val) {
@@ -420,12 +420,12 @@ public sealed partial class WelbeVex : TypeModel
         }
         int num3;
         if ((uint) (num3 = obj.ClampMapIconOnBorder ? 1 : 0) != 0U) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(num3 != 0, writer);
         }
         long num4;
         if ((num4 = obj.ID) != 0L) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num4, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible) obj, writer);

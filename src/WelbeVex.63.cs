@@ -582,7 +582,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
                             missionKind = global::TorbevoProtocol.EMissionKind.Illegal;
                             break;
                         case 3:
-                            missionKind = global::TorbevoProtocol.EMissionKind.Story;
+                            missionKind = global::TorbevoProtocol.EMissionKind.Share;
                             break;
                         case 4:
                             missionKind = global::TorbevoProtocol.EMissionKind.TutorialMisc;

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 using TorbevoProtocol;
-using TorbevoProtocol.MissionDesignTimeContent;
+using static TorbevoProtocol.MissionDesignTimeContent;
 using ProtoBuf.Meta;
 
 public sealed partial class WelbeVex : TypeModel 
@@ -192,7 +192,7 @@ public sealed partial class WelbeVex : TypeModel
 			// reached from here, because the guard already filters that value out.
 			if(var_IterationType != EFormationIterationType.Unit)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				switch (var_IterationType)
 				{
 					case EFormationIterationType.Unit:
@@ -214,7 +214,7 @@ public sealed partial class WelbeVex : TypeModel
 			// stable and be added on both the write side and the read side.
 			if(var_Type != EPatrolType.Column)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				switch (var_Type)
 				{
 					case EPatrolType.Column:
@@ -254,7 +254,7 @@ public sealed partial class WelbeVex : TypeModel
 		Boolean val_FixedLeaderSlot = obj.FixedLeaderSlot;
 		if (val_FixedLeaderSlot)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(val_FixedLeaderSlot, dest);
 		}
 		float var_Radius = obj.Radius;
@@ -269,7 +269,7 @@ public sealed partial class WelbeVex : TypeModel
 			{
 				// Field numbers jump from 4 to 9 and then 10. The gaps must not be reused for new
 				// meanings, or older data would be misread.
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				switch (var_IterationDirection)
 				{
 					case EFormationIterationDirection.Naturally:
@@ -578,7 +578,7 @@ public sealed partial class WelbeVex : TypeModel
 	/// </summary>
 	private static void WriteEBool(MissionGameLogicModContent.EBool obj, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (obj)
 		{
 			case MissionGameLogicModContent.EBool.False:
@@ -629,7 +629,7 @@ public sealed partial class WelbeVex : TypeModel
 		{
 			if(var_KillTokenKill != MissionGameLogicModContent.EBool.Null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				switch (var_KillTokenKill)
 				{
 					case MissionGameLogicModContent.EBool.False:
@@ -708,7 +708,7 @@ public sealed partial class WelbeVex : TypeModel
 		{
 			if(var_SetHealthPercentage != MissionGameLogicModContent.EBool.Null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				switch (var_SetHealthPercentage)
 				{
 					case MissionGameLogicModContent.EBool.False:
@@ -731,7 +731,7 @@ public sealed partial class WelbeVex : TypeModel
 		// are written as ten-byte varints, because they go through WriteInt32.
 		if(val_Percentage != (Int32)0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val_Percentage, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);

@@ -1,6 +1,6 @@
 using System;
 using TorbevoProtocol;
-using TorbevoProtocol.MissionGoals;
+using static TorbevoProtocol.MissionGoals;
 using ProtoBuf;
 using ProtoBuf.Meta;
 #pragma warning disable CS0612, CS0618

@@ -19,7 +19,7 @@ public sealed partial class WelbeVex : TypeModel
         // SimpleOneShot is the wire value 0 and therefore the implied default; it is never
         // written.
         if(obj.objectiveBaseType != EObjectiveType.SimpleOneShot) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(obj.objectiveBaseType) {
                 case EObjectiveType.SimpleOneShot: ProtoWriter.WriteInt32(0, dest); break;
                 case EObjectiveType.Homing: ProtoWriter.WriteInt32(1, dest); break;
@@ -61,11 +61,11 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, dest);
         }
         if(obj.missionDescription != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.missionDescription, dest);
         }
         if(obj.missionFlavorTextLoca != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.missionFlavorTextLoca, dest);
         }
         // Each entitlement is a separate repeated field 7 entry; null elements are dropped, so
@@ -80,20 +80,20 @@ public sealed partial class WelbeVex : TypeModel
             
         }
         if(obj.sortIndex != 0) {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.sortIndex, dest);
         }
         if(obj.rank != 0) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.rank, dest);
         }
         if(obj.difficulty != 0) {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.difficulty, dest);
         }
         // Story is wire value 0 and is omitted, the same way SimpleOneShot is for field 1.
         if(obj.missionKind != EMissionKind.Story) {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             switch(obj.missionKind) {
                 case EMissionKind.Story: ProtoWriter.WriteInt32(0, dest); break;
                 case EMissionKind.RandomInfected: ProtoWriter.WriteInt32(1, dest); break;

@@ -155,7 +155,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         // Every repeated element is read into a fresh Entry by passing null.
                         // Elements are never merged into existing ones, unlike the single
                         // sub-messages in fields 3 and 4 of MissionFlavourEntry.
-                        global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting.Entry tmp = ReadEntry(null, reader);
+                        global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting.Entry tmp = ReadEntry((global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting.Entry)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(sf, reader);
                         list.Add(tmp);
                     } while (reader.TryReadFieldHeader(field));

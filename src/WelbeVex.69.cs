@@ -1151,4 +1151,331 @@ public sealed partial class WelbeVex : TypeModel
         // trip.
         ProtoWriter.AppendExtensionData(_instance, dest);
 	}
+
+	private static global::TorbevoProtocol.MissionPhase ReadMissionPhase(global::TorbevoProtocol.MissionPhase instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+	private static void WriteMissionPhase(global::TorbevoProtocol.MissionPhase instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+	private static global::TorbevoProtocol.MissionPlayerSpawnContent ReadMissionPlayerSpawnContent(global::TorbevoProtocol.MissionPlayerSpawnContent instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+	private static void WriteMissionPlayerSpawnContent(global::TorbevoProtocol.MissionPlayerSpawnContent instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+	private static global::TorbevoProtocol.MissionPreventMovementContent ReadMissionPreventMovementContent(global::TorbevoProtocol.MissionPreventMovementContent instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+	private static void WriteMissionPreventMovementContent(global::TorbevoProtocol.MissionPreventMovementContent instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+
+	/// <summary>
+	/// Writes one MissionResult, the mirror of ReadMissionResult, in field order. Numbers at zero
+	/// and null messages are left out; repeated fields go out one element a field, and null
+	/// elements are skipped.
+	/// </summary>
+	private static void WriteMissionResult(MissionResult _instance, ProtoWriter dest)
+	{
+		if (_instance.GetType() != typeof(MissionResult))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(MissionResult), _instance.GetType());
+		}
+		if (_instance.assassinationCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.assassinationCount, dest);
+		}
+		if (_instance.combatCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.combatCount, dest);
+		}
+		if (_instance.enemiesKilledInCombatCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.enemiesKilledInCombatCount, dest);
+		}
+		if (_instance.enterGroundCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.enterGroundCount, dest);
+		}
+		if (_instance.enterRoofCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.enterRoofCount, dest);
+		}
+		if (_instance.fledCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.fledCount, dest);
+		}
+		if (_instance.killedEnemyCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.killedEnemyCount, dest);
+		}
+		if (_instance.lowestBaseHealth != 0)
+		{
+			ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(_instance.lowestBaseHealth, dest);
+		}
+		if (_instance.lowestBaseHealthMax != 0)
+		{
+			ProtoWriter.WriteFieldHeader(9, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(_instance.lowestBaseHealthMax, dest);
+		}
+		if (_instance.usedHidingSpotCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.usedHidingSpotCount, dest);
+		}
+		if (_instance.usedSkillsCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.usedSkillsCount, dest);
+		}
+		if (_instance.notorietyStats != null)
+		{
+			foreach (MissionResult.NotorietyStats item in _instance.notorietyStats)
+			{
+				if (item == null) continue;
+				ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				WriteNotorietyStats(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (_instance.skillStats != null)
+		{
+			foreach (MissionResult.SkillStats item in _instance.skillStats)
+			{
+				if (item == null) continue;
+				ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				WriteSkillStats(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (_instance.hotspotStats != null)
+		{
+			foreach (MissionResult.HotspotStats item in _instance.hotspotStats)
+			{
+				if (item == null) continue;
+				ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				WriteHotspotStats(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (_instance.bleedingSplinterBombSeconds != 0)
+		{
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.bleedingSplinterBombSeconds, dest);
+		}
+		if (_instance.dieByYourOwnBombCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.dieByYourOwnBombCount, dest);
+		}
+		if (_instance.restOnBenchSeconds != 0)
+		{
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.restOnBenchSeconds, dest);
+		}
+		if (_instance.enemiesFledCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.enemiesFledCount, dest);
+		}
+		if (_instance.airAssassinationCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.airAssassinationCount, dest);
+		}
+		if (_instance.killsWhileGrabbingMoney != 0)
+		{
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.killsWhileGrabbingMoney, dest);
+		}
+		if (_instance.killsWhileKnockedDown != 0)
+		{
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.killsWhileKnockedDown, dest);
+		}
+		if (_instance.killsOutOfSmokeBombCover != 0)
+		{
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.killsOutOfSmokeBombCover, dest);
+		}
+		if (_instance.killsBySkills != 0)
+		{
+			ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.killsBySkills, dest);
+		}
+		if (_instance.enemiesKilledOnRooftops != 0)
+		{
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.enemiesKilledOnRooftops, dest);
+		}
+		if (_instance.enemiesKilledWith5PercentHealth != 0)
+		{
+			ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.enemiesKilledWith5PercentHealth, dest);
+		}
+		if (_instance.enemiesKilledWithCombo != 0)
+		{
+			ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.enemiesKilledWithCombo, dest);
+		}
+		if (_instance.diesInMission != 0)
+		{
+			ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.diesInMission, dest);
+		}
+		if (_instance.enemiesKilledWithin10Minutes != 0)
+		{
+			ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.enemiesKilledWithin10Minutes, dest);
+		}
+		if (_instance.rooftopGardenAssassinationCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.rooftopGardenAssassinationCount, dest);
+		}
+		if (_instance.sentCourtesansCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.sentCourtesansCount, dest);
+		}
+		if (_instance.npcStats != null)
+		{
+			foreach (MissionResult.NpcStats item in _instance.npcStats)
+			{
+				if (item == null) continue;
+				ProtoWriter.WriteFieldHeader(31, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				WriteNpcStats(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (_instance.succeededChallengeIds != null)
+		{
+			foreach (int item in _instance.succeededChallengeIds)
+			{
+				ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		if (_instance.duration != 0)
+		{
+			ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.duration, dest);
+		}
+		if (_instance.failReasonID != 0)
+		{
+			ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
+			ProtoWriter.WriteInt64(_instance.failReasonID, dest);
+		}
+		if (_instance.failReasonLocaID != 0)
+		{
+			ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.failReasonLocaID, dest);
+		}
+		if (_instance.killsFromCivilianCover != 0)
+		{
+			ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.killsFromCivilianCover, dest);
+		}
+		if (_instance.flushedPigeons != 0)
+		{
+			ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.flushedPigeons, dest);
+		}
+		if (_instance.switchedTarget != 0)
+		{
+			ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.switchedTarget, dest);
+		}
+		if (_instance.successfullyParried != 0)
+		{
+			ProtoWriter.WriteFieldHeader(39, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.successfullyParried, dest);
+		}
+		if (_instance.successfullHirelingAttacks != 0)
+		{
+			ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.successfullHirelingAttacks, dest);
+		}
+		if (_instance.performanceTrack != null)
+		{
+			ProtoWriter.WriteFieldHeader(41, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(_instance.performanceTrack, dest);
+			WritePerformanceTrack(_instance.performanceTrack, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		if (_instance.deviceInfoTrack != null)
+		{
+			ProtoWriter.WriteFieldHeader(42, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(_instance.deviceInfoTrack, dest);
+			WriteTrackingDeviceInfo(_instance.deviceInfoTrack, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		if (_instance.treasureChestsOpenedInMission != 0)
+		{
+			ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.treasureChestsOpenedInMission, dest);
+		}
+		if (_instance.messagesDeliveredInMission != 0)
+		{
+			ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.messagesDeliveredInMission, dest);
+		}
+		if (_instance.assassinatedMissionTargets != 0)
+		{
+			ProtoWriter.WriteFieldHeader(45, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.assassinatedMissionTargets, dest);
+		}
+		if (_instance.lockPickUsed != 0)
+		{
+			ProtoWriter.WriteFieldHeader(46, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.lockPickUsed, dest);
+		}
+		if (_instance.enemiesShredded != 0)
+		{
+			ProtoWriter.WriteFieldHeader(47, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.enemiesShredded, dest);
+		}
+		if (_instance.frightenedTimeInSeconds != 0)
+		{
+			ProtoWriter.WriteFieldHeader(48, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.frightenedTimeInSeconds, dest);
+		}
+		if (_instance.enemiesKilledByBomb != 0)
+		{
+			ProtoWriter.WriteFieldHeader(49, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.enemiesKilledByBomb, dest);
+		}
+		if (_instance.criticalHits != 0)
+		{
+			ProtoWriter.WriteFieldHeader(50, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.criticalHits, dest);
+		}
+		if (_instance.crowsKilled != 0)
+		{
+			ProtoWriter.WriteFieldHeader(51, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.crowsKilled, dest);
+		}
+		if (_instance.secondsTracedBySeekers != 0)
+		{
+			ProtoWriter.WriteFieldHeader(52, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.secondsTracedBySeekers, dest);
+		}
+		if (_instance.maxSecondsOnGround != 0)
+		{
+			ProtoWriter.WriteFieldHeader(53, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.maxSecondsOnGround, dest);
+		}
+		if (_instance.enemiesRemaining != 0)
+		{
+			ProtoWriter.WriteFieldHeader(54, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.enemiesRemaining, dest);
+		}
+		if (_instance.reviveCountOnClient != 0)
+		{
+			ProtoWriter.WriteFieldHeader(55, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(_instance.reviveCountOnClient, dest);
+		}
+		ProtoWriter.AppendExtensionData(_instance, dest);
+	}
 }

@@ -38,7 +38,7 @@ public sealed partial class WelbeVex: TypeModel {
                         SubItemToken subItemToken = ProtoReader.StartSubItem(b);
                         // Each entry is read into a fresh instance (null target), so one entry
                         // never merges into another.
-                        MissionUnlockMapping.Entry entry = ReadEntry(null, b);
+                        MissionUnlockMapping.Entry entry = ReadEntry((MissionUnlockMapping.Entry)null, b);
                         ProtoReader.EndSubItem(subItemToken, b);
                         list2.Add((object)entry);
                     } while (b.TryReadFieldHeader(num));

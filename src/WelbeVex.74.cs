@@ -11,7 +11,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         // moduleType at its default. The Treasure case in the switch below therefore never runs
         // from this path.
         if (_moduleType != global::TorbevoProtocol.EModuleType.Treasure) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             // Each enum member is mapped to an explicit wire number instead of being cast.
             // Reordering or renumbering EModuleType in code does not change the wire format, but
             // any new member must get a case here and in ReadModuleData, or writing it throws.
@@ -36,7 +36,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         // Instant is omitted on the wire, while On is written as 2. The wire numbering for this
         // enum starts at 1, unlike EModuleType which starts at 0.
         if (_durationType != global::TorbevoProtocol.EDurationType.Instant) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             switch (_durationType) {
                 case global::TorbevoProtocol.EDurationType.Instant: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, b); break;
                 case global::TorbevoProtocol.EDurationType.On: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, b); break;
@@ -47,12 +47,12 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         // Zero is the implicit default and is not written, so a reader cannot tell an explicit 0
         // from an absent duration.
         if (_duration != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteUInt32(_duration, b);
         }
         long _expireTimeStamp = a.expireTimeStamp;
         if (_expireTimeStamp != 0L) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt64(_expireTimeStamp, b);
         }
         {
@@ -208,7 +208,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
                     int num2 = b.FieldNumber;
                     do {
                         global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        _entriesList.Add(ReadEntry(null, b));
+                        _entriesList.Add(ReadEntry((global::TorbevoProtocol.ModuleQualityMapping.Entry)null, b));
                         global::ProtoBuf.ProtoReader.EndSubItem(_token, b);
                     } while (b.TryReadFieldHeader(num2));
                     if(_entries == null) {
@@ -242,7 +242,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         if ((object) a.GetType() != typeof(global::TorbevoProtocol.ModuleQualityMapping.Entry)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModuleQualityMapping.Entry), a.GetType());
         global::TorbevoProtocol.Quality.EQuality _moduleQuality = a.moduleQuality;
         if (_moduleQuality != global::TorbevoProtocol.Quality.EQuality.None) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             switch (_moduleQuality) {
                 case global::TorbevoProtocol.Quality.EQuality.None: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, b); break;
                 case global::TorbevoProtocol.Quality.EQuality.Common: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, b); break;
@@ -254,7 +254,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         }
         global::TorbevoProtocol.Quality.EQuality _displayQuality = a.displayQuality;
         if (_displayQuality != global::TorbevoProtocol.Quality.EQuality.None) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             switch (_displayQuality) {
                 case global::TorbevoProtocol.Quality.EQuality.None: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, b); break;
                 case global::TorbevoProtocol.Quality.EQuality.Common: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, b); break;
@@ -321,7 +321,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         if ((object) a.GetType() != typeof(global::TorbevoProtocol.MysteryBoxChain)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MysteryBoxChain), a.GetType());
         global::TorbevoProtocol.Quality.EQuality _quality = a.quality;
         if (_quality != global::TorbevoProtocol.Quality.EQuality.None) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             switch (_quality) {
                 case global::TorbevoProtocol.Quality.EQuality.None: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, b); break;
                 case global::TorbevoProtocol.Quality.EQuality.Common: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, b); break;
@@ -335,7 +335,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         // Slot1..Slot5 are written as 2..6. None is never written, so a read with no field 2
         // leaves the type at its default.
         if (_mysteryBoxType != global::TorbevoProtocol.EMysteryBoxType.None) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             switch (_mysteryBoxType) {
                 case global::TorbevoProtocol.EMysteryBoxType.None: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, b); break;
                 case global::TorbevoProtocol.EMysteryBoxType.Slot1: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, b); break;
@@ -484,7 +484,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         }
         bool _inInventory = a.inInventory;
         if (_inInventory) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             // Field 3 is varint-encoded, so a true value costs one header byte and one value byte.
             global::ProtoBuf.ProtoWriter.WriteBoolean(_inInventory, b);
         }

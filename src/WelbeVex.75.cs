@@ -1,5 +1,5 @@
 using System;
-using TorbevoProtocol.MysteryBoxChain;
+using static TorbevoProtocol.MysteryBoxChain;
 using TorbevoProtocol;
 using ProtoBuf.Meta;
 using ProtoBuf;

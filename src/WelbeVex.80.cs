@@ -1031,7 +1031,7 @@ public sealed partial class WelbeVex : TypeModel
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case TorbevoProtocol.Quality.EQuality.GOOD:
+                case TorbevoProtocol.Quality.EQuality.QUALITY_HIGH:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;

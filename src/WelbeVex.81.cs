@@ -220,7 +220,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Each entry is read into a fresh object (null seed), so entries never
                         // merge into one another.
-                        TorbevoProtocol.OverflowMapping.Entry entry = ReadEntry(null, reader);
+                        TorbevoProtocol.OverflowMapping.Entry entry = ReadEntry((TorbevoProtocol.OverflowMapping.Entry)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         readEntries.Add(entry);
                     } while (reader.TryReadFieldHeader(entryField));

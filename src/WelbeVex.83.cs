@@ -18,7 +18,7 @@ public sealed partial class WelbeVex : TypeModel {
     if (arr1 == null) {
     } else {
       foreach (Assassin.EClassTypeId val2 in arr1) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         Assassin.EClassTypeId enm1 = val2;
         if (enm1 != (Assassin.EClassTypeId)1) {
         } else {
@@ -86,7 +86,7 @@ public sealed partial class WelbeVex : TypeModel {
         SubItemToken token6 = ProtoReader.StartSubItem(reader);
         // Any value outside 1 to 5 throws, so an unknown class id aborts the whole read instead of
         // being skipped.
-        while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+        while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
           int i7 = reader.ReadInt32();
           if (i7 == 1) {
             val1 = (Assassin.EClassTypeId)1;
@@ -364,7 +364,7 @@ public sealed partial class WelbeVex : TypeModel {
     // Only true is written; false is the wire default and is left out.
     if (!val13) {
     } else {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(val13, writer);
     }
     // Only the single-bit values 1, 2, 4 up to 1024 are accepted. A combination such as 3 (1 and 2
@@ -374,7 +374,7 @@ public sealed partial class WelbeVex : TypeModel {
     if (arr15 == null) {
     } else {
       foreach (ESpawnPointKind val16 in arr15) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ESpawnPointKind enm1 = val16;
         if (enm1 != (ESpawnPointKind)1) {
         } else {
@@ -441,7 +441,7 @@ public sealed partial class WelbeVex : TypeModel {
       // since inside a repeated field each element is emitted even when it is zero. Valid values
       // run from 0 to 12.
       foreach (EChooseCondition val18 in arr17) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         EChooseCondition enm1 = val18;
         if (enm1 != (EChooseCondition)0) {
         } else {

@@ -9,24 +9,24 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
         // Zero is the implicit value and is not written, so a reader cannot tell zero from absent.
         if (a.progress != default)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteUInt32(a.progress, b);
         }
         if (a.numberOfTimesToPerform != default)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteUInt32(a.numberOfTimesToPerform, b);
         }
         if (a.descriptionLocaKey != default)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteUInt32(a.descriptionLocaKey, b);
         }
         // Only the enum's zero value is skipped. That member never appears on the wire, and a
         // missing field 4 leaves status as the instance already had it.
         if (a.status != default(TorbevoProtocol.EQuestStatus))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             switch (a.status)
             {
                 case TorbevoProtocol.EQuestStatus.Locked: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
@@ -52,7 +52,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
         // match.
         if (a.titleLocaKey != default)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(a.titleLocaKey, b);
         }
         // Unknown fields kept by the reader are written after the known ones. Re-serializing keeps
@@ -168,7 +168,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
         if (a.GetType() != typeof(TorbevoProtocol.PurchaseAssassinSlotRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.PurchaseAssassinSlotRequest), a.GetType());
         if (a.alreadyPurchasedAssassinSlots != default)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(a.alreadyPurchasedAssassinSlots, b);
         }
         // Soft is the implicit value here, not zero. It is never written, and a missing field 2
@@ -176,7 +176,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
         // trip only if new instances start as Soft.
         if (a.paymentResource != TorbevoProtocol.EResourceType.Soft)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             // Each member has a fixed wire number, and the numbers are not contiguous: 1, 2, 3,
             // then 18, 19, 20. This table and the one in the reader must match; a member listed in
             // only one of them breaks round trips.
@@ -302,7 +302,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
         }
         if (a.paymentResource != TorbevoProtocol.EResourceType.Soft)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             switch (a.paymentResource)
             {
                 case TorbevoProtocol.EResourceType.Soft: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
@@ -526,12 +526,12 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
         // zero and absent look alike.
         if (a.alreadyPurchasedInventorySlots != default)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(a.alreadyPurchasedInventorySlots, b);
         }
         if (a.paymentResource != TorbevoProtocol.EResourceType.Soft)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             switch (a.paymentResource)
             {
                 case TorbevoProtocol.EResourceType.Soft: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
@@ -548,7 +548,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
         // amount follows the same rule: zero is not sent and cannot be told from absent.
         if (a.amount != default)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(a.amount, b);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);

@@ -1,4 +1,4 @@
-public sealed class WelbeVex : ProtoBuf.Meta.TypeModel {
+public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
     private static void WritePushNotificationSetting(TorbevoProtocol.PushNotificationSetting obj, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A derived instance throws, because its extra members
         // would be lost by this field list.
@@ -7,7 +7,7 @@ public sealed class WelbeVex : ProtoBuf.Meta.TypeModel {
         // Unknown is treated as the default and is omitted from the stream. A reader that sees no
         // field 1 keeps whatever group the object already had.
         if (tmp != TorbevoProtocol.EPushNotificationGroup.Unknown) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (tmp) {
                 // Wire numbers start at 1 for Unknown, so the enum's own numeric values are never
                 // written directly. The read switch must stay the exact inverse of this table.
@@ -28,7 +28,7 @@ public sealed class WelbeVex : ProtoBuf.Meta.TypeModel {
         // False is the default and is not written. An absent field 2 therefore leaves the object's
         // current value unchanged on read.
         if (value != false) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
         }
         // Unrecognised fields captured on read are written back here. This lets a round trip keep
@@ -199,7 +199,7 @@ public sealed class WelbeVex : ProtoBuf.Meta.TypeModel {
         // Unknown is the default and is not written. Wire numbers 1–16 follow declaration order
         // and must match the read table below.
         if (tmp != TorbevoProtocol.EPushNotificationType.Unknown) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (tmp) {
                 case TorbevoProtocol.EPushNotificationType.Unknown: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 case TorbevoProtocol.EPushNotificationType.StaffNotificationDeliver: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
@@ -324,7 +324,7 @@ public sealed class WelbeVex : ProtoBuf.Meta.TypeModel {
     private static void WriteEQuality(TorbevoProtocol.Quality.EQuality obj, ProtoBuf.ProtoWriter dest) {
         // The field header is always written. Unlike the message members, this enum is not skipped
         // when it has a default value.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj) {
             // QUALITY_NONE is sent as 1, and the other members follow as 2–5.
             case TorbevoProtocol.Quality.EQuality.QUALITY_NONE: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -355,7 +355,7 @@ public sealed class WelbeVex : ProtoBuf.Meta.TypeModel {
         TorbevoProtocol.EQualityAssetBundle tmp = obj.assetBundleQuality;
         // Default maps to wire 0 and is omitted. Low is sent as 1.
         if (tmp != TorbevoProtocol.EQualityAssetBundle.Default) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (tmp) {
                 case TorbevoProtocol.EQualityAssetBundle.Default: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                 case TorbevoProtocol.EQualityAssetBundle.Low: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -366,7 +366,7 @@ public sealed class WelbeVex : ProtoBuf.Meta.TypeModel {
         // The shader LOD wire values are spaced in hundreds: Mobile is 100, Std 200, UnlitSpec
         // 300, Lightmap 400 and Unlit 500. A reader must use the same numbers.
         if (tmp2 != TorbevoProtocol.EQualityShaderLOD.Default) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             switch (tmp2) {
                 case TorbevoProtocol.EQualityShaderLOD.Default: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                 case TorbevoProtocol.EQualityShaderLOD.Mobile: ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
@@ -380,7 +380,7 @@ public sealed class WelbeVex : ProtoBuf.Meta.TypeModel {
         int tmp3 = obj.qualityLevel;
         // A quality level of 0 is the default and is omitted.
         if (tmp3 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
         }
         float value = obj.crowdQuality;
@@ -399,14 +399,14 @@ public sealed class WelbeVex : ProtoBuf.Meta.TypeModel {
         }
         bool value3 = obj.downScaling;
         if (value3 != false) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value3, dest);
         }
         TorbevoProtocol.EQualityTextureType value4 = obj.textureType;
         // NonCompression maps to 0 and is omitted. Decompression is sent as 1 and MipmapRelease as
         // 2.
         if (value4 != TorbevoProtocol.EQualityTextureType.NonCompression) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             switch (value4) {
                 case TorbevoProtocol.EQualityTextureType.NonCompression: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                 case TorbevoProtocol.EQualityTextureType.Decompression: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -418,17 +418,17 @@ public sealed class WelbeVex : ProtoBuf.Meta.TypeModel {
         // A score of 0 is omitted. Negative values are still written as Int32 varints, which take
         // ten bytes each.
         if (value5 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value5, dest);
         }
         bool value6 = obj.everyPlayEnabled;
         if (value6 != false) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value6, dest);
         }
         bool value7 = obj.lowEndDeviceWarning;
         if (value7 != false) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value7, dest);
         }
         // Unrecognised fields are appended last, after fields 1–10.

@@ -55,7 +55,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         {
             foreach(int item in obj.heroicIndices)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(item, writer);
             }
         }
@@ -68,7 +68,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         }
         // Localization keys equal to 0 are not written, and the reader leaves the field untouched
         // when it is absent. Field 11 follows the same rule.
-        if (obj.descriptionLocaKey != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.descriptionLocaKey, writer); }
+        if (obj.descriptionLocaKey != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.descriptionLocaKey, writer); }
         if (obj.qualityWeights != null)
         {
             foreach(TorbevoProtocol.QuestGenerationMapping.Strategy.QualityWeight subItem in obj.qualityWeights)
@@ -89,12 +89,12 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
             WriteRange(obj.range, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token_range, writer);
         }
-        if (obj.titleLocaKey != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.titleLocaKey, writer); }
+        if (obj.titleLocaKey != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.titleLocaKey, writer); }
         // The default for rewardMultiplier is 1, not 0, so a value of 1 is never written. The
         // reader only assigns this field when it is present. A multiplier of 1 therefore
         // round-trips correctly only if a fresh Strategy already holds 1. A value of 0 is written
         // as usual.
-        if (obj.rewardMultiplier != 1) { ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.rewardMultiplier, writer); }
+        if (obj.rewardMultiplier != 1) { ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.rewardMultiplier, writer); }
         // Extension data goes after all known fields, so their relative order on the wire is not
         // preserved.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -194,7 +194,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         // ends. EndSubItem then checks that exactly the declared length was
                         // consumed.
                         var token_heroicIndices_read = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                         {
                             newItem_heroicIndices.Add(reader.ReadInt32());
                         }
@@ -280,7 +280,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         // with.
         if(obj.quality != TorbevoProtocol.Quality.EQuality.Unknown) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (obj.quality)
             {
                 case TorbevoProtocol.Quality.EQuality.Unknown:
@@ -296,10 +296,10 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                 case TorbevoProtocol.Quality.EQuality.Elite:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case TorbevoProtocol.Quality.EQuality.Epic:
+                case TorbevoProtocol.Quality.EQuality.QUALITY_LOW:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case TorbevoProtocol.Quality.EQuality.Legendary:
+                case TorbevoProtocol.Quality.EQuality.QUALITY_CUSTOM:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 default:
@@ -341,10 +341,10 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                             value_quality = TorbevoProtocol.Quality.EQuality.Elite;
                             break;
                         case 4:
-                            value_quality = TorbevoProtocol.Quality.EQuality.Epic;
+                            value_quality = TorbevoProtocol.Quality.EQuality.QUALITY_LOW;
                             break;
                         case 5:
-                            value_quality = TorbevoProtocol.Quality.EQuality.Legendary;
+                            value_quality = TorbevoProtocol.Quality.EQuality.QUALITY_CUSTOM;
                             break;
                         default:
                             // The exception for an unknown raw value is raised before the

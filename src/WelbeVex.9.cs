@@ -314,7 +314,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
                     int fieldNumber = reader.FieldNumber;
                     do {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        TorbevoProtocol.BuyResourcesRequest.Entry entry = ReadEntry(null, reader);
+                        TorbevoProtocol.BuyResourcesRequest.Entry entry = ReadEntry((TorbevoProtocol.BuyResourcesRequest.Entry)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         items.Add(entry);
                     } while (reader.TryReadFieldHeader(fieldNumber));

@@ -105,13 +105,13 @@ public sealed partial class WelbeVex : TypeModel
 				case global::TorbevoProtocol.EEra.Medieval:
 					ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case global::TorbevoProtocol.EEra.Early:
+				case global::TorbevoProtocol.EEra.ERA_CODE_MOBILE_MASK:
 					ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
 				case global::TorbevoProtocol.EEra.Mid:
 					ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 					break;
-				case global::TorbevoProtocol.EEra.Late:
+				case global::TorbevoProtocol.EEra.ERA_MAX:
 					ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 					break;
 				default:
@@ -210,7 +210,7 @@ public sealed partial class WelbeVex : TypeModel
 				case global::TorbevoProtocol.EMissionKind.Defense:
 					ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
-				case global::TorbevoProtocol.EMissionKind.Escort:
+				case global::TorbevoProtocol.EMissionKind.StagingStart:
 					ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
 				case global::TorbevoProtocol.EMissionKind.Chase:
@@ -307,4 +307,173 @@ public sealed partial class WelbeVex : TypeModel
 		// known fields, so data from newer schemas survives a round trip.
 		ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
 	}
+
+	/// <summary>
+	/// Reads a Template, the mirror of WriteTemplate: each element of a repeated field comes in its
+	/// own field and is appended after the elements the instance already holds. An enum number
+	/// that WriteTemplate cannot produce is refused.
+	/// </summary>
+	private static global::TorbevoProtocol.QuestGenerationMapping.Strategy.Template ReadTemplate(global::TorbevoProtocol.QuestGenerationMapping.Strategy.Template instance, global::ProtoBuf.ProtoReader source)
+	{
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
+		{
+			if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::TorbevoProtocol.QuestGenerationMapping.Strategy.Template(), source);
+			switch (fieldNumber)
+			{
+			case 1:
+			{
+				var items = new System.Collections.Generic.List<global::TorbevoProtocol.ERegion>();
+				int field = source.FieldNumber;
+				do
+				{
+					int num = source.ReadInt32();
+					switch (num)
+					{
+						case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
+						case 8: case 9: case 10: case 11: case 12: case 13: case 14:
+							items.Add((global::TorbevoProtocol.ERegion)num);
+							break;
+						default:
+							source.ThrowEnumException(typeof(global::TorbevoProtocol.ERegion), num);
+							break;
+					}
+				}
+				while (source.TryReadFieldHeader(field));
+				instance.regions = AppendItems(instance.regions, items);
+				break;
+			}
+			case 2:
+			{
+				var items = new System.Collections.Generic.List<global::TorbevoProtocol.EEra>();
+				int field = source.FieldNumber;
+				do
+				{
+					int num = source.ReadInt32();
+					switch (num)
+					{
+						case 0: case 1: case 2: case 4: case 8: case 16: case 32:
+							items.Add((global::TorbevoProtocol.EEra)num);
+							break;
+						default:
+							source.ThrowEnumException(typeof(global::TorbevoProtocol.EEra), num);
+							break;
+					}
+				}
+				while (source.TryReadFieldHeader(field));
+				instance.eras = AppendItems(instance.eras, items);
+				break;
+			}
+			case 3:
+			{
+				var items = new System.Collections.Generic.List<global::TorbevoProtocol.EMood>();
+				int field = source.FieldNumber;
+				do
+				{
+					int num = source.ReadInt32();
+					switch (num)
+					{
+						case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
+						case 8:
+							items.Add((global::TorbevoProtocol.EMood)num);
+							break;
+						default:
+							source.ThrowEnumException(typeof(global::TorbevoProtocol.EMood), num);
+							break;
+					}
+				}
+				while (source.TryReadFieldHeader(field));
+				instance.moods = AppendItems(instance.moods, items);
+				break;
+			}
+			case 4:
+			{
+				var items = new System.Collections.Generic.List<int>();
+				int field = source.FieldNumber;
+				do
+				{
+					items.Add(source.ReadInt32());
+				}
+				while (source.TryReadFieldHeader(field));
+				instance.difficulties = AppendItems(instance.difficulties, items);
+				break;
+			}
+			case 5:
+			{
+				var items = new System.Collections.Generic.List<global::TorbevoProtocol.EMissionKind>();
+				int field = source.FieldNumber;
+				do
+				{
+					int num = source.ReadInt32();
+					switch (num)
+					{
+						case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
+						case 8: case 9: case 10: case 11: case 12:
+							items.Add((global::TorbevoProtocol.EMissionKind)num);
+							break;
+						default:
+							source.ThrowEnumException(typeof(global::TorbevoProtocol.EMissionKind), num);
+							break;
+					}
+				}
+				while (source.TryReadFieldHeader(field));
+				instance.missionKinds = AppendItems(instance.missionKinds, items);
+				break;
+			}
+			case 6:
+			{
+				var items = new System.Collections.Generic.List<global::TorbevoProtocol.EObjectiveType>();
+				int field = source.FieldNumber;
+				do
+				{
+					int num = source.ReadInt32();
+					switch (num)
+					{
+						case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
+						case 8: case 9: case 10: case 11: case 12: case 42:
+							items.Add((global::TorbevoProtocol.EObjectiveType)num);
+							break;
+						default:
+							source.ThrowEnumException(typeof(global::TorbevoProtocol.EObjectiveType), num);
+							break;
+					}
+				}
+				while (source.TryReadFieldHeader(field));
+				instance.baseObjectiveTypes = AppendItems(instance.baseObjectiveTypes, items);
+				break;
+			}
+			case 7:
+			{
+				var items = new System.Collections.Generic.List<global::TorbevoProtocol.QuestGenerationMapping.Strategy.Template.StoryCondition>();
+				int field = source.FieldNumber;
+				do
+				{
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					items.Add(ReadStoryCondition((global::TorbevoProtocol.QuestGenerationMapping.Strategy.Template.StoryCondition)null, source));
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+				}
+				while (source.TryReadFieldHeader(field));
+				instance.storyConditions = AppendItems(instance.storyConditions, items);
+				break;
+			}
+			default:
+				source.AppendExtensionData(instance);
+				break;
+			}
+		}
+		if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::TorbevoProtocol.QuestGenerationMapping.Strategy.Template(), source);
+		return instance;
+	}
+
+	/// <summary>
+	/// Returns a new array holding the existing elements, if any, and then the items read.
+	/// </summary>
+	private static T[] AppendItems<T>(T[] existing, System.Collections.Generic.List<T> items)
+	{
+		if (existing != null) items.InsertRange(0, existing);
+		return items.ToArray();
+	}
+
+	private static global::TorbevoProtocol.QuestGenerationMapping.Strategy.Template.StoryCondition ReadStoryCondition(global::TorbevoProtocol.QuestGenerationMapping.Strategy.Template.StoryCondition instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+	private static void WriteStoryCondition(global::TorbevoProtocol.QuestGenerationMapping.Strategy.Template.StoryCondition instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
 }

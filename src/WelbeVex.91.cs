@@ -556,4 +556,17 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new TorbevoProtocol.RegenerateRankQuestsResponse(), source);
         return obj;
     }
+
+    private static global::TorbevoProtocol.RegisterUserRequest ReadRegisterUserRequest(global::TorbevoProtocol.RegisterUserRequest instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+    private static void WriteRegisterUserRequest(global::TorbevoProtocol.RegisterUserRequest instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+    private static global::TorbevoProtocol.RegisterUserResponse ReadRegisterUserResponse(global::TorbevoProtocol.RegisterUserResponse instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+    private static void WriteRegisterUserResponse(global::TorbevoProtocol.RegisterUserResponse instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+    private static global::TorbevoProtocol.RemoveFriendRequest ReadRemoveFriendRequest(global::TorbevoProtocol.RemoveFriendRequest instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+    private static void WriteRemoveFriendRequest(global::TorbevoProtocol.RemoveFriendRequest instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+    private static global::TorbevoProtocol.RemoveFriendResponse ReadRemoveFriendResponse(global::TorbevoProtocol.RemoveFriendResponse instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+    private static void WriteRemoveFriendResponse(global::TorbevoProtocol.RemoveFriendResponse instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+    private static global::TorbevoProtocol.RemoveHirelingAndMissionRequest ReadRemoveHirelingAndMissionRequest(global::TorbevoProtocol.RemoveHirelingAndMissionRequest instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+    private static void WriteRemoveHirelingAndMissionRequest(global::TorbevoProtocol.RemoveHirelingAndMissionRequest instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+    private static global::TorbevoProtocol.RemoveHirelingAndMissionResponse ReadRemoveHirelingAndMissionResponse(global::TorbevoProtocol.RemoveHirelingAndMissionResponse instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+    private static void WriteRemoveHirelingAndMissionResponse(global::TorbevoProtocol.RemoveHirelingAndMissionResponse instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
 }

@@ -291,7 +291,7 @@ global::TorbevoProtocol.ResourceCostMapping.Entry[] newArr;
                     SubItemToken itemToken = ProtoReader.StartSubItem(source);
                     // Each element is read into a fresh Entry (null passed in), so elements never
                     // merge into existing array items.
-                    global::TorbevoProtocol.ResourceCostMapping.Entry item = ReadEntry(null, source);
+                    global::TorbevoProtocol.ResourceCostMapping.Entry item = ReadEntry((global::TorbevoProtocol.ResourceCostMapping.Entry)null, source);
                     ProtoReader.EndSubItem(itemToken, source);
                     list.Add((object)item);
                 } while (source.TryReadFieldHeader(field));

@@ -55,7 +55,7 @@ public sealed partial class WelbeVex : TypeModel {
                                     quality = TorbevoProtocol.Quality.EQuality.Rare;
                                     break;
                                 case 4:
-                                    quality = TorbevoProtocol.Quality.EQuality.Epic;
+                                    quality = TorbevoProtocol.Quality.EQuality.QUALITY_LOW;
                                     break;
                                 case 5:
                                     quality = TorbevoProtocol.Quality.EQuality.Perfection;

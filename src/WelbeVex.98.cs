@@ -1649,4 +1649,25 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 			// passed a non-null instance get the same reference back.
 			return instance;
 		}
+
+		private static global::TorbevoProtocol.ReviveRequest ReadReviveRequest(global::TorbevoProtocol.ReviveRequest instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+		private static void WriteReviveRequest(global::TorbevoProtocol.ReviveRequest instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+		private static global::TorbevoProtocol.ReviveResponse ReadReviveResponse(global::TorbevoProtocol.ReviveResponse instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+		private static void WriteReviveResponse(global::TorbevoProtocol.ReviveResponse instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+		private static global::TorbevoProtocol.SecondSkillTreeCostMapping ReadSecondSkillTreeCostMapping(global::TorbevoProtocol.SecondSkillTreeCostMapping instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+		private static void WriteSecondSkillTreeCostMapping(global::TorbevoProtocol.SecondSkillTreeCostMapping instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+		private static global::TorbevoProtocol.SecondSkillTreeCostMapping.SecondSkillTreeCostEntry ReadSecondSkillTreeCostEntry(global::TorbevoProtocol.SecondSkillTreeCostMapping.SecondSkillTreeCostEntry instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+		private static void WriteSecondSkillTreeCostEntry(global::TorbevoProtocol.SecondSkillTreeCostMapping.SecondSkillTreeCostEntry instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+		private static global::TorbevoProtocol.SellItemRequest ReadSellItemRequest(global::TorbevoProtocol.SellItemRequest instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+		private static void WriteSellItemRequest(global::TorbevoProtocol.SellItemRequest instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+		private static global::TorbevoProtocol.SellItemResponse ReadSellItemResponse(global::TorbevoProtocol.SellItemResponse instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+		private static void WriteSellItemResponse(global::TorbevoProtocol.SellItemResponse instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+		private static global::TorbevoProtocol.SendFriendRequestRequest ReadSendFriendRequestRequest(global::TorbevoProtocol.SendFriendRequestRequest instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+		private static void WriteSendFriendRequestRequest(global::TorbevoProtocol.SendFriendRequestRequest instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+		private static global::TorbevoProtocol.SendFriendRequestResponse ReadSendFriendRequestResponse(global::TorbevoProtocol.SendFriendRequestResponse instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+		private static void WriteSendFriendRequestResponse(global::TorbevoProtocol.SendFriendRequestResponse instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+		private static global::TorbevoProtocol.SendMailRequest ReadSendMailRequest(global::TorbevoProtocol.SendMailRequest instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+		private static void WriteSendMailRequest(global::TorbevoProtocol.SendMailRequest instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
+		private static global::TorbevoProtocol.SendMailResponse ReadSendMailResponse(global::TorbevoProtocol.SendMailResponse instance, global::ProtoBuf.ProtoReader reader) => ReadExtensionDataOnly(instance, reader);
+		private static void WriteSendMailResponse(global::TorbevoProtocol.SendMailResponse instance, global::ProtoBuf.ProtoWriter writer) => WriteExtensionDataOnly(instance, writer);
 }

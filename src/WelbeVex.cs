@@ -181,7 +181,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
 			int categoryField = reader.FieldNumber;
 			global::ProtoBuf.Meta.BasicList newCategories = new global::ProtoBuf.Meta.BasicList();
 			do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-				newCategories.Add(ReadCategory(null, reader));
+				newCategories.Add(ReadCategory((global::TorbevoProtocol.AchievementCategoryMapping.Category)null, reader));
 				global::ProtoBuf.ProtoReader.EndSubItem(token, reader); } while(reader.TryReadFieldHeader(categoryField));
 			int oldLength = oldCategories==null ? 0 : oldCategories.Length;
 			int newLength = newCategories.Count;
@@ -248,7 +248,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
 			do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				// Children are always read into new objects and appended after any subcategories
 				// already present.
-				newSubCategories.Add(ReadCategory(null, reader));
+				newSubCategories.Add(ReadCategory((global::TorbevoProtocol.AchievementCategoryMapping.Category)null, reader));
 				global::ProtoBuf.ProtoReader.EndSubItem(token, reader); } while(reader.TryReadFieldHeader(subCategoryField));
 			int oldLength = oldSubCategories==null ? 0 : oldSubCategories.Length;
 			int newLength = newSubCategories.Count;

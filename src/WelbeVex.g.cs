@@ -75,7 +75,7 @@ public sealed partial class WelbeVex : TypeModel {
         int pp1 = obj.Value;
         if(pp1 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)pp1, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -195,7 +195,7 @@ public sealed partial class WelbeVex : TypeModel {
         bool pp1 = obj.accept;
         if(pp1 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean((bool)pp1, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -249,7 +249,7 @@ public sealed partial class WelbeVex : TypeModel {
         bool pp = obj.removeMail;
         if(pp != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean((bool)pp, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -563,7 +563,7 @@ public sealed partial class WelbeVex : TypeModel {
         int pp = obj.rankIdx;
         if(pp != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)pp, dest);
         }
         global::TorbevoProtocol.ProgressionQuests.RankQuests.Quest[] pp1 = obj.questChain;
@@ -585,19 +585,19 @@ public sealed partial class WelbeVex : TypeModel {
         uint pp2 = obj.currentQuestIndex;
         if(pp2 != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteUInt32((uint)pp2, dest);
         }
         bool pp3 = obj.questChainProgress;
         if(pp3 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteBoolean((bool)pp3, dest);
         }
         ulong pp4 = obj.expiresAtTimeStamp;
         if(pp4 != default(ulong))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteUInt64((ulong)pp4, dest);
         }
         global::TorbevoProtocol.MissionGoalLoot pp5 = obj.rewardCache;

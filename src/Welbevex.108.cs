@@ -101,7 +101,7 @@ public sealed partial class WelbeVex : TypeModel
                     {
                         case 0: x6 = global::TorbevoProtocol.EQualityTextureType.Normal; break;
                         case 1: x6 = global::TorbevoProtocol.EQualityTextureType.Half; break;
-                        case 2: x6 = global::TorbevoProtocol.EQualityTextureType.Full; break;
+                        case 2: x6 = global::TorbevoProtocol.EQualityTextureType.Quarter; break;
                         // Any wire number other than 0 to 2 throws, so unknown texture qualities
                         // are rejected rather than stored.
                         default: source.ThrowEnumException(typeof(global::TorbevoProtocol.EQualityTextureType), x3); break;
@@ -166,7 +166,7 @@ public sealed partial class WelbeVex : TypeModel
         // convention. Readers then fall back to the default when field 1 is absent.
         if (x1 != default(global::TorbevoProtocol.ETrackingEventType))
         {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (x1)
             {
                 case global::TorbevoProtocol.ETrackingEventType.ViewLoad: ProtoWriter.WriteInt32(0, dest); break;
@@ -418,7 +418,7 @@ public sealed partial class WelbeVex : TypeModel
         // default.
         if (x2 != global::TorbevoProtocol.AssassinSkillInTraining.SkillClass.AttackSkill)
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch (x2)
             {
                 // This case can never run, because the guard above already skips AttackSkill. It
@@ -433,7 +433,7 @@ public sealed partial class WelbeVex : TypeModel
         // A tier of 0 is not written, so a reader cannot distinguish it from a missing tier.
         if (x3 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(x3, dest);
         }
         global::TorbevoProtocol.AssassinSkillInTraining.SkillType x4 = instance.skillType;
@@ -441,7 +441,7 @@ public sealed partial class WelbeVex : TypeModel
         // value is whatever the type's default is.
         if (x4 != default(global::TorbevoProtocol.AssassinSkillInTraining.SkillType))
         {
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             switch (x4)
             {
                 case global::TorbevoProtocol.AssassinSkillInTraining.SkillType.NoSkill: ProtoWriter.WriteInt32(0, dest); break;
@@ -602,7 +602,7 @@ public sealed partial class WelbeVex : TypeModel
         // to wire value 1. A missing field 2 leaves skillClass at whatever the type's default is.
         if (x2 != global::TorbevoProtocol.AssassinSkillInTraining.SkillClass.AttackSkill)
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch (x2)
             {
                 // This case can never run, because the guard above excludes AttackSkill. It is
@@ -617,14 +617,14 @@ public sealed partial class WelbeVex : TypeModel
         // A tier of 0 is not written, so it is indistinguishable from a missing tier.
         if (x3 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(x3, dest);
         }
         global::TorbevoProtocol.AssassinSkillInTraining.SkillType x4 = instance.skillType;
         // A value equal to SkillType's default is omitted from the output.
         if (x4 != default(global::TorbevoProtocol.AssassinSkillInTraining.SkillType))
         {
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             switch (x4)
             {
                 case global::TorbevoProtocol.AssassinSkillInTraining.SkillType.NoSkill: ProtoWriter.WriteInt32(0, dest); break;

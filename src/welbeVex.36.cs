@@ -1161,4 +1161,39 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 		}
 		return instance;
 	}
+
+	/// <summary>
+	/// Writes one CounterMappingEntry, the mirror of ReadCounterMappingEntry: field 1 is the label,
+	/// field 2 the counter type, then any extension data. A null label and a zero counter are left
+	/// out; a counter number that the reader has no case for is refused.
+	/// </summary>
+	static void WriteCounterMappingEntry(TorbevoProtocol.EventsUserFriendlyMapping.CounterMappingEntry instance, ProtoBuf.ProtoWriter writer)
+	{
+		if (instance.GetType() != typeof(TorbevoProtocol.EventsUserFriendlyMapping.CounterMappingEntry))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.EventsUserFriendlyMapping.CounterMappingEntry), instance.GetType());
+		}
+		if (instance.counterLabel != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(instance.counterLabel, writer);
+		}
+		int counter = (int)instance.counter;
+		if (counter != 0)
+		{
+			// The reader's cases are the codes of ECounterTypeRanges.
+			bool listed = false;
+			foreach (int[] range in ECounterTypeRanges)
+			{
+				listed |= counter >= range[0] && counter <= range[1];
+			}
+			if (!listed)
+			{
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance.counter);
+			}
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(counter, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
+	}
 }

@@ -1,6 +1,5 @@
 using System;
-namespace TorbevoProtocol
-{
+using TorbevoProtocol;
 	public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -242,25 +241,25 @@ namespace TorbevoProtocol
 			int sharedId = instance.sharedId;
 			if (sharedId != default(int))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(sharedId, dest);
 			}
 			int sharedIdSecondary = instance.sharedIdSecondary;
 			if (sharedIdSecondary != default(int))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(sharedIdSecondary, dest);
 			}
 			bool spawnInPreviousPhase = instance.spawnInPreviousPhase;
 			if (spawnInPreviousPhase != default(bool))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(spawnInPreviousPhase, dest);
 			}
 			bool unitSpawnProvider = instance.unitSpawnProvider;
 			if (unitSpawnProvider != default(bool))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(unitSpawnProvider, dest);
 			}
 			TorbevoProtocol.EObjective objectiveType = instance.objectiveType;
@@ -269,7 +268,7 @@ namespace TorbevoProtocol
 			// TIMER is not the enum default.
 			if (objectiveType != default(TorbevoProtocol.EObjective))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 				// The enum-to-wire mapping is explicit and out of declaration order. For example,
 				// COLLECT_FOR_MISSION writes 17 and COUNT_SHOT writes 10. Wire numbers must stay
 				// stable when enum members are added or reordered, and any unlisted member throws.
@@ -380,7 +379,7 @@ namespace TorbevoProtocol
 				for (int index = 0; index < descriptionLocaGroup.Length; index++)
 				{
 					int num2 = descriptionLocaGroup[index];
-					ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 				}
 			}
@@ -390,7 +389,7 @@ namespace TorbevoProtocol
 				for (int index = 0; index < shortDescriptionLocaGroup.Length; index++)
 				{
 					int num2 = shortDescriptionLocaGroup[index];
-					ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 				}
 			}
@@ -399,7 +398,7 @@ namespace TorbevoProtocol
 			// 0 only matters if NONE is not the enum default.
 			if (mapIcon != default(TorbevoProtocol.EMapIconType))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 				// Wire numbers 10, 13 and 14 are not produced. ATLANTEAN_THIRTEEN onward sit three
 				// higher than their names suggest, so THIRTEEN writes 15 and TWENTY_TWO writes 24.
 				// These values must match the reading side.
@@ -482,38 +481,38 @@ namespace TorbevoProtocol
 				for (int index = 0; index < loadoutLocaGroup.Length; index++)
 				{
 					int num2 = loadoutLocaGroup[index];
-					ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 				}
 			}
 			bool isHiddenInTracker = instance.isHiddenInTracker;
 			if (isHiddenInTracker != default(bool))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(isHiddenInTracker, dest);
 			}
 			bool isOptional = instance.isOptional;
 			if (isOptional != default(bool))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(isOptional, dest);
 			}
 			int id = instance.id;
 			if (id != default(int))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 			}
 			bool despawnUnitsOnTermination = instance.despawnUnitsOnTermination;
 			if (despawnUnitsOnTermination != default(bool))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(despawnUnitsOnTermination, dest);
 			}
 			bool isHiddenInUi = instance.isHiddenInUi;
 			if (isHiddenInUi != default(bool))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(isHiddenInUi, dest);
 			}
 			int[] secondaryDescriptionLocaGroup = instance.secondaryDescriptionLocaGroup;
@@ -522,7 +521,7 @@ namespace TorbevoProtocol
 				for (int index = 0; index < secondaryDescriptionLocaGroup.Length; index++)
 				{
 					int num2 = secondaryDescriptionLocaGroup[index];
-					ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 				}
 			}
@@ -530,5 +529,147 @@ namespace TorbevoProtocol
 			// round-trip after all known ones.
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
+
+		/// <summary>
+		/// Reads an ObjectiveBase, the mirror of WriteObjectiveBase. Repeated fields are appended after
+		/// the elements the instance already holds; an enum number that WriteObjectiveBase cannot
+		/// produce is refused, and any other field, 3 among them, is kept as extension data.
+		/// </summary>
+		private static TorbevoProtocol.ObjectiveBase ReadObjectiveBase(TorbevoProtocol.ObjectiveBase instance, ProtoBuf.ProtoReader source)
+		{
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
+			{
+				if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new TorbevoProtocol.ObjectiveBase(), source);
+				switch (fieldNumber)
+				{
+				case 1:
+					instance.sharedId = source.ReadInt32();
+					break;
+				case 2:
+					instance.sharedIdSecondary = source.ReadInt32();
+					break;
+				case 4:
+					instance.spawnInPreviousPhase = source.ReadBoolean();
+					break;
+				case 5:
+					instance.unitSpawnProvider = source.ReadBoolean();
+					break;
+				case 6:
+				{
+					int num = source.ReadInt32();
+					switch (num)
+					{
+						case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
+						case 8: case 9: case 10: case 11: case 12: case 13: case 14: case 15:
+						case 16: case 17: case 18: case 19: case 20: case 21: case 22:
+							instance.objectiveType = (TorbevoProtocol.EObjective)num;
+							break;
+						default:
+							source.ThrowEnumException(typeof(TorbevoProtocol.EObjective), num);
+							break;
+					}
+					break;
+				}
+				case 7:
+				{
+					var items = new System.Collections.Generic.List<TorbevoProtocol.Parameter>();
+					int field = source.FieldNumber;
+					do
+					{
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+						items.Add(ReadParameter((TorbevoProtocol.Parameter)null, source));
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+					}
+					while (source.TryReadFieldHeader(field));
+					instance.parameters = AppendItems(instance.parameters, items);
+					break;
+				}
+				case 8:
+				{
+					var items = new System.Collections.Generic.List<int>();
+					int field = source.FieldNumber;
+					do
+					{
+						items.Add(source.ReadInt32());
+					}
+					while (source.TryReadFieldHeader(field));
+					instance.descriptionLocaGroup = AppendItems(instance.descriptionLocaGroup, items);
+					break;
+				}
+				case 9:
+				{
+					var items = new System.Collections.Generic.List<int>();
+					int field = source.FieldNumber;
+					do
+					{
+						items.Add(source.ReadInt32());
+					}
+					while (source.TryReadFieldHeader(field));
+					instance.shortDescriptionLocaGroup = AppendItems(instance.shortDescriptionLocaGroup, items);
+					break;
+				}
+				case 10:
+				{
+					int num = source.ReadInt32();
+					switch (num)
+					{
+						case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
+						case 8: case 9: case 11: case 12: case 15: case 16: case 17: case 18:
+						case 19: case 20: case 21: case 22: case 23: case 24:
+							instance.mapIcon = (TorbevoProtocol.EMapIconType)num;
+							break;
+						default:
+							source.ThrowEnumException(typeof(TorbevoProtocol.EMapIconType), num);
+							break;
+					}
+					break;
+				}
+				case 11:
+				{
+					var items = new System.Collections.Generic.List<int>();
+					int field = source.FieldNumber;
+					do
+					{
+						items.Add(source.ReadInt32());
+					}
+					while (source.TryReadFieldHeader(field));
+					instance.loadoutLocaGroup = AppendItems(instance.loadoutLocaGroup, items);
+					break;
+				}
+				case 12:
+					instance.isHiddenInTracker = source.ReadBoolean();
+					break;
+				case 13:
+					instance.isOptional = source.ReadBoolean();
+					break;
+				case 14:
+					instance.id = source.ReadInt32();
+					break;
+				case 15:
+					instance.despawnUnitsOnTermination = source.ReadBoolean();
+					break;
+				case 16:
+					instance.isHiddenInUi = source.ReadBoolean();
+					break;
+				case 17:
+				{
+					var items = new System.Collections.Generic.List<int>();
+					int field = source.FieldNumber;
+					do
+					{
+						items.Add(source.ReadInt32());
+					}
+					while (source.TryReadFieldHeader(field));
+					instance.secondaryDescriptionLocaGroup = AppendItems(instance.secondaryDescriptionLocaGroup, items);
+					break;
+				}
+				default:
+					source.AppendExtensionData(instance);
+					break;
+				}
+			}
+			if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new TorbevoProtocol.ObjectiveBase(), source);
+			return instance;
+		}
 	}
-}

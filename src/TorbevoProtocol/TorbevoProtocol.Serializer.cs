@@ -7,8 +7,7 @@
 // ReSharper disable RedundantCast
 // ReSharper disable RedundantCaseLabel
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace TorbevoProtocol
-{
+using TorbevoProtocol;
   public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
   {
     private static void WriteFriendProfile(global::TorbevoProtocol.FriendProfile instance, global::ProtoBuf.ProtoWriter dest)
@@ -26,7 +25,7 @@ namespace TorbevoProtocol
         global::ProtoBuf.SubItemToken __pbt__userProfile = global::ProtoBuf.ProtoWriter.StartSubItem(__userProfile, dest);
         // The nested writer throws if userProfile is a subtype, so that rule holds one level down
         // too.
-        global::TorbevoProtocol.WelbeVex.WriteUserProfile(__userProfile, dest);
+        WelbeVex.WriteUserProfile(__userProfile, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(__pbt__userProfile, dest);
       }
       global::TorbevoProtocol.EFriendType __friendType = instance.friendType;
@@ -113,7 +112,7 @@ namespace TorbevoProtocol
           {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken __pbt__item = global::ProtoBuf.ProtoWriter.StartSubItem(__item, dest);
-            global::TorbevoProtocol.WelbeVex.WriteFriendAssassin(__item, dest);
+            WelbeVex.WriteFriendAssassin(__item, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(__pbt__item, dest);
           }
         }
@@ -144,7 +143,7 @@ namespace TorbevoProtocol
             global::ProtoBuf.SubItemToken __pbt__userProfile = global::ProtoBuf.ProtoReader.StartSubItem(source);
             // The existing userProfile is passed in, so a repeated field 1 merges into the same
             // object instead of replacing it. A null result keeps the old value.
-            global::TorbevoProtocol.UserProfile __value = global::TorbevoProtocol.WelbeVex.ReadUserProfile(__userProfile, source);
+            global::TorbevoProtocol.UserProfile __value = WelbeVex.ReadUserProfile(__userProfile, source);
             global::ProtoBuf.ProtoReader.EndSubItem(__pbt__userProfile, source);
             if(__value != null) instance.userProfile = __value;
             break;
@@ -238,7 +237,7 @@ namespace TorbevoProtocol
               global::ProtoBuf.SubItemToken __pbt__value = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Null is passed so every element is a fresh object. Passing an existing element
               // would merge records into one another.
-              global::TorbevoProtocol.FriendAssassin __value = global::TorbevoProtocol.WelbeVex.ReadFriendAssassin(null, source);
+              global::TorbevoProtocol.FriendAssassin __value = WelbeVex.ReadFriendAssassin(null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(__pbt__value, source);
               __new__item.Add(__value);
             } while(source.TryReadFieldHeader(__field));
@@ -296,7 +295,7 @@ namespace TorbevoProtocol
             global::ProtoBuf.SubItemToken __pbt__item = global::ProtoBuf.ProtoWriter.StartSubItem(__item, dest);
             // Each profile is written through the full FriendProfile writer, including its own
             // kept extension data.
-            global::TorbevoProtocol.WelbeVex.WriteFriendProfile(__item, dest);
+            WelbeVex.WriteFriendProfile(__item, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(__pbt__item, dest);
           }
         }
@@ -320,7 +319,7 @@ namespace TorbevoProtocol
               global::ProtoBuf.SubItemToken __pbt__value = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Every profile in the run is read into a new object. Profiles from separate records
               // are never merged together.
-              global::TorbevoProtocol.FriendProfile __value = global::TorbevoProtocol.WelbeVex.ReadFriendProfile(null, source);
+              global::TorbevoProtocol.FriendProfile __value = WelbeVex.ReadFriendProfile(null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(__pbt__value, source);
               __new__item.Add(__value);
             } while(source.TryReadFieldHeader(__field));
@@ -363,7 +362,7 @@ namespace TorbevoProtocol
           {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken __pbt__item = global::ProtoBuf.ProtoWriter.StartSubItem(__item, dest);
-            global::TorbevoProtocol.WelbeVex.WriteSubDb(__item, dest);
+            WelbeVex.WriteSubDb(__item, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(__pbt__item, dest);
           }
         }
@@ -387,7 +386,7 @@ namespace TorbevoProtocol
               global::ProtoBuf.SubItemToken __pbt__value = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each SubDb record becomes its own object. Duplicate names are kept as separate
               // entries, not merged.
-              global::TorbevoProtocol.GameDbMapping.SubDb __value = global::TorbevoProtocol.WelbeVex.ReadSubDb(null, source);
+              global::TorbevoProtocol.GameDbMapping.SubDb __value = WelbeVex.ReadSubDb(null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(__pbt__value, source);
               __new__item.Add(__value);
             } while(source.TryReadFieldHeader(__field));
@@ -435,7 +434,7 @@ namespace TorbevoProtocol
           {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken __pbt__item = global::ProtoBuf.ProtoWriter.StartSubItem(__item, dest);
-            global::TorbevoProtocol.WelbeVex.WriteDbEntry(__item, dest);
+            WelbeVex.WriteDbEntry(__item, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(__pbt__item, dest);
           }
         }
@@ -466,7 +465,7 @@ namespace TorbevoProtocol
               global::ProtoBuf.SubItemToken __pbt__value = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each entry is read into a new DbEntry. ReadDbEntry creates it on the first field,
               // or as an empty object if the record has no fields.
-              global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry __value = global::TorbevoProtocol.WelbeVex.ReadDbEntry(null, source);
+              global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry __value = WelbeVex.ReadDbEntry(null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(__pbt__value, source);
               __new__item.Add(__value);
             } while(source.TryReadFieldHeader(__field));
@@ -528,7 +527,7 @@ namespace TorbevoProtocol
           {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken __pbt__item = global::ProtoBuf.ProtoWriter.StartSubItem(__item, dest);
-            global::TorbevoProtocol.WelbeVex.WriteKeyValuePair(__item, dest);
+            WelbeVex.WriteKeyValuePair(__item, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(__pbt__item, dest);
           }
         }
@@ -572,7 +571,7 @@ namespace TorbevoProtocol
               global::ProtoBuf.SubItemToken __pbt__value = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each property record is decoded into a new KeyValuePair. Nothing deduplicates by
               // name, so the array can hold repeated keys.
-              global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair __value = global::TorbevoProtocol.WelbeVex.ReadKeyValuePair(null, source);
+              global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair __value = WelbeVex.ReadKeyValuePair(null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(__pbt__value, source);
               __new__item.Add(__value);
             } while(source.TryReadFieldHeader(__field));
@@ -684,7 +683,7 @@ namespace TorbevoProtocol
             global::ProtoBuf.SubItemToken __pbt__item = global::ProtoBuf.ProtoWriter.StartSubItem(__item, dest);
             // Each user becomes its own length-prefixed field-1 record, written by the nested
             // writer.
-            global::TorbevoProtocol.WelbeVex.WriteRankGeneratedLeaderBoardUser(__item, dest);
+            WelbeVex.WriteRankGeneratedLeaderBoardUser(__item, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(__pbt__item, dest);
           }
         }
@@ -694,6 +693,5 @@ namespace TorbevoProtocol
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
   }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

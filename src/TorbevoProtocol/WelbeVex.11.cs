@@ -1,4 +1,4 @@
-namespace TorbevoProtocol;
+using TorbevoProtocol;
 
 public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 {

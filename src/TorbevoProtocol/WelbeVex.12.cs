@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace TorbevoProtocol
-{
+using TorbevoProtocol;
     sealed public partial class WelbeVex : TypeModel
     {
         /// <summary>
@@ -360,4 +359,3 @@ namespace TorbevoProtocol
             return instance;
         }
     }
-}

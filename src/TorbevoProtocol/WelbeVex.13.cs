@@ -8,7 +8,7 @@
 #pragma warning disable CS0661
 #pragma warning disable CS1591
 
-namespace TorbevoProtocol {
+using TorbevoProtocol;
 	public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 		/// <summary>
 		/// Reads one InventoryElement, merging into object_ when it is given. Handled field numbers
@@ -529,7 +529,7 @@ namespace TorbevoProtocol {
 					{
 						ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(source);
 						// Each entry is read into a new instance.
-						TorbevoProtocol.InventorySlotCostsMapping.Entry entry = ReadEntry(null, source);
+						TorbevoProtocol.InventorySlotCostsMapping.Entry entry = ReadEntry((TorbevoProtocol.InventorySlotCostsMapping.Entry)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(val2, source);
 						basicList.Add(entry);
 					}
@@ -931,4 +931,3 @@ namespace TorbevoProtocol {
 			ProtoBuf.ProtoWriter.AppendExtensionData(value, session);
 		}
 	}
-}

@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006, IDE0059
-namespace TorbevoProtocol{
+using TorbevoProtocol;
     public sealed partial class WelbeVex : TypeModel {
         private static void WriteCustomTemplate(global::TorbevoProtocol.LootTemplate.CustomTemplate obj, ProtoBuf.ProtoWriter dest)
         {
@@ -723,5 +723,4 @@ namespace TorbevoProtocol{
             ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006, IDE0059

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace TorbevoProtocol
-{
+using TorbevoProtocol;
 
     public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
     {
@@ -649,6 +648,5 @@ namespace TorbevoProtocol
         }
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,6 +1,6 @@
 #pragma warning disable CS1591
 
-namespace TorbevoProtocol {
+using TorbevoProtocol;
     public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Writes a Mission as tagged fields in ascending field-number order. A field is left out
@@ -56,7 +56,7 @@ namespace TorbevoProtocol {
                 if ((object)fieldValue != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)fieldValue, writer);
-                    global::TorbevoProtocol.WelbeVex.WriteLocationSet(fieldValue, writer);
+                    WelbeVex.WriteLocationSet(fieldValue, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -122,7 +122,7 @@ namespace TorbevoProtocol {
                 if ((object)fieldValue != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)fieldValue, writer);
-                    global::TorbevoProtocol.WelbeVex.WriteLangKey(fieldValue, writer);
+                    WelbeVex.WriteLangKey(fieldValue, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -147,7 +147,7 @@ namespace TorbevoProtocol {
                 if ((object)fieldValue != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)fieldValue, writer);
-                    global::TorbevoProtocol.WelbeVex.WriteLangKey(fieldValue, writer);
+                    WelbeVex.WriteLangKey(fieldValue, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -156,7 +156,7 @@ namespace TorbevoProtocol {
                 if ((object)fieldValue != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)fieldValue, writer);
-                    global::TorbevoProtocol.WelbeVex.WriteLangKey(fieldValue, writer);
+                    WelbeVex.WriteLangKey(fieldValue, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -308,7 +308,7 @@ namespace TorbevoProtocol {
                             // merges into it rather than replacing it.
                             global::TorbevoProtocol.LocationSet mergeItem = instance.locationSet;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::TorbevoProtocol.LocationSet result = TorbevoProtocol.WelbeVex.ReadLocationSet(mergeItem, reader);
+                            global::TorbevoProtocol.LocationSet result = WelbeVex.ReadLocationSet(mergeItem, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             if ((object)result != null)
                                 instance.locationSet = result;
@@ -382,7 +382,7 @@ namespace TorbevoProtocol {
                             }
                             global::TorbevoProtocol.LangKey mergeItem = instance.objectiveLangKey;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::TorbevoProtocol.LangKey result = TorbevoProtocol.WelbeVex.ReadLangKey(mergeItem, reader);
+                            global::TorbevoProtocol.LangKey result = WelbeVex.ReadLangKey(mergeItem, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             if ((object)result != null)
                                 instance.objectiveLangKey = result;
@@ -417,7 +417,7 @@ namespace TorbevoProtocol {
                             }
                             global::TorbevoProtocol.LangKey mergeItem = instance.missionDescription;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::TorbevoProtocol.LangKey result = TorbevoProtocol.WelbeVex.ReadLangKey(mergeItem, reader);
+                            global::TorbevoProtocol.LangKey result = WelbeVex.ReadLangKey(mergeItem, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             if ((object)result != null)
                                 instance.missionDescription = result;
@@ -431,7 +431,7 @@ namespace TorbevoProtocol {
                             }
                             global::TorbevoProtocol.LangKey mergeItem = instance.missionFlavorTextLoca;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::TorbevoProtocol.LangKey result = TorbevoProtocol.WelbeVex.ReadLangKey(mergeItem, reader);
+                            global::TorbevoProtocol.LangKey result = WelbeVex.ReadLangKey(mergeItem, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             if ((object)result != null)
                                 instance.missionFlavorTextLoca = result;
@@ -577,7 +577,7 @@ namespace TorbevoProtocol {
                 if ((object)fieldValue != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)fieldValue, writer);
-                    global::TorbevoProtocol.WelbeVex.WriteMissionBaseContent(fieldValue, writer);
+                    WelbeVex.WriteMissionBaseContent(fieldValue, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -609,7 +609,7 @@ namespace TorbevoProtocol {
                             }
                             global::TorbevoProtocol.MissionBaseContent mergeItem = instance.MissionBaseContent;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::TorbevoProtocol.MissionBaseContent result = TorbevoProtocol.WelbeVex.ReadMissionBaseContent(mergeItem, reader);
+                            global::TorbevoProtocol.MissionBaseContent result = WelbeVex.ReadMissionBaseContent(mergeItem, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             if ((object)result != null)
                                 instance.MissionBaseContent = result;
@@ -649,7 +649,7 @@ namespace TorbevoProtocol {
                         if ((object)entry != null) {
                             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)entry, writer);
-                            global::TorbevoProtocol.WelbeVex.WriteEntry(entry, writer);
+                            WelbeVex.WriteEntry(entry, writer);
                             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                         }
                     }
@@ -681,7 +681,7 @@ namespace TorbevoProtocol {
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Each entry is read into a new object (null is passed), so
                                 // entries never merge into one another.
-                                global::TorbevoProtocol.MissionAlternatives.Entry item = TorbevoProtocol.WelbeVex.ReadEntry((global::TorbevoProtocol.MissionAlternatives.Entry)null, reader);
+                                global::TorbevoProtocol.MissionAlternatives.Entry item = WelbeVex.ReadEntry((global::TorbevoProtocol.MissionAlternatives.Entry)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 listItem.Add((object)item);
                             } while (reader.TryReadFieldHeader(num));
@@ -847,6 +847,5 @@ namespace TorbevoProtocol {
             return instance;
         }
     }
-}
 
 #pragma warning restore CS1591

@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021
 
-namespace TorbevoProtocol {
+using TorbevoProtocol;
   public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
     private static void WriteMissionRootContent(TorbevoProtocol.MissionRootContent obj, global::ProtoBuf.ProtoWriter writer) {
       if ((object)obj.GetType() != (object)typeof(TorbevoProtocol.MissionRootContent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.MissionRootContent), obj.GetType());
@@ -360,5 +360,4 @@ namespace TorbevoProtocol {
     }
 
   }
-}
 #pragma warning restore CS1591, CS0612, CS3021

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace TorbevoProtocol
-{
+using TorbevoProtocol;
     public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -140,7 +139,7 @@ namespace TorbevoProtocol
                 // same token, or the length prefix of the nested message is wrong.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(objectiveBase, writer);
-                global::TorbevoProtocol.WelbeVex.WriteObjectiveBase(objectiveBase, writer);
+                WelbeVex.WriteObjectiveBase(objectiveBase, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             global::TorbevoProtocol.RankSetting[] supportedRanks = obj.supportedRanks;
@@ -160,7 +159,7 @@ namespace TorbevoProtocol
                         // kept, which the reader depends on when it appends.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.String, writer);
                         token = global::ProtoBuf.ProtoWriter.StartSubItem(rank, writer);
-                        global::TorbevoProtocol.WelbeVex.WriteRankSetting(rank, writer);
+                        WelbeVex.WriteRankSetting(rank, writer);
                         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
                 }
@@ -189,7 +188,7 @@ namespace TorbevoProtocol
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The existing objectiveBase is passed in, so a second field 1 in the
                         // stream merges into the first one instead of replacing it.
-                        global::TorbevoProtocol.ObjectiveBase objectiveBase = global::TorbevoProtocol.WelbeVex.ReadObjectiveBase(obj.objectiveBase, reader);
+                        global::TorbevoProtocol.ObjectiveBase objectiveBase = WelbeVex.ReadObjectiveBase(obj.objectiveBase, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         if (objectiveBase is not null)
                         {
@@ -218,7 +217,7 @@ namespace TorbevoProtocol
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Passing null makes every element a fresh RankSetting rather than
                                 // merging into an existing element.
-                                global::TorbevoProtocol.RankSetting rank = global::TorbevoProtocol.WelbeVex.ReadRankSetting(null, reader);
+                                global::TorbevoProtocol.RankSetting rank = WelbeVex.ReadRankSetting(null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 list.Add(rank);
                             }
@@ -764,7 +763,7 @@ namespace TorbevoProtocol
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(setting, writer);
-                        global::TorbevoProtocol.WelbeVex.WritePushNotificationSetting(setting, writer);
+                        WelbeVex.WritePushNotificationSetting(setting, writer);
                         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
                 }
@@ -799,7 +798,7 @@ namespace TorbevoProtocol
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Each element is read into a new PushNotificationSetting, not
                                 // merged into an existing one.
-                                global::TorbevoProtocol.PushNotificationSetting setting = global::TorbevoProtocol.WelbeVex.ReadPushNotificationSetting(null, reader);
+                                global::TorbevoProtocol.PushNotificationSetting setting = WelbeVex.ReadPushNotificationSetting(null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 list.Add(setting);
                             }
@@ -881,5 +880,4 @@ namespace TorbevoProtocol
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace TorbevoProtocol {
+using TorbevoProtocol;
   public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
     private static global::TorbevoProtocol.ObjectiveBaseContent ReadObjectiveBaseContent(global::TorbevoProtocol.ObjectiveBaseContent instance, global::ProtoBuf.ProtoReader source)
     {
@@ -467,5 +467,109 @@ namespace TorbevoProtocol {
         return instance;
     }
 
+
+    /// <summary>
+    /// Writes an ObjectiveBaseContent, the mirror of ReadObjectiveBaseContent: fields at their
+    /// default (false, 0, null) are left out, and the two enums accept the numbers the reader
+    /// accepts.
+    /// </summary>
+    private static void WriteObjectiveBaseContent(global::TorbevoProtocol.ObjectiveBaseContent instance, global::ProtoBuf.ProtoWriter dest)
+    {
+        if(instance.GetType() != typeof(global::TorbevoProtocol.ObjectiveBaseContent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ObjectiveBaseContent), instance.GetType());
+        if(instance.IsOptionalObjective)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(instance.IsOptionalObjective, dest);
+        }
+        if(instance.HideDescription)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(instance.HideDescription, dest);
+        }
+        if(instance.IsEliteObjective)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(instance.IsEliteObjective, dest);
+        }
+        if(instance.Description != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(instance.Description, dest);
+        }
+        if(instance.ShortDescription != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(instance.ShortDescription, dest);
+        }
+        if(instance.OnSuccessId != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(instance.OnSuccessId, dest);
+        }
+        if(instance.OnFailId != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(instance.OnFailId, dest);
+        }
+        if(instance.IsPrimaryObjective)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(instance.IsPrimaryObjective, dest);
+        }
+        if(instance.PhaseCompletedMessage != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.PhaseCompletedMessage, dest);
+        }
+        if(instance.IsVisibleInEagleVision)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(instance.IsVisibleInEagleVision, dest);
+        }
+        if(instance.TrackerIcon != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
+            switch ((int)instance.TrackerIcon)
+            {
+                case 0: case 1: case 2: case 3: case 4: case 5: case 6:
+                case 7: case 8: case 9: case 10: case 11: case 12: case 42:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)instance.TrackerIcon, dest);
+                    break;
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.TrackerIcon);
+                    break;
+            }
+        }
+        if(instance.TerminationResult != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
+            switch ((int)instance.TerminationResult)
+            {
+                case 0: case 1: case 2:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)instance.TerminationResult, dest);
+                    break;
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.TerminationResult);
+                    break;
+            }
+        }
+        if(instance.SecondaryDescription != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(instance.SecondaryDescription, dest);
+        }
+        if(instance.ShowFailMessageEvenIfHidden)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(instance.ShowFailMessageEvenIfHidden, dest);
+        }
+        if(instance.MissionBaseContent != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.MissionBaseContent, dest);
+            WriteMissionBaseContent(instance.MissionBaseContent, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
   }
-}

@@ -6,8 +6,7 @@ using global::ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, CS3021
 #pragma warning disable CS1734, CS0618
-namespace TorbevoProtocol
-{
+using TorbevoProtocol;
     public sealed partial class WelbeVex : TypeModel {
         private static void WriteAvatarClass(global::TorbevoProtocol.AvatarClassDefinitions.AvatarClass obj, global::ProtoBuf.ProtoWriter writer) {
             // Only the exact AvatarClass type can be written. A subclass throws here, because only
@@ -504,4 +503,3 @@ namespace TorbevoProtocol
             ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}

@@ -5,8 +5,6 @@ using System.Security;
 using TorbevoProtocol;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace TorbevoProtocol
-{
 	public sealed partial class WelbeVex : TypeModel
 	{
 		/// <summary>
@@ -35,7 +33,7 @@ namespace TorbevoProtocol
 			// back to VISIT.
 			if (limitType != ELimitType.VISIT)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				// The value is written as its integer cast. The reader maps wire numbers 0 to 27
 				// to VISIT through SURVIVE in declaration order. Round-trips only hold while each
 				// member's underlying value equals that wire number. An undefined value inside the
@@ -52,13 +50,13 @@ namespace TorbevoProtocol
 			bool invert = content.Invert;
 			if (invert)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteBoolean(invert, writer);
 			}
 			bool invertedResult = content.InvertedResult;
 			if (invertedResult)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteBoolean(invertedResult, writer);
 			}
 			bool preventFailingOnIncrease = content.PreventFailingOnIncrease;
@@ -68,7 +66,7 @@ namespace TorbevoProtocol
 			// would not survive a round-trip.
 			if (!preventFailingOnIncrease)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteBoolean(preventFailingOnIncrease, writer);
 			}
 			ObjectiveBaseContent objectiveBaseContent = content.ObjectiveBaseContent;
@@ -430,7 +428,7 @@ namespace TorbevoProtocol
 			bool identityActivatesMapIcon = content.IdentityActivatesMapIcon;
 			if (identityActivatesMapIcon)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteBoolean(identityActivatesMapIcon, writer);
 			}
 			ObjectiveTargetContent objectiveTargetContent = content.ObjectiveTargetContent;
@@ -518,7 +516,7 @@ namespace TorbevoProtocol
 			bool failOnTransgression = content.FailOnTransgression;
 			if (failOnTransgression)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteBoolean(failOnTransgression, writer);
 			}
 			int stayBelowSec = content.StayBelowSec;
@@ -526,7 +524,7 @@ namespace TorbevoProtocol
 			// wire but still reads back exactly.
 			if (stayBelowSec != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32((int)stayBelowSec, writer);
 			}
 			ECompare comparer = content.Comparer;
@@ -534,7 +532,7 @@ namespace TorbevoProtocol
 			// 1 is never reached.
 			if (comparer != ECompare.Equals)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				// The comparer wire values run from 1 to 6, in the order Equals, NotEquals,
 				// Greater, GreaterOrEq, Lower, LowerOrEq. There is no 0, and the reader throws on
 				// 0.
@@ -585,7 +583,7 @@ namespace TorbevoProtocol
 			bool resetIfInvalidated = content.ResetIfInvalidated;
 			if (resetIfInvalidated)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteBoolean(resetIfInvalidated, writer);
 			}
 			EAlertLevel maxNotoriety = content.MaxNotoriety;
@@ -593,7 +591,7 @@ namespace TorbevoProtocol
 			// 2. Any other level throws.
 			if (maxNotoriety != EAlertLevel.GREEN)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				if (maxNotoriety != EAlertLevel.GREEN)
 				{
 					if (maxNotoriety != EAlertLevel.YELLOW)
@@ -836,14 +834,14 @@ namespace TorbevoProtocol
 				// back in the same sequence.
 				foreach (long num in waypoints)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 				}
 			}
 			int waypointWaitingDuration = content.WaypointWaitingDuration;
 			if (waypointWaitingDuration != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32((int)waypointWaitingDuration, writer);
 			}
 			string typeGuid = content.TypeGuid;
@@ -861,7 +859,7 @@ namespace TorbevoProtocol
 			{
 				foreach (long num2 in challengers)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
 				}
 			}
@@ -877,4 +875,3 @@ namespace TorbevoProtocol
 			ProtoBuf.ProtoWriter.AppendExtensionData(content, writer);
 		}
 	}
-}

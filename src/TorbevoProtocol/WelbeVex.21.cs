@@ -1,4 +1,4 @@
-namespace TorbevoProtocol {
+using TorbevoProtocol;
   public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
 
     /// <summary>
@@ -278,7 +278,7 @@ namespace TorbevoProtocol {
               // be called in pairs around the nested read so that the reader's position and length
               // limits are restored afterwards.
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::TorbevoProtocol.DifficultyConfigurationInteger configurationInteger = global::TorbevoProtocol.WelbeVex.ReadDifficultyConfigurationInteger((global::TorbevoProtocol.DifficultyConfigurationInteger) null, source);
+              global::TorbevoProtocol.DifficultyConfigurationInteger configurationInteger = WelbeVex.ReadDifficultyConfigurationInteger((global::TorbevoProtocol.DifficultyConfigurationInteger) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               basicList2.Add((object) configurationInteger);
             }
@@ -310,7 +310,7 @@ namespace TorbevoProtocol {
             do {
               global::ProtoBuf.Meta.BasicList basicList4 = basicList3;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::TorbevoProtocol.DifficultyConfigurationFloat configurationFloat = global::TorbevoProtocol.WelbeVex.ReadDifficultyConfigurationFloat((global::TorbevoProtocol.DifficultyConfigurationFloat) null, source);
+              global::TorbevoProtocol.DifficultyConfigurationFloat configurationFloat = WelbeVex.ReadDifficultyConfigurationFloat((global::TorbevoProtocol.DifficultyConfigurationFloat) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               basicList4.Add((object) configurationFloat);
             }
@@ -336,7 +336,7 @@ namespace TorbevoProtocol {
             do {
               global::ProtoBuf.Meta.BasicList basicList6 = basicList5;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::TorbevoProtocol.DifficultyConfigurationDouble configurationDouble = global::TorbevoProtocol.WelbeVex.ReadDifficultyConfigurationDouble((global::TorbevoProtocol.DifficultyConfigurationDouble) null, source);
+              global::TorbevoProtocol.DifficultyConfigurationDouble configurationDouble = WelbeVex.ReadDifficultyConfigurationDouble((global::TorbevoProtocol.DifficultyConfigurationDouble) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               basicList6.Add((object) configurationDouble);
             }
@@ -362,7 +362,7 @@ namespace TorbevoProtocol {
             do {
               global::ProtoBuf.Meta.BasicList basicList8 = basicList7;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::TorbevoProtocol.DifficultyConfigurationString configurationString = global::TorbevoProtocol.WelbeVex.ReadDifficultyConfigurationString((global::TorbevoProtocol.DifficultyConfigurationString) null, source);
+              global::TorbevoProtocol.DifficultyConfigurationString configurationString = WelbeVex.ReadDifficultyConfigurationString((global::TorbevoProtocol.DifficultyConfigurationString) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               basicList8.Add((object) configurationString);
             }
@@ -388,7 +388,7 @@ namespace TorbevoProtocol {
             do {
               global::ProtoBuf.Meta.BasicList basicList10 = basicList9;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::TorbevoProtocol.DifficultyConfigurationEAlertLevel configurationEalertLevel = global::TorbevoProtocol.WelbeVex.ReadDifficultyConfigurationEAlertLevel((global::TorbevoProtocol.DifficultyConfigurationEAlertLevel) null, source);
+              global::TorbevoProtocol.DifficultyConfigurationEAlertLevel configurationEalertLevel = WelbeVex.ReadDifficultyConfigurationEAlertLevel((global::TorbevoProtocol.DifficultyConfigurationEAlertLevel) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               basicList10.Add((object) configurationEalertLevel);
             }
@@ -414,7 +414,7 @@ namespace TorbevoProtocol {
             do {
               global::ProtoBuf.Meta.BasicList basicList12 = basicList11;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::TorbevoProtocol.DifficultyConfigurationECompare configurationEcompare = global::TorbevoProtocol.WelbeVex.ReadDifficultyConfigurationECompare((global::TorbevoProtocol.DifficultyConfigurationECompare) null, source);
+              global::TorbevoProtocol.DifficultyConfigurationECompare configurationEcompare = WelbeVex.ReadDifficultyConfigurationECompare((global::TorbevoProtocol.DifficultyConfigurationECompare) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               basicList12.Add((object) configurationEcompare);
             }
@@ -440,7 +440,7 @@ namespace TorbevoProtocol {
             do {
               global::ProtoBuf.Meta.BasicList basicList14 = basicList13;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::TorbevoProtocol.DifficultyConfigurationELimitType configurationElimitType = global::TorbevoProtocol.WelbeVex.ReadDifficultyConfigurationELimitType((global::TorbevoProtocol.DifficultyConfigurationELimitType) null, source);
+              global::TorbevoProtocol.DifficultyConfigurationELimitType configurationElimitType = WelbeVex.ReadDifficultyConfigurationELimitType((global::TorbevoProtocol.DifficultyConfigurationELimitType) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               basicList14.Add((object) configurationElimitType);
             }
@@ -466,7 +466,7 @@ namespace TorbevoProtocol {
             do {
               global::ProtoBuf.Meta.BasicList basicList16 = basicList15;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::TorbevoProtocol.DifficultyConfigurationEObjectSubCategory subCategory = global::TorbevoProtocol.WelbeVex.ReadDifficultyConfigurationEObjectSubCategory((global::TorbevoProtocol.DifficultyConfigurationEObjectSubCategory) null, source);
+              global::TorbevoProtocol.DifficultyConfigurationEObjectSubCategory subCategory = WelbeVex.ReadDifficultyConfigurationEObjectSubCategory((global::TorbevoProtocol.DifficultyConfigurationEObjectSubCategory) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               basicList16.Add((object) subCategory);
             }
@@ -492,7 +492,7 @@ namespace TorbevoProtocol {
             do {
               global::ProtoBuf.Meta.BasicList basicList18 = basicList17;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::TorbevoProtocol.DifficultyConfigurationBoolean configurationBoolean = global::TorbevoProtocol.WelbeVex.ReadDifficultyConfigurationBoolean((global::TorbevoProtocol.DifficultyConfigurationBoolean) null, source);
+              global::TorbevoProtocol.DifficultyConfigurationBoolean configurationBoolean = WelbeVex.ReadDifficultyConfigurationBoolean((global::TorbevoProtocol.DifficultyConfigurationBoolean) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               basicList18.Add((object) configurationBoolean);
             }
@@ -518,7 +518,7 @@ namespace TorbevoProtocol {
             do {
               global::ProtoBuf.Meta.BasicList basicList20 = basicList19;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::TorbevoProtocol.DifficultyConfigurationETemplateTargetKind targetKind = global::TorbevoProtocol.WelbeVex.ReadDifficultyConfigurationETemplateTargetKind((global::TorbevoProtocol.DifficultyConfigurationETemplateTargetKind) null, source);
+              global::TorbevoProtocol.DifficultyConfigurationETemplateTargetKind targetKind = WelbeVex.ReadDifficultyConfigurationETemplateTargetKind((global::TorbevoProtocol.DifficultyConfigurationETemplateTargetKind) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               basicList20.Add((object) targetKind);
             }
@@ -544,7 +544,7 @@ namespace TorbevoProtocol {
             do {
               global::ProtoBuf.Meta.BasicList basicList22 = basicList21;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::TorbevoProtocol.DifficultyConfigurationENpcInteractionType interactionType = global::TorbevoProtocol.WelbeVex.ReadDifficultyConfigurationENpcInteractionType((global::TorbevoProtocol.DifficultyConfigurationENpcInteractionType) null, source);
+              global::TorbevoProtocol.DifficultyConfigurationENpcInteractionType interactionType = WelbeVex.ReadDifficultyConfigurationENpcInteractionType((global::TorbevoProtocol.DifficultyConfigurationENpcInteractionType) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               basicList22.Add((object) interactionType);
             }
@@ -570,7 +570,7 @@ namespace TorbevoProtocol {
             do {
               global::ProtoBuf.Meta.BasicList basicList24 = basicList23;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::TorbevoProtocol.DifficultyConfigurationEMissionAreaType missionAreaType = global::TorbevoProtocol.WelbeVex.ReadDifficultyConfigurationEMissionAreaType((global::TorbevoProtocol.DifficultyConfigurationEMissionAreaType) null, source);
+              global::TorbevoProtocol.DifficultyConfigurationEMissionAreaType missionAreaType = WelbeVex.ReadDifficultyConfigurationEMissionAreaType((global::TorbevoProtocol.DifficultyConfigurationEMissionAreaType) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               basicList24.Add((object) missionAreaType);
             }
@@ -695,4 +695,3 @@ namespace TorbevoProtocol {
       }
     }
   }
-}

@@ -2,8 +2,7 @@ using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
 using System.Collections.Generic;
-namespace TorbevoProtocol
-{
+using TorbevoProtocol;
 	public sealed partial class WelbeVex : TypeModel
 	{
 		private static void WriteSerializedNode(TorbevoProtocol.SerializedNode obj, ProtoWriter writer)
@@ -30,7 +29,7 @@ namespace TorbevoProtocol
 						// written by the recursive call.
 						ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 						SubItemToken token = ProtoWriter.StartSubItem(fieldItem, writer);
-						TorbevoProtocol.WelbeVex.WriteSerializedNode(fieldItem, writer);
+						WelbeVex.WriteSerializedNode(fieldItem, writer);
 						ProtoWriter.EndSubItem(token, writer);
 					}
 				}
@@ -46,7 +45,7 @@ namespace TorbevoProtocol
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 						SubItemToken token = ProtoWriter.StartSubItem(fieldItem, writer);
-						TorbevoProtocol.WelbeVex.WriteSerializedNodeComponent(fieldItem, writer);
+						WelbeVex.WriteSerializedNodeComponent(fieldItem, writer);
 						ProtoWriter.EndSubItem(token, writer);
 					}
 				}
@@ -132,7 +131,7 @@ namespace TorbevoProtocol
 						SubItemToken val3 = ProtoReader.StartSubItem(reader);
 						// A null seed makes the recursive read create a fresh node, so each child
 						// is a new instance even when its record is empty.
-						val2 = TorbevoProtocol.WelbeVex.ReadSerializedNode(val2, reader);
+						val2 = WelbeVex.ReadSerializedNode(val2, reader);
 						ProtoReader.EndSubItem(val3, reader);
 						list.Add((object)val2);
 					}
@@ -179,7 +178,7 @@ namespace TorbevoProtocol
 					{
 						TorbevoProtocol.SerializedNodeComponent val4 = null;
 						SubItemToken val5 = ProtoReader.StartSubItem(reader);
-						val4 = TorbevoProtocol.WelbeVex.ReadSerializedNodeComponent(val4, reader);
+						val4 = WelbeVex.ReadSerializedNodeComponent(val4, reader);
 						ProtoReader.EndSubItem(val5, reader);
 						list2.Add((object)val4);
 					}
@@ -323,4 +322,3 @@ namespace TorbevoProtocol
 			return obj;
 		}
 	}
-}

@@ -1,6 +1,6 @@
 using System;
 using ProtoBuf.Meta;
-namespace TorbevoProtocol {
+using TorbevoProtocol;
 public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
 
     /// <summary>
@@ -893,5 +893,4 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         }
         return instance;
     }
-}
 }

@@ -1,6 +1,6 @@
 using System;
 #pragma warning disable 1591, 0612, 3021
-namespace TorbevoProtocol {
+using TorbevoProtocol;
 public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 {
     private static void WriteUnlockTierResponse(global::TorbevoProtocol.UnlockTierResponse obj, ProtoBuf.ProtoWriter writer)
@@ -703,5 +703,4 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     }
 }
 
-}
 #pragma warning restore 1591, 0612, 3021

@@ -2,8 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace TorbevoProtocol
-{
+using TorbevoProtocol;
     /// <summary>
     /// Auto-generated serializer for ProtoBuf.
     /// </summary>
@@ -23,7 +22,7 @@ namespace TorbevoProtocol
         /// <param name='dest'>
         /// The target to serialize to.
         /// </param>
-        protected internal override void Serialize(Int32 protoIndex, Object obj, ProtoBuf.ProtoWriter dest)
+        protected override void Serialize(Int32 protoIndex, Object obj, ProtoBuf.ProtoWriter dest)
         {
             // protoIndex selects the writer, and the order is alphabetical by outer type name,
             // with each nested type placed directly after its containing type. For example, 3 is
@@ -2109,4 +2108,3 @@ namespace TorbevoProtocol
             }
         }
     }
-}

@@ -6,8 +6,7 @@ using ProtoBuf.Serializers;
 					
 #pragma warning disable 1591, 0612, 3021
 
-namespace TorbevoProtocol
-{
+using TorbevoProtocol;
 	public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -655,6 +654,5 @@ namespace TorbevoProtocol
 			return instance;
 		}
   }
-}
 
 #pragma warning restore 1591, 0612, 3021

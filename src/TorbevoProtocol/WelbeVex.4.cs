@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace TorbevoProtocol {
+using TorbevoProtocol;
     /// <summary>
     /// Serializer for message protocol
     /// </summary>
@@ -33,7 +33,7 @@ namespace TorbevoProtocol {
                         // it with the reader before any value is assigned. Every branch repeats
                         // this guard because a field may be the first one seen in the message.
                         if(instance == null) {
-                            instance = global::ProtoBuf.ProtoReader.NoteObject(new global::TorbevoProtocol.CounterMapping.Entry(), source);
+                            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::TorbevoProtocol.CounterMapping.Entry(), source);
                         }
                         // The type is read as a plain Int32 varint, not as the enum, so that every
                         // wire value can be checked against the table below. A negative or
@@ -788,7 +788,7 @@ namespace TorbevoProtocol {
                         break;
                     case 2:
                         if(instance == null) {
-                            instance = global::ProtoBuf.ProtoReader.NoteObject(new global::TorbevoProtocol.CounterMapping.Entry(), source);
+                            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::TorbevoProtocol.CounterMapping.Entry(), source);
                         }
                         // If field 2 is absent, isClientTrusted keeps its previous value, which is
                         // false on a new Entry. The flag is taken exactly as it appears on the
@@ -798,7 +798,7 @@ namespace TorbevoProtocol {
                         break;
                     default:
                         if(instance == null) {
-                            instance = global::ProtoBuf.ProtoReader.NoteObject(new global::TorbevoProtocol.CounterMapping.Entry(), source);
+                            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::TorbevoProtocol.CounterMapping.Entry(), source);
                         }
                         // Unknown fields are copied into the Entry's extension object through
                         // IExtensible. A round trip then keeps data this reader does not
@@ -810,12 +810,11 @@ namespace TorbevoProtocol {
             // This covers an empty sub-message. An Entry is still created and registered, with
             // type BLANK1 and the trust flag false.
             if(instance == null) {
-                instance = global::ProtoBuf.ProtoReader.NoteObject(new global::TorbevoProtocol.CounterMapping.Entry(), source);
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::TorbevoProtocol.CounterMapping.Entry(), source);
             }
             return instance;
         }
 
     }
-}
 
 #pragma warning restore 1591

@@ -1,6 +1,5 @@
 #pragma warning disable CS0612, CS0618, CS1591, CS3021, CS8073, CS8981, IDE0079, IDE0060, IDE1006, RCS1036, RCS1057, RCS1085, RCS1192
-namespace TorbevoProtocol
-{
+using TorbevoProtocol;
     public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -123,5 +122,4 @@ namespace TorbevoProtocol
             return instance;
         }
     }
-}
 #pragma warning restore CS0612, CS0618, CS1591, CS3021, CS8073, CS8981, IDE0079, IDE0060, IDE1006, RCS1036, RCS1057, RCS1085, RCS1192

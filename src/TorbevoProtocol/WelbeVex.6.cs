@@ -4,8 +4,7 @@ using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
 
-namespace TorbevoProtocol 
-{
+using TorbevoProtocol;
 	public sealed partial class WelbeVex : TypeModel
 	{
 		/// <summary>
@@ -437,7 +436,6 @@ namespace TorbevoProtocol
 			return z;
 		}
 	}
-}
 
 #pragma warning restore CS0162
 #pragma warning restore CS0219

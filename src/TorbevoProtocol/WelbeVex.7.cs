@@ -1,5 +1,4 @@
-namespace TorbevoProtocol
-{
+using TorbevoProtocol;
     public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -40,4 +39,3 @@ namespace TorbevoProtocol
             global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
         }
     }
-}

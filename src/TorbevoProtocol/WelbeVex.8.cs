@@ -1,4 +1,4 @@
-namespace TorbevoProtocol {
+using TorbevoProtocol;
     using System;
     using ProtoBuf;
     using ProtoBuf.Meta;
@@ -173,7 +173,7 @@ namespace TorbevoProtocol {
                         token = ProtoReader.StartSubItem(reader);
                         // A fresh Entry is always created for each sub-message, so entries are
                         // never merged into one another.
-                        subItem = ReadEntry(null, reader);
+                        subItem = ReadEntry((global::TorbevoProtocol.EntitlementMapping.Entry)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         list.Add(subItem);
                     } while (reader.TryReadFieldHeader(getFieldNumber));
@@ -885,4 +885,3 @@ namespace TorbevoProtocol {
             return val;
         }
     }
-}

@@ -1,5 +1,4 @@
-namespace TorbevoProtocol
-{
+using TorbevoProtocol;
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System;
@@ -25,7 +24,7 @@ namespace TorbevoProtocol
             // change what missing data means.
             if ((value.quality != Quality.EQuality.COMMON))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (value.quality)
                 {
                     // This case can never run because of the guard above. It stays so that every
@@ -176,13 +175,13 @@ namespace TorbevoProtocol
             int skillPoints = value.skillPoints;
             if ((skillPoints != 0))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(skillPoints, writer);
             }
             // ANY is the default and is left out. A decoder must read a missing field 4 as ANY.
             if ((value.classTypeId != Assassin.EClassTypeId.EASSASSIN_CLASSTYPE_ANY))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 switch (value.classTypeId)
                 {
                     // This case is unreachable behind the guard. It still maps ANY to the number
@@ -212,7 +211,7 @@ namespace TorbevoProtocol
             // 1.
             if ((value.extendedClassTypeId != Assassin.EClassTypeId.EASSASSIN_CLASSTYPE_ANY))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 switch (value.extendedClassTypeId)
                 {
                     case Assassin.EClassTypeId.EASSASSIN_CLASSTYPE_ANY:
@@ -240,7 +239,7 @@ namespace TorbevoProtocol
             int level = value.level;
             if ((level != 0))
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(level, writer);
             }
             // The long stats from here to field 14 are all skipped at 0, so a stat of 0 reads back
@@ -248,49 +247,49 @@ namespace TorbevoProtocol
             long xp = value.xp;
             if ((xp != 0L))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(xp, writer);
             }
             long hitPoints = value.hitPoints;
             if ((hitPoints != 0L))
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(hitPoints, writer);
             }
             long strength = value.strength;
             if ((strength != 0L))
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(strength, writer);
             }
             long precision = value.precision;
             if ((precision != 0L))
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(precision, writer);
             }
             long baseWeapon = value.baseWeapon;
             if ((baseWeapon != 0L))
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(baseWeapon, writer);
             }
             long armoreRating = value.armoreRating;
             if ((armoreRating != 0L))
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(armoreRating, writer);
             }
             long incognito = value.incognito;
             if ((incognito != 0L))
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(incognito, writer);
             }
             long evasion = value.evasion;
             if ((evasion != 0L))
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(evasion, writer);
             }
             string humanoidGuid = value.humanoidGuid;
@@ -379,7 +378,7 @@ namespace TorbevoProtocol
             int pointsToSpendForExtendedClass = value.pointsToSpendForExtendedClass;
             if ((pointsToSpendForExtendedClass != 0))
             {
-                ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(pointsToSpendForExtendedClass, writer);
             }
             // Same rule as the guid strings: null and empty are both omitted.
@@ -419,7 +418,7 @@ namespace TorbevoProtocol
             long itemPower = value.itemPower;
             if ((itemPower != 0L))
             {
-                ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(itemPower, writer);
             }
             // Extension data is appended after all known fields, so those fields come before it in
@@ -898,4 +897,3 @@ namespace TorbevoProtocol
             return value;
         }
     }
-}

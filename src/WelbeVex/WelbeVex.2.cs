@@ -5,8 +5,6 @@ using System;
 using System.Collections.Generic;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace WelbeVex
-{
     public sealed partial class @WelbeVex : TypeModel
     {
         /// <summary>
@@ -642,5 +640,4 @@ namespace WelbeVex
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

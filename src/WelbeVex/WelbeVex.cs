@@ -2,8 +2,7 @@ using ProtoBuf;
 using System;
 using System.Collections.Generic;
 
-namespace WelbeVex
-{
+using TorbevoProtocol;
     public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -782,4 +781,3 @@ private static void WriteLootTemplateTable(global::TorbevoProtocol.LootMasterTab
             global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)a, b);
         }
     }
-}
