@@ -12,7 +12,7 @@ namespace TorbevoProtocol
 		public string comment;
 
 		[ProtoMember(3)]
-		public bool fillerUnit = true;
+		public bool fillerUnit;
 
 		[ProtoMember(4)]
 		public ESpawnPointKind[] supportedSpawnPointType;
