@@ -310,8 +310,8 @@ public sealed partial class WelbeVex : TypeModel
 
 	/// <summary>
 	/// Reads a Template, the mirror of WriteTemplate: each element of a repeated field comes in its
-	/// own field and is appended after the elements the instance already holds. An enum number
-	/// that WriteTemplate cannot produce is refused.
+	/// own field, or all in one packed field, and is appended after the elements the instance
+	/// already holds. An enum number that WriteTemplate cannot produce is refused.
 	/// </summary>
 	private static global::TorbevoProtocol.QuestGenerationMapping.Strategy.Template ReadTemplate(global::TorbevoProtocol.QuestGenerationMapping.Strategy.Template instance, global::ProtoBuf.ProtoReader source)
 	{
@@ -324,8 +324,11 @@ public sealed partial class WelbeVex : TypeModel
 			case 1:
 			{
 				var items = new System.Collections.Generic.List<global::TorbevoProtocol.ERegion>();
+				bool packed = source.WireType == ProtoBuf.WireType.String;
+				ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
 				int field = source.FieldNumber;
-				do
+				bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
+				while (more)
 				{
 					int num = source.ReadInt32();
 					switch (num)
@@ -338,16 +341,20 @@ public sealed partial class WelbeVex : TypeModel
 							source.ThrowEnumException(typeof(global::TorbevoProtocol.ERegion), num);
 							break;
 					}
+					more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
 				}
-				while (source.TryReadFieldHeader(field));
+				if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
 				instance.regions = AppendItems(instance.regions, items);
 				break;
 			}
 			case 2:
 			{
 				var items = new System.Collections.Generic.List<global::TorbevoProtocol.EEra>();
+				bool packed = source.WireType == ProtoBuf.WireType.String;
+				ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
 				int field = source.FieldNumber;
-				do
+				bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
+				while (more)
 				{
 					int num = source.ReadInt32();
 					switch (num)
@@ -359,16 +366,20 @@ public sealed partial class WelbeVex : TypeModel
 							source.ThrowEnumException(typeof(global::TorbevoProtocol.EEra), num);
 							break;
 					}
+					more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
 				}
-				while (source.TryReadFieldHeader(field));
+				if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
 				instance.eras = AppendItems(instance.eras, items);
 				break;
 			}
 			case 3:
 			{
 				var items = new System.Collections.Generic.List<global::TorbevoProtocol.EMood>();
+				bool packed = source.WireType == ProtoBuf.WireType.String;
+				ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
 				int field = source.FieldNumber;
-				do
+				bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
+				while (more)
 				{
 					int num = source.ReadInt32();
 					switch (num)
@@ -381,28 +392,36 @@ public sealed partial class WelbeVex : TypeModel
 							source.ThrowEnumException(typeof(global::TorbevoProtocol.EMood), num);
 							break;
 					}
+					more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
 				}
-				while (source.TryReadFieldHeader(field));
+				if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
 				instance.moods = AppendItems(instance.moods, items);
 				break;
 			}
 			case 4:
 			{
 				var items = new System.Collections.Generic.List<int>();
+				bool packed = source.WireType == ProtoBuf.WireType.String;
+				ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
 				int field = source.FieldNumber;
-				do
+				bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
+				while (more)
 				{
 					items.Add(source.ReadInt32());
+					more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
 				}
-				while (source.TryReadFieldHeader(field));
+				if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
 				instance.difficulties = AppendItems(instance.difficulties, items);
 				break;
 			}
 			case 5:
 			{
 				var items = new System.Collections.Generic.List<global::TorbevoProtocol.EMissionKind>();
+				bool packed = source.WireType == ProtoBuf.WireType.String;
+				ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
 				int field = source.FieldNumber;
-				do
+				bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
+				while (more)
 				{
 					int num = source.ReadInt32();
 					switch (num)
@@ -415,16 +434,20 @@ public sealed partial class WelbeVex : TypeModel
 							source.ThrowEnumException(typeof(global::TorbevoProtocol.EMissionKind), num);
 							break;
 					}
+					more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
 				}
-				while (source.TryReadFieldHeader(field));
+				if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
 				instance.missionKinds = AppendItems(instance.missionKinds, items);
 				break;
 			}
 			case 6:
 			{
 				var items = new System.Collections.Generic.List<global::TorbevoProtocol.EObjectiveType>();
+				bool packed = source.WireType == ProtoBuf.WireType.String;
+				ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
 				int field = source.FieldNumber;
-				do
+				bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
+				while (more)
 				{
 					int num = source.ReadInt32();
 					switch (num)
@@ -437,8 +460,9 @@ public sealed partial class WelbeVex : TypeModel
 							source.ThrowEnumException(typeof(global::TorbevoProtocol.EObjectiveType), num);
 							break;
 					}
+					more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
 				}
-				while (source.TryReadFieldHeader(field));
+				if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
 				instance.baseObjectiveTypes = AppendItems(instance.baseObjectiveTypes, items);
 				break;
 			}

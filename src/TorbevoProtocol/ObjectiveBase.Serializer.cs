@@ -588,24 +588,32 @@ using TorbevoProtocol;
 				case 8:
 				{
 					var items = new System.Collections.Generic.List<int>();
+					bool packed = source.WireType == ProtoBuf.WireType.String;
+					ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
 					int field = source.FieldNumber;
-					do
+					bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
+					while (more)
 					{
 						items.Add(source.ReadInt32());
+						more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
 					}
-					while (source.TryReadFieldHeader(field));
+					if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
 					instance.descriptionLocaGroup = AppendItems(instance.descriptionLocaGroup, items);
 					break;
 				}
 				case 9:
 				{
 					var items = new System.Collections.Generic.List<int>();
+					bool packed = source.WireType == ProtoBuf.WireType.String;
+					ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
 					int field = source.FieldNumber;
-					do
+					bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
+					while (more)
 					{
 						items.Add(source.ReadInt32());
+						more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
 					}
-					while (source.TryReadFieldHeader(field));
+					if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
 					instance.shortDescriptionLocaGroup = AppendItems(instance.shortDescriptionLocaGroup, items);
 					break;
 				}
@@ -628,12 +636,16 @@ using TorbevoProtocol;
 				case 11:
 				{
 					var items = new System.Collections.Generic.List<int>();
+					bool packed = source.WireType == ProtoBuf.WireType.String;
+					ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
 					int field = source.FieldNumber;
-					do
+					bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
+					while (more)
 					{
 						items.Add(source.ReadInt32());
+						more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
 					}
-					while (source.TryReadFieldHeader(field));
+					if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
 					instance.loadoutLocaGroup = AppendItems(instance.loadoutLocaGroup, items);
 					break;
 				}
@@ -655,12 +667,16 @@ using TorbevoProtocol;
 				case 17:
 				{
 					var items = new System.Collections.Generic.List<int>();
+					bool packed = source.WireType == ProtoBuf.WireType.String;
+					ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
 					int field = source.FieldNumber;
-					do
+					bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
+					while (more)
 					{
 						items.Add(source.ReadInt32());
+						more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
 					}
-					while (source.TryReadFieldHeader(field));
+					if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
 					instance.secondaryDescriptionLocaGroup = AppendItems(instance.secondaryDescriptionLocaGroup, items);
 					break;
 				}

@@ -96,6 +96,47 @@ public class ModelRules
     }
 
     [Fact]
+    public void EveryRepeatedNumberFieldAlsoReadsAPackedRun()
+    {
+        var failures = new List<string>();
+        foreach (var type in Registered(false))
+        {
+            foreach (var field in Members(type).Where(f => f.FieldType.IsArray))
+            {
+                var element = field.FieldType.GetElementType();
+                if (!element.IsEnum && element != typeof(int) && element != typeof(long)) continue;
+                var values = element.IsEnum
+                    ? Enum.GetValues(element).Cast<object>().Distinct().Take(2).ToArray()
+                    : new[] { Convert.ChangeType(5, element), Convert.ChangeType(300, element) };
+                // One length-delimited field holding the varints one after another.
+                var run = new List<byte>();
+                foreach (var value in values) Varint(run, (ulong)Convert.ToInt64(value));
+                var bytes = new List<byte>();
+                Varint(bytes, (ulong)(field.GetCustomAttribute<ProtoMemberAttribute>().Tag << 3 | 2));
+                Varint(bytes, (ulong)run.Count);
+                bytes.AddRange(run);
+                try
+                {
+                    var read = (Array)field.GetValue(Model.Deserialize(new MemoryStream(bytes.ToArray()), null, type));
+                    if (read == null || !read.Cast<object>().SequenceEqual(values))
+                        failures.Add($"{type.FullName}.{field.Name}: read {(read == null ? "null" : string.Join(",", read.Cast<object>()))}");
+                }
+                catch (Exception e)
+                {
+                    failures.Add($"{type.FullName}.{field.Name}: {e.GetType().Name}: {e.Message}");
+                }
+            }
+        }
+        Assert.True(failures.Count == 0, string.Join("\n", failures));
+    }
+
+    static void Varint(List<byte> bytes, ulong value)
+    {
+        for (; value >= 0x80; value >>= 7) bytes.Add((byte)(value | 0x80));
+        bytes.Add((byte)value);
+    }
+
+    [Fact]
     public void EveryNumberOfEveryEnumSurvivesAsARootValue()
     {
         var failures = new List<string>();
