@@ -322,150 +322,23 @@ public sealed partial class WelbeVex : TypeModel
 			switch (fieldNumber)
 			{
 			case 1:
-			{
-				var items = new System.Collections.Generic.List<global::TorbevoProtocol.ERegion>();
-				bool packed = source.WireType == ProtoBuf.WireType.String;
-				ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
-				int field = source.FieldNumber;
-				bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
-				while (more)
-				{
-					int num = source.ReadInt32();
-					switch (num)
-					{
-						case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
-						case 8: case 9: case 10: case 11: case 12: case 13: case 14:
-							items.Add((global::TorbevoProtocol.ERegion)num);
-							break;
-						default:
-							source.ThrowEnumException(typeof(global::TorbevoProtocol.ERegion), num);
-							break;
-					}
-					more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
-				}
-				if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
-				instance.regions = AppendItems(instance.regions, items);
+				instance.regions = AppendItems(instance.regions, MapNumbers<global::TorbevoProtocol.ERegion>(ReadInt32Run(source), new[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14 }, source));
 				break;
-			}
 			case 2:
-			{
-				var items = new System.Collections.Generic.List<global::TorbevoProtocol.EEra>();
-				bool packed = source.WireType == ProtoBuf.WireType.String;
-				ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
-				int field = source.FieldNumber;
-				bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
-				while (more)
-				{
-					int num = source.ReadInt32();
-					switch (num)
-					{
-						case 0: case 1: case 2: case 4: case 8: case 16: case 32:
-							items.Add((global::TorbevoProtocol.EEra)num);
-							break;
-						default:
-							source.ThrowEnumException(typeof(global::TorbevoProtocol.EEra), num);
-							break;
-					}
-					more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
-				}
-				if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
-				instance.eras = AppendItems(instance.eras, items);
+				instance.eras = AppendItems(instance.eras, MapNumbers<global::TorbevoProtocol.EEra>(ReadInt32Run(source), new[] { 0, 1, 2, 4, 8, 16, 32 }, source));
 				break;
-			}
 			case 3:
-			{
-				var items = new System.Collections.Generic.List<global::TorbevoProtocol.EMood>();
-				bool packed = source.WireType == ProtoBuf.WireType.String;
-				ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
-				int field = source.FieldNumber;
-				bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
-				while (more)
-				{
-					int num = source.ReadInt32();
-					switch (num)
-					{
-						case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
-						case 8:
-							items.Add((global::TorbevoProtocol.EMood)num);
-							break;
-						default:
-							source.ThrowEnumException(typeof(global::TorbevoProtocol.EMood), num);
-							break;
-					}
-					more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
-				}
-				if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
-				instance.moods = AppendItems(instance.moods, items);
+				instance.moods = AppendItems(instance.moods, MapNumbers<global::TorbevoProtocol.EMood>(ReadInt32Run(source), new[] { 0, 1, 2, 3, 4, 5, 6, 7, 8 }, source));
 				break;
-			}
 			case 4:
-			{
-				var items = new System.Collections.Generic.List<int>();
-				bool packed = source.WireType == ProtoBuf.WireType.String;
-				ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
-				int field = source.FieldNumber;
-				bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
-				while (more)
-				{
-					items.Add(source.ReadInt32());
-					more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
-				}
-				if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
-				instance.difficulties = AppendItems(instance.difficulties, items);
+				instance.difficulties = AppendItems(instance.difficulties, ReadInt32Run(source));
 				break;
-			}
 			case 5:
-			{
-				var items = new System.Collections.Generic.List<global::TorbevoProtocol.EMissionKind>();
-				bool packed = source.WireType == ProtoBuf.WireType.String;
-				ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
-				int field = source.FieldNumber;
-				bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
-				while (more)
-				{
-					int num = source.ReadInt32();
-					switch (num)
-					{
-						case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
-						case 8: case 9: case 10: case 11: case 12:
-							items.Add((global::TorbevoProtocol.EMissionKind)num);
-							break;
-						default:
-							source.ThrowEnumException(typeof(global::TorbevoProtocol.EMissionKind), num);
-							break;
-					}
-					more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
-				}
-				if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
-				instance.missionKinds = AppendItems(instance.missionKinds, items);
+				instance.missionKinds = AppendItems(instance.missionKinds, MapNumbers<global::TorbevoProtocol.EMissionKind>(ReadInt32Run(source), new[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12 }, source));
 				break;
-			}
 			case 6:
-			{
-				var items = new System.Collections.Generic.List<global::TorbevoProtocol.EObjectiveType>();
-				bool packed = source.WireType == ProtoBuf.WireType.String;
-				ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
-				int field = source.FieldNumber;
-				bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
-				while (more)
-				{
-					int num = source.ReadInt32();
-					switch (num)
-					{
-						case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
-						case 8: case 9: case 10: case 11: case 12: case 42:
-							items.Add((global::TorbevoProtocol.EObjectiveType)num);
-							break;
-						default:
-							source.ThrowEnumException(typeof(global::TorbevoProtocol.EObjectiveType), num);
-							break;
-					}
-					more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
-				}
-				if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
-				instance.baseObjectiveTypes = AppendItems(instance.baseObjectiveTypes, items);
+				instance.baseObjectiveTypes = AppendItems(instance.baseObjectiveTypes, MapNumbers<global::TorbevoProtocol.EObjectiveType>(ReadInt32Run(source), new[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 42 }, source));
 				break;
-			}
 			case 7:
 			{
 				var items = new System.Collections.Generic.List<global::TorbevoProtocol.QuestGenerationMapping.Strategy.Template.StoryCondition>();
@@ -487,6 +360,41 @@ public sealed partial class WelbeVex : TypeModel
 		}
 		if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::TorbevoProtocol.QuestGenerationMapping.Strategy.Template(), source);
 		return instance;
+	}
+
+	/// <summary>
+	/// Reads the numbers of one repeated field: a run of fields with this number, one value each,
+	/// or one packed field that holds them all.
+	/// </summary>
+	private static System.Collections.Generic.List<int> ReadInt32Run(global::ProtoBuf.ProtoReader source)
+	{
+		var items = new System.Collections.Generic.List<int>();
+		if (source.WireType == ProtoBuf.WireType.String)
+		{
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+			while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) items.Add(source.ReadInt32());
+			ProtoBuf.ProtoReader.EndSubItem(token, source);
+			return items;
+		}
+		int field = source.FieldNumber;
+		do items.Add(source.ReadInt32());
+		while (source.TryReadFieldHeader(field));
+		return items;
+	}
+
+	/// <summary>
+	/// Turns each number into the enum member it stands for, and refuses a number that is not
+	/// among the mapped ones.
+	/// </summary>
+	private static System.Collections.Generic.List<T> MapNumbers<T>(System.Collections.Generic.List<int> numbers, int[] mapped, global::ProtoBuf.ProtoReader source) where T : struct
+	{
+		var items = new System.Collections.Generic.List<T>();
+		foreach (int num in numbers)
+		{
+			if (System.Array.IndexOf(mapped, num) < 0) source.ThrowEnumException(typeof(T), num);
+			items.Add((T)(object)num);
+		}
+		return items;
 	}
 
 	/// <summary>

@@ -586,37 +586,11 @@ using TorbevoProtocol;
 					break;
 				}
 				case 8:
-				{
-					var items = new System.Collections.Generic.List<int>();
-					bool packed = source.WireType == ProtoBuf.WireType.String;
-					ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
-					int field = source.FieldNumber;
-					bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
-					while (more)
-					{
-						items.Add(source.ReadInt32());
-						more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
-					}
-					if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
-					instance.descriptionLocaGroup = AppendItems(instance.descriptionLocaGroup, items);
+					instance.descriptionLocaGroup = AppendItems(instance.descriptionLocaGroup, ReadInt32Run(source));
 					break;
-				}
 				case 9:
-				{
-					var items = new System.Collections.Generic.List<int>();
-					bool packed = source.WireType == ProtoBuf.WireType.String;
-					ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
-					int field = source.FieldNumber;
-					bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
-					while (more)
-					{
-						items.Add(source.ReadInt32());
-						more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
-					}
-					if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
-					instance.shortDescriptionLocaGroup = AppendItems(instance.shortDescriptionLocaGroup, items);
+					instance.shortDescriptionLocaGroup = AppendItems(instance.shortDescriptionLocaGroup, ReadInt32Run(source));
 					break;
-				}
 				case 10:
 				{
 					int num = source.ReadInt32();
@@ -634,21 +608,8 @@ using TorbevoProtocol;
 					break;
 				}
 				case 11:
-				{
-					var items = new System.Collections.Generic.List<int>();
-					bool packed = source.WireType == ProtoBuf.WireType.String;
-					ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
-					int field = source.FieldNumber;
-					bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
-					while (more)
-					{
-						items.Add(source.ReadInt32());
-						more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
-					}
-					if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
-					instance.loadoutLocaGroup = AppendItems(instance.loadoutLocaGroup, items);
+					instance.loadoutLocaGroup = AppendItems(instance.loadoutLocaGroup, ReadInt32Run(source));
 					break;
-				}
 				case 12:
 					instance.isHiddenInTracker = source.ReadBoolean();
 					break;
@@ -665,21 +626,8 @@ using TorbevoProtocol;
 					instance.isHiddenInUi = source.ReadBoolean();
 					break;
 				case 17:
-				{
-					var items = new System.Collections.Generic.List<int>();
-					bool packed = source.WireType == ProtoBuf.WireType.String;
-					ProtoBuf.SubItemToken token = packed ? ProtoBuf.ProtoReader.StartSubItem(source) : default(ProtoBuf.SubItemToken);
-					int field = source.FieldNumber;
-					bool more = !packed || ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source);
-					while (more)
-					{
-						items.Add(source.ReadInt32());
-						more = packed ? ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) : source.TryReadFieldHeader(field);
-					}
-					if (packed) ProtoBuf.ProtoReader.EndSubItem(token, source);
-					instance.secondaryDescriptionLocaGroup = AppendItems(instance.secondaryDescriptionLocaGroup, items);
+					instance.secondaryDescriptionLocaGroup = AppendItems(instance.secondaryDescriptionLocaGroup, ReadInt32Run(source));
 					break;
-				}
 				default:
 					source.AppendExtensionData(instance);
 					break;

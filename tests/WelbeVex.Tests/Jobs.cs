@@ -80,6 +80,9 @@ public class Jobs
 
         Assert.Throws<ProtoException>(() => Decode(new byte[] { 0x08, 0x0F }, null, typeof(ERegion)));
         Assert.Throws<ProtoException>(() => Encode((ERegion)15));
+
+        // Inside a message too: the eras of a Template are bit values, so 3 is no era.
+        Assert.Throws<ProtoException>(() => Decode(new byte[] { 0x10, 0x03 }, null, typeof(QuestGenerationMapping.Strategy.Template)));
     }
 
     class DerivedAbortTrainingRequest : AbortTrainingRequest { }
