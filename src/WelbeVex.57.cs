@@ -268,7 +268,7 @@ public sealed partial class WelbeVex : TypeModel
 		// Unlike most fields here, both priority and limit are always written, even when zero. A
 		// zero limit therefore remains explicit on the wire.
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		// Each named priority maps to a fixed wire number: Normal is 0, Important is 1 and Urgent
+		// Each named priority maps to a fixed wire number: EMP_Normal is 0, EMP_Mid is 1 and Urgent
 		// is 2. Any other enum value throws instead of writing an undefined number.
 		switch (emailPriority)
 		{
