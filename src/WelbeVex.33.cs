@@ -258,7 +258,6 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     TorbevoProtocol.Event.Property[] tmpvartmp = new TorbevoProtocol.Event.Property[oldLength + newVals.Count];
                     if (fieldNumber != 0) oldValTmp.CopyTo(tmpvartmp, 0);
                     newVals.CopyTo(tmpvartmp, fieldNumber);
-                    tmpvartmp = tmpvartmp;
 
                     if(tmpvartmp != null) obj.properties = tmpvartmp;
                     break;
@@ -291,7 +290,6 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     TorbevoProtocol.Event.LootProperty[] tmpvartmp2 = new TorbevoProtocol.Event.LootProperty[oldLength + newVals.Count];
                     if (fieldNumber != 0) oldValTmp.CopyTo(tmpvartmp2, 0);
                     newVals.CopyTo(tmpvartmp2, fieldNumber);
-                    tmpvartmp2 = tmpvartmp2;
 
                     if(tmpvartmp2 != null) obj.lootProperties = tmpvartmp2;
                     break;
@@ -575,7 +573,6 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     TorbevoProtocol.LeaderBoardUser[] tmpvartmp3 = new TorbevoProtocol.LeaderBoardUser[oldLength + newVals.Count];
                     if (fieldNumber != 0) oldValTmp.CopyTo(tmpvartmp3, 0);
                     newVals.CopyTo(tmpvartmp3, fieldNumber);
-                    tmpvartmp3 = tmpvartmp3;
 
                     if(tmpvartmp3 != null) obj.eventsleaderBoards = tmpvartmp3;
                     break;
@@ -606,7 +603,6 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     TorbevoProtocol.LeaderBoardUser[] tmpvartmp6 = new TorbevoProtocol.LeaderBoardUser[oldLength + newVals.Count];
                     if (fieldNumber != 0) oldValTmp.CopyTo(tmpvartmp6, 0);
                     newVals.CopyTo(tmpvartmp6, fieldNumber);
-                    tmpvartmp6 = tmpvartmp6;
 
                     if(tmpvartmp6 != null) obj.friendsleaderBoards = tmpvartmp6;
                     break;
@@ -698,7 +694,6 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     TorbevoProtocol.Event[] tmpvartmp3 = new TorbevoProtocol.Event[oldLength + newVals.Count];
                     if (fieldNumber != 0) oldValTmp.CopyTo(tmpvartmp3, 0);
                     newVals.CopyTo(tmpvartmp3, fieldNumber);
-                    tmpvartmp3 = tmpvartmp3;
 
                     if(tmpvartmp3 != null) obj.events = tmpvartmp3;
                     break;
@@ -840,7 +835,6 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     TorbevoProtocol.EventsProgress.ChallengeEvent[] tmpvartmp4 = new TorbevoProtocol.EventsProgress.ChallengeEvent[oldLength + newVals.Count];
                     if (fieldNumber != 0) oldValTmp.CopyTo(tmpvartmp4, 0);
                     newVals.CopyTo(tmpvartmp4, fieldNumber);
-                    tmpvartmp4 = tmpvartmp4;
 
                     if(tmpvartmp4 != null) obj.challengeEvents = tmpvartmp4;
                     break;
@@ -886,7 +880,6 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     TorbevoProtocol.EventsProgress.EventReward[] tmpvartmp8 = new TorbevoProtocol.EventsProgress.EventReward[oldLength + newVals.Count];
                     if (fieldNumber != 0) oldValTmp.CopyTo(tmpvartmp8, 0);
                     newVals.CopyTo(tmpvartmp8, fieldNumber);
-                    tmpvartmp8 = tmpvartmp8;
 
                     if(tmpvartmp8 != null) obj.eventRewards = tmpvartmp8;
                     break;

@@ -64,7 +64,7 @@ public sealed partial class WelbeVex : TypeModel
                     // whole read rather than being kept as extension data.
                     reader.ThrowEnumException(typeof(TorbevoProtocol.Item.EItemCategory), val);
                 }
-                __instance.category = __newval = __newval;
+                __instance.category = __newval;
             } else if (fieldNumber == 2) {
                 if (__instance == null)
                 {
@@ -73,7 +73,7 @@ public sealed partial class WelbeVex : TypeModel
                     __instance = instance;
                 }
                 int __newval0 = reader.ReadInt32();
-                __instance.level = __newval0 = __newval0;
+                __instance.level = __newval0;
             } else if (fieldNumber == 3) {
                 if (__instance == null)
                 {
@@ -82,7 +82,7 @@ public sealed partial class WelbeVex : TypeModel
                     __instance = instance;
                 }
                 int __newval0 = reader.ReadInt32();
-                __instance.baseValue = __newval0 = __newval0;
+                __instance.baseValue = __newval0;
             } else if (fieldNumber == 4) {
                 if (__instance == null)
                 {
@@ -117,7 +117,6 @@ public sealed partial class WelbeVex : TypeModel
                 __newval0 = new TorbevoProtocol.Modification[oldLen + __list.Count];
                 if (fieldNumber != 0) arrayToCombine.CopyTo(__newval0, 0);
                 __list.CopyTo(__newval0, fieldNumber);
-                __newval0 = __newval0;
                 if (__newval0 != null) __instance.modifications = __newval0;
             } else {
                 if (__instance == null)
@@ -195,7 +194,7 @@ public sealed partial class WelbeVex : TypeModel
                     __instance = instance;
                 }
                 double __newval0 = reader.ReadDouble();
-                __instance.salePercentage = __newval0 = __newval0;
+                __instance.salePercentage = __newval0;
             } else if (fieldNumber == 2) {
                 if (__instance == null)
                 {
@@ -221,7 +220,6 @@ public sealed partial class WelbeVex : TypeModel
                 __newval0 = new TorbevoProtocol.ItemSellMapping.QualityMapping[oldLen + __list.Count];
                 if (fieldNumber != 0) arrayToCombine.CopyTo(__newval0, 0);
                 __list.CopyTo(__newval0, fieldNumber);
-                __newval0 = __newval0;
                 if (__newval0 != null) __instance.qualityMapping = __newval0;
             } else if (fieldNumber == 3) {
                 if (__instance == null)
@@ -231,7 +229,7 @@ public sealed partial class WelbeVex : TypeModel
                     __instance = instance;
                 }
                 long __newval0 = reader.ReadInt64();
-                __instance.version = __newval0 = __newval0;
+                __instance.version = __newval0;
             } else {
                 if (__instance == null)
                 {
@@ -325,7 +323,7 @@ public sealed partial class WelbeVex : TypeModel
                 } else {
                     reader.ThrowEnumException(typeof(TorbevoProtocol.Quality.EQuality), val);
                 }
-                __instance.quality = __newval = __newval;
+                __instance.quality = __newval;
             } else if (fieldNumber == 2) {
                 if (__instance == null)
                 {
@@ -350,7 +348,6 @@ public sealed partial class WelbeVex : TypeModel
                 __newval0 = new TorbevoProtocol.ItemSellMapping.QualityMapping.LevelMapping[oldLen + __list.Count];
                 if (fieldNumber != 0) arrayToCombine.CopyTo(__newval0, 0);
                 __list.CopyTo(__newval0, fieldNumber);
-                __newval0 = __newval0;
                 if (__newval0 != null) __instance.levelMappings = __newval0;
             } else {
                 if (__instance == null)
@@ -403,7 +400,7 @@ public sealed partial class WelbeVex : TypeModel
                     __instance = instance;
                 }
                 int __newval0 = reader.ReadInt32();
-                __instance.level = __newval0 = __newval0;
+                __instance.level = __newval0;
             } else if (fieldNumber == 2) {
                 if (__instance == null)
                 {
@@ -412,7 +409,7 @@ public sealed partial class WelbeVex : TypeModel
                     __instance = instance;
                 }
                 long __newval0 = reader.ReadInt64();
-                __instance.amount = __newval0 = __newval0;
+                __instance.amount = __newval0;
             } else {
                 if (__instance == null)
                 {
@@ -467,7 +464,7 @@ public sealed partial class WelbeVex : TypeModel
                     __instance = instance;
                 }
                 int __newval0 = reader.ReadInt32();
-                __instance.neutral = __newval0 = __newval0;
+                __instance.neutral = __newval0;
             } else if (fieldNumber == 2) {
                 if (__instance == null)
                 {
@@ -476,7 +473,7 @@ public sealed partial class WelbeVex : TypeModel
                     __instance = instance;
                 }
                 int __newval0 = reader.ReadInt32();
-                __instance.female = __newval0 = __newval0;
+                __instance.female = __newval0;
             } else if (fieldNumber == 3) {
                 if (__instance == null)
                 {
@@ -485,7 +482,7 @@ public sealed partial class WelbeVex : TypeModel
                     __instance = instance;
                 }
                 int __newval0 = reader.ReadInt32();
-                __instance.male = __newval0 = __newval0;
+                __instance.male = __newval0;
             } else {
                 if (__instance == null)
                 {
@@ -594,7 +591,7 @@ public sealed partial class WelbeVex : TypeModel
                     __instance = instance;
                 }
                 int __newval0 = reader.ReadInt32();
-                __instance.position = __newval0 = __newval0;
+                __instance.position = __newval0;
             } else if (fieldNumber == 2) {
                 if (__instance == null)
                 {
@@ -623,7 +620,7 @@ public sealed partial class WelbeVex : TypeModel
                     __instance = instance;
                 }
                 long __newval0 = reader.ReadInt64();
-                __instance.score = __newval0 = __newval0;
+                __instance.score = __newval0;
             } else if (fieldNumber == 5) {
                 if (__instance == null)
                 {
@@ -632,7 +629,7 @@ public sealed partial class WelbeVex : TypeModel
                     __instance = instance;
                 }
                 bool __newval0 = reader.ReadBoolean();
-                __instance.friend = __newval0 = __newval0;
+                __instance.friend = __newval0;
             } else if (fieldNumber == 6) {
                 if (__instance == null)
                 {
@@ -641,7 +638,7 @@ public sealed partial class WelbeVex : TypeModel
                     __instance = instance;
                 }
                 bool __newval0 = reader.ReadBoolean();
-                __instance.currentUser = __newval0 = __newval0;
+                __instance.currentUser = __newval0;
             } else if (fieldNumber == 7) {
                 if (__instance == null)
                 {
@@ -656,7 +653,6 @@ public sealed partial class WelbeVex : TypeModel
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 TorbevoProtocol.Assassin __newval0 = ReadAssassin(arrayToCombine, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                __newval0 = __newval0;
                 // The member is assigned only if the nested read returns an object, so an existing
                 // assassin is never cleared here.
                 if (__newval0 != null) __instance.assassin = __newval0;
@@ -668,7 +664,7 @@ public sealed partial class WelbeVex : TypeModel
                     __instance = instance;
                 }
                 int __newval0 = reader.ReadInt32();
-                __instance.rank = __newval0 = __newval0;
+                __instance.rank = __newval0;
             } else if (fieldNumber == 9) {
                 if (__instance == null)
                 {
@@ -682,7 +678,6 @@ public sealed partial class WelbeVex : TypeModel
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 TorbevoProtocol.LeaderBoardUser.GeneratedLeaderBoardAssassin __newval0 = ReadGeneratedLeaderBoardAssassin(arrayToCombine, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                __newval0 = __newval0;
                 if (__newval0 != null) __instance.generatedLeaderBoardAssassin = __newval0;
             } else if (fieldNumber == 10) {
                 if (__instance == null)

@@ -54,7 +54,6 @@ public sealed partial class WelbeVex : TypeModel
           if(oldLength != 0)
             oldArray.CopyTo((Array) newArray, 0);
           newItems.CopyTo((Array) newArray, oldLength);
-          newArray = newArray;
           if(newArray != null)
           {
             instance.templates = newArray;
@@ -415,7 +414,6 @@ public sealed partial class WelbeVex : TypeModel
               source.ThrowEnumException(typeof (TorbevoProtocol.EMailTemplateType), num1);
               break;
           }
-          enum32 = enum32;
           instance.type = enum32;
           continue;
         case 2:
@@ -487,7 +485,6 @@ public sealed partial class WelbeVex : TypeModel
           if(oldLength != 0)
             oldArray.CopyTo((Array) newArray, 0);
           newItems.CopyTo((Array) newArray, oldLength);
-          newArray = newArray;
           if(newArray != null)
           {
             instance.templates = newArray;
@@ -527,7 +524,6 @@ public sealed partial class WelbeVex : TypeModel
               source.ThrowEnumException(typeof (TorbevoProtocol.EMailPriority), num2);
               break;
           }
-          enum32_1 = enum32_1;
           instance.priority = enum32_1;
           continue;
         // Unknown fields are stored on the instance for later re-emission.
@@ -616,7 +612,6 @@ public sealed partial class WelbeVex : TypeModel
           if(oldLength != 0)
             oldArray.CopyTo((Array) newArray, 0);
           newItems.CopyTo((Array) newArray, oldLength);
-          newArray = newArray;
           if(newArray != null)
           {
             instance.entries = newArray;

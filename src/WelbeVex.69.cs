@@ -220,7 +220,6 @@ public sealed partial class WelbeVex : TypeModel
 					array.CopyTo(array3, 0);
 				}
 				newList.CopyTo(array3, fieldNumber);
-				array3 = array3;
 				// The array was just allocated, so this check always passes.
 				if (array3 != null)
 				{
@@ -269,7 +268,6 @@ public sealed partial class WelbeVex : TypeModel
 					array4.CopyTo(array6, 0);
 				}
 				newList2.CopyTo(array6, fieldNumber2);
-				array6 = array6;
 				if (array6 != null)
 				{
 					_instance.skillStats = array6;
@@ -317,7 +315,6 @@ public sealed partial class WelbeVex : TypeModel
 					array7.CopyTo(array9, 0);
 				}
 				newList3.CopyTo(array9, fieldNumber3);
-				array9 = array9;
 				if (array9 != null)
 				{
 					_instance.hotspotStats = array9;
@@ -572,7 +569,6 @@ public sealed partial class WelbeVex : TypeModel
 					array10.CopyTo(array12, 0);
 				}
 				newList4.CopyTo(array12, fieldNumber4);
-				array12 = array12;
 				if (array12 != null)
 				{
 					_instance.npcStats = array12;
@@ -636,7 +632,6 @@ public sealed partial class WelbeVex : TypeModel
 					array13.CopyTo(array15, 0);
 				}
 				newList5.CopyTo(array15, num);
-				array15 = array15;
 				if (array15 != null)
 				{
 					_instance.succeededChallengeIds = array15;

@@ -444,7 +444,6 @@ using TorbevoProtocol;
 						array.CopyTo(array2, 0);
 					}
 					basicList.CopyTo(array2, num2);
-					array2 = array2;
 					if (array2 != null)
 					{
 						object_.elements = array2;
@@ -552,7 +551,6 @@ using TorbevoProtocol;
 						array.CopyTo(array2, 0);
 					}
 					basicList.CopyTo(array2, num2);
-					array2 = array2;
 					if (array2 != null)
 					{
 						object_.entries = array2;
