@@ -42,7 +42,7 @@ public sealed partial class WelbeVex : TypeModel
             case 10: return ReadAchievements((global::TorbevoProtocol.Achievements)value, source);
             // Unlike the named cases, value is passed on uncast, so this line does no type check
             // of its own.
-            case 11: return _11(value, source);
+            case 11: return ReadBoxedTorbevoProtocolVersion(value, source);
             // TorbevoProtocol.AdColonyRewardMapping
             case 12: return ReadAdColonyRewardMapping((global::TorbevoProtocol.AdColonyRewardMapping)value, source);
             // TorbevoProtocol.AdColonyRewardMapping.RankEntry
@@ -52,7 +52,7 @@ public sealed partial class WelbeVex : TypeModel
             // TorbevoProtocol.Assassin
             case 15: return ReadAssassin((global::TorbevoProtocol.Assassin)value, source);
             // Value is passed on uncast, so this line does no type check of its own.
-            case 16: return _16(value, source);
+            case 16: return ReadBoxedEClassTypeId(value, source);
             // TorbevoProtocol.AssassinLevelToMissionBudget
             case 17: return ReadAssassinLevelToMissionBudget((global::TorbevoProtocol.AssassinLevelToMissionBudget)value, source);
             // TorbevoProtocol.AssassinLevelToMissionBudget.BudgetMappingSlice
@@ -70,9 +70,9 @@ public sealed partial class WelbeVex : TypeModel
             // TorbevoProtocol.AssassinSkillInTraining
             case 24: return ReadAssassinSkillInTraining((global::TorbevoProtocol.AssassinSkillInTraining)value, source);
             // Value is passed on uncast, so this line does no type check of its own.
-            case 25: return _25(value, source);
+            case 25: return ReadBoxedSkillClass(value, source);
             // Value is passed on uncast, so this line does no type check of its own.
-            case 26: return _26(value, source);
+            case 26: return ReadBoxedSkillType(value, source);
             // TorbevoProtocol.AssassinSkills
             case 27: return ReadAssassinSkills((global::TorbevoProtocol.AssassinSkills)value, source);
             // TorbevoProtocol.AssassinSkillTier_
@@ -130,7 +130,7 @@ public sealed partial class WelbeVex : TypeModel
             // TorbevoProtocol.CheatRequest
             case 54: return ReadCheatRequest((global::TorbevoProtocol.CheatRequest)value, source);
             // Value is passed on uncast, so this line does no type check of its own.
-            case 55: return _55(value, source);
+            case 55: return ReadBoxedCheatType(value, source);
             // TorbevoProtocol.CheatResponse
             case 56: return ReadCheatResponse((global::TorbevoProtocol.CheatResponse)value, source);
             // TorbevoProtocol.CheckVersionRequest
@@ -231,11 +231,11 @@ public sealed partial class WelbeVex : TypeModel
             case 104: return ReadDiscoveryServiceResponse((global::TorbevoProtocol.DiscoveryServiceResponse)value, source);
             // Keys 105 to 109 all pass value on uncast, so these lines do no type check of their
             // own.
-            case 105: return _105(value, source);
-            case 106: return _106(value, source);
-            case 107: return _107(value, source);
-            case 108: return _108(value, source);
-            case 109: return _109(value, source);
+            case 105: return ReadBoxedEAchievementConditionCombinationType(value, source);
+            case 106: return ReadBoxedEAchievementState(value, source);
+            case 107: return ReadBoxedEAction(value, source);
+            case 108: return ReadBoxedEAlertLevel(value, source);
+            case 109: return ReadBoxedEAreaSize(value, source);
             // TorbevoProtocol.EarlyAccessClassRequest
             case 110: return ReadEarlyAccessClassRequest((global::TorbevoProtocol.EarlyAccessClassRequest)value, source);
             // TorbevoProtocol.EarlyAccessClassResponse
@@ -245,54 +245,54 @@ public sealed partial class WelbeVex : TypeModel
             // Keys 113 to 160 form one run of uncast calls. Their place in the key order still
             // counts, so the run cannot be reordered or shortened without shifting keys 161 and
             // up.
-            case 113: return _113(value, source);
-            case 114: return _114(value, source);
-            case 115: return _115(value, source);
-            case 116: return _116(value, source);
-            case 117: return _117(value, source);
-            case 118: return _118(value, source);
-            case 119: return _119(value, source);
-            case 120: return _120(value, source);
-            case 121: return _121(value, source);
-            case 122: return _122(value, source);
-            case 123: return _123(value, source);
-            case 124: return _124(value, source);
-            case 125: return _125(value, source);
-            case 126: return _126(value, source);
-            case 127: return _127(value, source);
-            case 128: return _128(value, source);
-            case 129: return _129(value, source);
-            case 130: return _130(value, source);
-            case 131: return _131(value, source);
-            case 132: return _132(value, source);
-            case 133: return _133(value, source);
-            case 134: return _134(value, source);
-            case 135: return _135(value, source);
-            case 136: return _136(value, source);
-            case 137: return _137(value, source);
-            case 138: return _138(value, source);
-            case 139: return _139(value, source);
-            case 140: return _140(value, source);
-            case 141: return _141(value, source);
-            case 142: return _142(value, source);
-            case 143: return _143(value, source);
-            case 144: return _144(value, source);
-            case 145: return _145(value, source);
-            case 146: return _146(value, source);
-            case 147: return _147(value, source);
-            case 148: return _148(value, source);
-            case 149: return _149(value, source);
-            case 150: return _150(value, source);
-            case 151: return _151(value, source);
-            case 152: return _152(value, source);
-            case 153: return _153(value, source);
-            case 154: return _154(value, source);
-            case 155: return _155(value, source);
-            case 156: return _156(value, source);
-            case 157: return _157(value, source);
-            case 158: return _158(value, source);
-            case 159: return _159(value, source);
-            case 160: return _160(value, source);
+            case 113: return ReadBoxedEBlueprintType(value, source);
+            case 114: return ReadBoxedEChallengeType(value, source);
+            case 115: return ReadBoxedEChooseCondition(value, source);
+            case 116: return ReadBoxedECompare(value, source);
+            case 117: return ReadBoxedECounterType(value, source);
+            case 118: return ReadBoxedECustomLootTemplateType(value, source);
+            case 119: return ReadBoxedEDirtyFlag(value, source);
+            case 120: return ReadBoxedEDurationType(value, source);
+            case 121: return ReadBoxedEEffectSpawnerSoundType(value, source);
+            case 122: return ReadBoxedEEra(value, source);
+            case 123: return ReadBoxedEEventChallengeStatus(value, source);
+            case 124: return ReadBoxedEEventType(value, source);
+            case 125: return ReadBoxedEExclusiveContentType(value, source);
+            case 126: return ReadBoxedEFadeMode(value, source);
+            case 127: return ReadBoxedEFBStatus(value, source);
+            case 128: return ReadBoxedEFeature(value, source);
+            case 129: return ReadBoxedEForeignAssassinType(value, source);
+            case 130: return ReadBoxedEFormationIterationDirection(value, source);
+            case 131: return ReadBoxedEFormationIterationType(value, source);
+            case 132: return ReadBoxedEFriendType(value, source);
+            case 133: return ReadBoxedEGlobalMissionParameter(value, source);
+            case 134: return ReadBoxedEHotspot(value, source);
+            case 135: return ReadBoxedEHotspotParameter(value, source);
+            case 136: return ReadBoxedEInfoEventType(value, source);
+            case 137: return ReadBoxedEInventoryElementCategory(value, source);
+            case 138: return ReadBoxedEInventorySlot(value, source);
+            case 139: return ReadBoxedELanguages(value, source);
+            case 140: return ReadBoxedELimitType(value, source);
+            case 141: return ReadBoxedEMailAttachmentType(value, source);
+            case 142: return ReadBoxedEMailFolder(value, source);
+            case 143: return ReadBoxedEMailPriority(value, source);
+            case 144: return ReadBoxedEMailTemplateType(value, source);
+            case 145: return ReadBoxedEMailType(value, source);
+            case 146: return ReadBoxedEMapIconType(value, source);
+            case 147: return ReadBoxedEMissionAreaType(value, source);
+            case 148: return ReadBoxedEMissionChallenge(value, source);
+            case 149: return ReadBoxedEMissionDifficulty(value, source);
+            case 150: return ReadBoxedEMissionGoal(value, source);
+            case 151: return ReadBoxedEMissionKind(value, source);
+            case 152: return ReadBoxedEMissionTextAnnotationType(value, source);
+            case 153: return ReadBoxedEMissionType(value, source);
+            case 154: return ReadBoxedEModifier(value, source);
+            case 155: return ReadBoxedEModuleModifier(value, source);
+            case 156: return ReadBoxedEModuleOrigin(value, source);
+            case 157: return ReadBoxedEModuleType(value, source);
+            case 158: return ReadBoxedEMood(value, source);
+            case 159: return ReadBoxedEMovementSpeed(value, source);
+            case 160: return ReadBoxedEMysteryBoxType(value, source);
             // TorbevoProtocol.EndMissionRequest
             case 161: return ReadEndMissionRequest((global::TorbevoProtocol.EndMissionRequest)value, source);
             // TorbevoProtocol.EndMissionResponse
@@ -300,9 +300,9 @@ public sealed partial class WelbeVex : TypeModel
             // TorbevoProtocol.EnergyBar
             case 163: return ReadEnergyBar((global::TorbevoProtocol.EnergyBar)value, source);
             // Keys 164 to 166 pass value on uncast, so these lines do no type check of their own.
-            case 164: return _164(value, source);
-            case 165: return _165(value, source);
-            case 166: return _166(value, source);
+            case 164: return ReadBoxedENpcCategory(value, source);
+            case 165: return ReadBoxedENpcIdleCategory(value, source);
+            case 166: return ReadBoxedENpcInteractionType(value, source);
             // TorbevoProtocol.EntitlementInventory
             case 167: return ReadEntitlementInventory((global::TorbevoProtocol.EntitlementInventory)value, source);
             // TorbevoProtocol.EntitlementInventory.Entry
@@ -313,23 +313,23 @@ public sealed partial class WelbeVex : TypeModel
             case 170: return ReadEntry((global::TorbevoProtocol.EntitlementMapping.Entry)value, source);
             // Keys 171 to 187 pass value on uncast. Their order fixes the keys of the entries that
             // follow.
-            case 171: return _171(value, source);
-            case 172: return _172(value, source);
-            case 173: return _173(value, source);
-            case 174: return _174(value, source);
-            case 175: return _175(value, source);
-            case 176: return _176(value, source);
-            case 177: return _177(value, source);
-            case 178: return _178(value, source);
-            case 179: return _179(value, source);
-            case 180: return _180(value, source);
-            case 181: return _181(value, source);
-            case 182: return _182(value, source);
-            case 183: return _183(value, source);
-            case 184: return _184(value, source);
-            case 185: return _185(value, source);
-            case 186: return _186(value, source);
-            case 187: return _187(value, source);
+            case 171: return ReadBoxedEObjectCategory(value, source);
+            case 172: return ReadBoxedEObjective(value, source);
+            case 173: return ReadBoxedEObjectiveBoundWildcards(value, source);
+            case 174: return ReadBoxedEObjectiveParameter(value, source);
+            case 175: return ReadBoxedEObjectiveProgress(value, source);
+            case 176: return ReadBoxedEObjectiveResult(value, source);
+            case 177: return ReadBoxedEObjectiveType(value, source);
+            case 178: return ReadBoxedEObjectSubCategory(value, source);
+            case 179: return ReadBoxedEOutfitSubcategory(value, source);
+            case 180: return ReadBoxedEPatrolType(value, source);
+            case 181: return ReadBoxedEPlatform(value, source);
+            case 182: return ReadBoxedEPushNotificationGroup(value, source);
+            case 183: return ReadBoxedEPushNotificationType(value, source);
+            case 184: return ReadBoxedEQualityAssetBundle(value, source);
+            case 185: return ReadBoxedEQualityShaderLOD(value, source);
+            case 186: return ReadBoxedEQualityTextureType(value, source);
+            case 187: return ReadBoxedEQuestStatus(value, source);
             // TorbevoProtocol.EquipElementRequest
             case 188: return ReadEquipElementRequest((global::TorbevoProtocol.EquipElementRequest)value, source);
             // TorbevoProtocol.EquipElementResponse
@@ -337,30 +337,30 @@ public sealed partial class WelbeVex : TypeModel
             // TorbevoProtocol.EquippedElement
             case 190: return ReadEquippedElement((global::TorbevoProtocol.EquippedElement)value, source);
             // Keys 191 to 195 pass value on uncast, so these lines do no type check of their own.
-            case 191: return _191(value, source);
-            case 192: return _192(value, source);
-            case 193: return _193(value, source);
-            case 194: return _194(value, source);
-            case 195: return _195(value, source);
+            case 191: return ReadBoxedERegion(value, source);
+            case 192: return ReadBoxedEReportReason(value, source);
+            case 193: return ReadBoxedEResourceType(value, source);
+            case 194: return ReadBoxedERotationAtWaypoint(value, source);
+            case 195: return ReadBoxedERouteIterationStart(value, source);
             // TorbevoProtocol.Error
             case 196: return ReadError((global::TorbevoProtocol.Error)value, source);
             // Keys 197 to 211 pass value on uncast. Their order fixes the keys of the entries that
             // follow.
-            case 197: return _197(value, source);
-            case 198: return _198(value, source);
-            case 199: return _199(value, source);
-            case 200: return _200(value, source);
-            case 201: return _201(value, source);
-            case 202: return _202(value, source);
-            case 203: return _203(value, source);
-            case 204: return _204(value, source);
-            case 205: return _205(value, source);
-            case 206: return _206(value, source);
-            case 207: return _207(value, source);
-            case 208: return _208(value, source);
-            case 209: return _209(value, source);
-            case 210: return _210(value, source);
-            case 211: return _211(value, source);
+            case 197: return ReadBoxedErrorCategory(value, source);
+            case 198: return ReadBoxedErrorCode(value, source);
+            case 199: return ReadBoxedERuntimeMissionType(value, source);
+            case 200: return ReadBoxedEServerEnvironment(value, source);
+            case 201: return ReadBoxedEShopCategory(value, source);
+            case 202: return ReadBoxedEShopPortal(value, source);
+            case 203: return ReadBoxedEShopProductLabel(value, source);
+            case 204: return ReadBoxedEShopProductQuality(value, source);
+            case 205: return ReadBoxedESkillTierPayPassiveUnlockState(value, source);
+            case 206: return ReadBoxedESocialNetwork(value, source);
+            case 207: return ReadBoxedESpawnPointKind(value, source);
+            case 208: return ReadBoxedETemplateTargetKind(value, source);
+            case 209: return ReadBoxedETrackingEventType(value, source);
+            case 210: return ReadBoxedETutorialCategory(value, source);
+            case 211: return ReadBoxedETutorialTriggerType(value, source);
             // TorbevoProtocol.Event
             case 212: return ReadEvent((global::TorbevoProtocol.Event)value, source);
             // TorbevoProtocol.Event.LootProperty
@@ -392,14 +392,14 @@ public sealed partial class WelbeVex : TypeModel
             // TorbevoProtocol.EventTemplate.PropertyDefinition
             case 226: return ReadPropertyDefinition((global::TorbevoProtocol.EventTemplate.PropertyDefinition)value, source);
             // Keys 227 and 228 pass value on uncast, so these lines do no type check of their own.
-            case 227: return _227(value, source);
-            case 228: return _228(value, source);
+            case 227: return ReadBoxedEParameterType(value, source);
+            case 228: return ReadBoxedEUsageType(value, source);
             // TorbevoProtocol.EventTemplates
             case 229: return ReadEventTemplates((global::TorbevoProtocol.EventTemplates)value, source);
             // TorbevoProtocol.EventTrigger
             case 230: return ReadEventTrigger((global::TorbevoProtocol.EventTrigger)value, source);
             // Value is passed on uncast, so this line does no type check of its own.
-            case 231: return _231(value, source);
+            case 231: return ReadBoxedEWindowImageType(value, source);
             // TorbevoProtocol.ExclusiveContentMapping
             case 232: return ReadExclusiveContentMapping((global::TorbevoProtocol.ExclusiveContentMapping)value, source);
             // TorbevoProtocol.ExclusiveContentMapping.ExclusiveContentMappingEntry
@@ -549,7 +549,7 @@ public sealed partial class WelbeVex : TypeModel
             // TorbevoProtocol.HirelingAssassin
             case 305: return ReadHirelingAssassin((global::TorbevoProtocol.HirelingAssassin)value, source);
             // Value is passed on uncast, so this line does no type check of its own.
-            case 306: return _306(value, source);
+            case 306: return ReadBoxedEHirelingType(value, source);
             // TorbevoProtocol.HirelingAssassins
             case 307: return ReadHirelingAssassins((global::TorbevoProtocol.HirelingAssassins)value, source);
             // TorbevoProtocol.HirelingUsageStatisticsAttachment
@@ -573,7 +573,7 @@ public sealed partial class WelbeVex : TypeModel
             // TorbevoProtocol.Item
             case 317: return ReadItem((global::TorbevoProtocol.Item)value, source);
             // Value is passed on uncast, so this line does no type check of its own.
-            case 318: return _318(value, source);
+            case 318: return ReadBoxedEItemCategory(value, source);
             // TorbevoProtocol.ItemData
             case 319: return ReadItemData((global::TorbevoProtocol.ItemData)value, source);
             // TorbevoProtocol.ItemSellMapping
@@ -727,7 +727,7 @@ public sealed partial class WelbeVex : TypeModel
             // TorbevoProtocol.MissionGameLogicModContent
             case 394: return ReadMissionGameLogicModContent((global::TorbevoProtocol.MissionGameLogicModContent)value, source);
             // Value is passed on uncast, so this line does no type check of its own.
-            case 395: return _395(value, source);
+            case 395: return ReadBoxedEBool(value, source);
             // TorbevoProtocol.MissionGameLogicModContent.MissionCombatSettings
             case 396: return ReadMissionCombatSettings((global::TorbevoProtocol.MissionGameLogicModContent.MissionCombatSettings)value, source);
             // TorbevoProtocol.MissionGameLogicModContent.MissionHealthSettings
@@ -941,7 +941,7 @@ public sealed partial class WelbeVex : TypeModel
             // TorbevoProtocol.Parameter
             case 501: return ReadParameter((global::TorbevoProtocol.Parameter)value, source);
             // Value is passed on uncast, so this line does no type check of its own.
-            case 502: return _502(value, source);
+            case 502: return ReadBoxedParameterType(value, source);
             // TorbevoProtocol.PayUnlockedClasses
             case 503: return ReadPayUnlockedClasses((global::TorbevoProtocol.PayUnlockedClasses)value, source);
             // TorbevoProtocol.PerformanceTrack
@@ -949,7 +949,7 @@ public sealed partial class WelbeVex : TypeModel
             // TorbevoProtocol.PopulationConfiguration
             case 505: return ReadPopulationConfiguration((global::TorbevoProtocol.PopulationConfiguration)value, source);
             // Value is passed on uncast, so this line does no type check of its own.
-            case 506: return _506(value, source);
+            case 506: return ReadBoxedPreventMovementExceptionTypes(value, source);
             // TorbevoProtocol.ProbabilityValueBoolean
             case 507: return ReadProbabilityValueBoolean((global::TorbevoProtocol.ProbabilityValueBoolean)value, source);
             // TorbevoProtocol.ProbabilityValueDouble
@@ -1017,7 +1017,7 @@ public sealed partial class WelbeVex : TypeModel
             // TorbevoProtocol.Quality
             case 539: return ReadQuality((global::TorbevoProtocol.Quality)value, source);
             // Value is passed on uncast, so this line does no type check of its own.
-            case 540: return _540(value, source);
+            case 540: return ReadBoxedEQuality(value, source);
             // TorbevoProtocol.QualitySettings
             case 541: return ReadQualitySettings((global::TorbevoProtocol.QualitySettings)value, source);
             // TorbevoProtocol.QualitySettingsMapping
@@ -1143,7 +1143,7 @@ public sealed partial class WelbeVex : TypeModel
             // TorbevoProtocol.SerializedNodeComponent
             case 602: return ReadSerializedNodeComponent((global::TorbevoProtocol.SerializedNodeComponent)value, source);
             // Value is passed on uncast, so this line does no type check of its own.
-            case 603: return _603(value, source);
+            case 603: return ReadBoxedNodeType(value, source);
             // TorbevoProtocol.SessionOpenCloseInfo
             case 604: return ReadSessionOpenCloseInfo((global::TorbevoProtocol.SessionOpenCloseInfo)value, source);
             // TorbevoProtocol.SetExtendedClassTypeRequest
