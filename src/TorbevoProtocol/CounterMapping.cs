@@ -388,7 +388,7 @@ namespace TorbevoProtocol
         DROP_PARAMLOOKUP_UINTEGER = 565,
         DROP_PARAMLOOKUP_USHORT = 566,
 
-		// names used by src/WelbeVex.15.cs
+		// names used by src/WelbeVex.CounterTypeLocaKeyEntry.Write.cs
 		NickNamed = 0,
 		SkinNamed = 1,
 		MapNamed = 3,
@@ -744,7 +744,7 @@ namespace TorbevoProtocol
 		TaskKilledTwoSameCatcher = 565,
 		TaskKillPerspectiverAndIntelligenceManager = 566,
 
-		// names used by src/WelbeVex.20.cs
+		// names used by src/WelbeVex.ECounterType.Read.cs
 		TypeVehicleCount = 0,
 		TypeVehicleCountInroad = 1,
 		TypePulseVoltage = 3,
@@ -1100,7 +1100,7 @@ namespace TorbevoProtocol
 		TYPERESIDUE_NUM_DETECT = 565,
 		TYPECALC_RITEM_DIR = 566,
 
-		// names used by src/WelbeVex.3.cs
+		// names used by src/WelbeVex.AchievementMapping.Condition.Read.cs
 		CT_NoCounter = 0,
 		CT_Points = 1,
 		CT_TotalMedalsHeld = 3,
@@ -1456,7 +1456,7 @@ namespace TorbevoProtocol
 		CT_MBBreasterChromaprism = 565,
 		CT_MBStarConnectionGame = 566,
 
-		// names used by src/welbeVex.36.cs
+		// names used by src/WelbeVex.EventsUserFriendlyMapping.CounterMappingEntry.cs
 		INVALID = 0,
 		POWER_PERF = 1,
 		PERF_PER_WATT = 3,
