@@ -83,7 +83,7 @@ public sealed partial class WelbeVex : TypeModel {
         TorbevoProtocol.AssassinLevelToMissionBudget obj = value;
         // Only the exact type is accepted. A derived instance throws, because its extra members
         // would have no place in this layout.
-        if ((object)obj.GetType() != typeof(TorbevoProtocol.AssassinLevelToMissionBudget)) {
+        if (obj.GetType() != typeof(TorbevoProtocol.AssassinLevelToMissionBudget)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.AssassinLevelToMissionBudget), obj.GetType());
         }
         
@@ -186,7 +186,7 @@ public sealed partial class WelbeVex : TypeModel {
     /// </summary>
     private static void WriteBudgetMappingSlice(TorbevoProtocol.AssassinLevelToMissionBudget.BudgetMappingSlice value, ProtoBuf.ProtoWriter dest) {
         TorbevoProtocol.AssassinLevelToMissionBudget.BudgetMappingSlice obj = value;
-        if ((object)obj.GetType() != typeof(TorbevoProtocol.AssassinLevelToMissionBudget.BudgetMappingSlice)) {
+        if (obj.GetType() != typeof(TorbevoProtocol.AssassinLevelToMissionBudget.BudgetMappingSlice)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.AssassinLevelToMissionBudget.BudgetMappingSlice), obj.GetType());
         }
         
@@ -255,7 +255,7 @@ public sealed partial class WelbeVex : TypeModel {
 
     private static void WriteBudgetMapping(TorbevoProtocol.AssassinLevelToMissionBudget.BudgetMappingSlice.BudgetMapping value, ProtoBuf.ProtoWriter dest) {
         TorbevoProtocol.AssassinLevelToMissionBudget.BudgetMappingSlice.BudgetMapping obj = value;
-        if ((object)obj.GetType() != typeof(TorbevoProtocol.AssassinLevelToMissionBudget.BudgetMappingSlice.BudgetMapping)) {
+        if (obj.GetType() != typeof(TorbevoProtocol.AssassinLevelToMissionBudget.BudgetMappingSlice.BudgetMapping)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.AssassinLevelToMissionBudget.BudgetMappingSlice.BudgetMapping), obj.GetType());
         }
         
@@ -345,7 +345,7 @@ public sealed partial class WelbeVex : TypeModel {
 
     private static void WriteLocationBudgetMapping(TorbevoProtocol.AssassinLevelToMissionBudget.LocationBudgetMapping value, ProtoBuf.ProtoWriter dest) {
         TorbevoProtocol.AssassinLevelToMissionBudget.LocationBudgetMapping obj = value;
-        if ((object)obj.GetType() != typeof(TorbevoProtocol.AssassinLevelToMissionBudget.LocationBudgetMapping)) {
+        if (obj.GetType() != typeof(TorbevoProtocol.AssassinLevelToMissionBudget.LocationBudgetMapping)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.AssassinLevelToMissionBudget.LocationBudgetMapping), obj.GetType());
         }
         SubItemToken stoken;
@@ -431,7 +431,7 @@ public sealed partial class WelbeVex : TypeModel {
     /// </summary>
     private static void WriteAssassinName(TorbevoProtocol.AssassinName value, ProtoBuf.ProtoWriter dest) {
         TorbevoProtocol.AssassinName obj = value;
-        if ((object)obj.GetType() != typeof(TorbevoProtocol.AssassinName)) {
+        if (obj.GetType() != typeof(TorbevoProtocol.AssassinName)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.AssassinName), obj.GetType());
         }
         
@@ -497,7 +497,7 @@ public sealed partial class WelbeVex : TypeModel {
     /// </summary>
     private static void WriteAssassins(TorbevoProtocol.Assassins value, ProtoBuf.ProtoWriter dest) {
         TorbevoProtocol.Assassins obj = value;
-        if ((object)obj.GetType() != typeof(TorbevoProtocol.Assassins)) {
+        if (obj.GetType() != typeof(TorbevoProtocol.Assassins)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.Assassins), obj.GetType());
         }
         
@@ -561,7 +561,7 @@ public sealed partial class WelbeVex : TypeModel {
     /// </summary>
     private static void WriteAssassinSkill(TorbevoProtocol.AssassinSkill value, ProtoBuf.ProtoWriter dest) {
         TorbevoProtocol.AssassinSkill obj = value;
-        if ((object)obj.GetType() != typeof(TorbevoProtocol.AssassinSkill)) {
+        if (obj.GetType() != typeof(TorbevoProtocol.AssassinSkill)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.AssassinSkill), obj.GetType());
         }
         

@@ -11,7 +11,7 @@ public sealed partial class WelbeVex : TypeModel {
   private static void WriteAssassinSkillInTraining(AssassinSkillInTraining obj, ProtoWriter writer) {
     // The check is on the exact runtime type, so a subclass is rejected instead of losing its
     // extra members. obj must not be null, because GetType is called on it.
-    if ((object) obj.GetType() != (object) typeof (AssassinSkillInTraining))
+    if (obj.GetType() != typeof (AssassinSkillInTraining))
       TypeModel.ThrowUnexpectedSubtype(typeof (AssassinSkillInTraining), obj.GetType());
     
     AssassinSkillInTraining.SkillClass skillClass = obj.skillClass;
@@ -33,7 +33,7 @@ public sealed partial class WelbeVex : TypeModel {
         default:
           // Any value that is not a named member, such as a cast integer, makes the whole write
           // throw. Nothing is written for it silently.
-          ProtoWriter.ThrowEnumException(writer, (object) skillClass);
+          ProtoWriter.ThrowEnumException(writer, skillClass);
           break;
       }
     }
@@ -55,7 +55,7 @@ public sealed partial class WelbeVex : TypeModel {
           ProtoWriter.WriteInt32((int) AssassinSkillInTraining.SkillType.SKILL_TYPE_STEALTH, writer);
           break;
         default:
-          ProtoWriter.ThrowEnumException(writer, (object) skillType);
+          ProtoWriter.ThrowEnumException(writer, skillType);
           break;
       }
     }
@@ -107,7 +107,7 @@ public sealed partial class WelbeVex : TypeModel {
           if (obj == null)
           {
             AssassinSkillInTraining skillInTraining = new AssassinSkillInTraining();
-            ProtoReader.NoteObject((object) skillInTraining, reader);
+            ProtoReader.NoteObject(skillInTraining, reader);
             obj = skillInTraining;
           }
           rawValue = reader.ReadInt32();
@@ -134,7 +134,7 @@ public sealed partial class WelbeVex : TypeModel {
           if (obj == null)
           {
             AssassinSkillInTraining skillInTraining = new AssassinSkillInTraining();
-            ProtoReader.NoteObject((object) skillInTraining, reader);
+            ProtoReader.NoteObject(skillInTraining, reader);
             obj = skillInTraining;
           }
           rawValue = reader.ReadInt32();
@@ -164,7 +164,7 @@ public sealed partial class WelbeVex : TypeModel {
           if (obj == null)
           {
             AssassinSkillInTraining skillInTraining = new AssassinSkillInTraining();
-            ProtoReader.NoteObject((object) skillInTraining, reader);
+            ProtoReader.NoteObject(skillInTraining, reader);
             obj = skillInTraining;
           }
           long startTime = reader.ReadInt64();
@@ -174,7 +174,7 @@ public sealed partial class WelbeVex : TypeModel {
           if (obj == null)
           {
             AssassinSkillInTraining skillInTraining = new AssassinSkillInTraining();
-            ProtoReader.NoteObject((object) skillInTraining, reader);
+            ProtoReader.NoteObject(skillInTraining, reader);
             obj = skillInTraining;
           }
           long remainingTimeInMs = reader.ReadInt64();
@@ -184,7 +184,7 @@ public sealed partial class WelbeVex : TypeModel {
           if (obj == null)
           {
             AssassinSkillInTraining skillInTraining = new AssassinSkillInTraining();
-            ProtoReader.NoteObject((object) skillInTraining, reader);
+            ProtoReader.NoteObject(skillInTraining, reader);
             obj = skillInTraining;
           }
           long totalTimeInMs = reader.ReadInt64();
@@ -194,7 +194,7 @@ public sealed partial class WelbeVex : TypeModel {
           if (obj == null)
           {
             AssassinSkillInTraining skillInTraining = new AssassinSkillInTraining();
-            ProtoReader.NoteObject((object) skillInTraining, reader);
+            ProtoReader.NoteObject(skillInTraining, reader);
             obj = skillInTraining;
           }
           int tierId = reader.ReadInt32();
@@ -206,7 +206,7 @@ public sealed partial class WelbeVex : TypeModel {
           if (obj == null)
           {
             AssassinSkillInTraining skillInTraining = new AssassinSkillInTraining();
-            ProtoReader.NoteObject((object) skillInTraining, reader);
+            ProtoReader.NoteObject(skillInTraining, reader);
             obj = skillInTraining;
           }
           reader.AppendExtensionData(obj);
@@ -218,7 +218,7 @@ public sealed partial class WelbeVex : TypeModel {
     if (obj == null)
     {
       AssassinSkillInTraining skillInTraining = new AssassinSkillInTraining();
-      ProtoReader.NoteObject((object) skillInTraining, reader);
+      ProtoReader.NoteObject(skillInTraining, reader);
       obj = skillInTraining;
     }
     return obj;
@@ -242,7 +242,7 @@ public sealed partial class WelbeVex : TypeModel {
         ProtoWriter.WriteInt32((int) AssassinSkillInTraining.SkillClass.SKILL_CLASS_RANK_C, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, (object) value);
+        ProtoWriter.ThrowEnumException(writer, value);
         break;
     }
   }
@@ -292,7 +292,7 @@ public sealed partial class WelbeVex : TypeModel {
         ProtoWriter.WriteInt32((int) AssassinSkillInTraining.SkillType.SKILL_TYPE_STEALTH, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, (object) value);
+        ProtoWriter.ThrowEnumException(writer, value);
         break;
     }
   }
@@ -330,7 +330,7 @@ public sealed partial class WelbeVex : TypeModel {
   /// written after fields 2 to 4.
   /// </summary>
   private static void WriteAssassinSkills(AssassinSkills obj, ProtoWriter writer) {
-    if ((object) obj.GetType() != (object) typeof (AssassinSkills))
+    if (obj.GetType() != typeof (AssassinSkills))
       TypeModel.ThrowUnexpectedSubtype(typeof (AssassinSkills), obj.GetType());
     
     AssassinSkill activeSkill = obj.activeSkill;
@@ -338,21 +338,21 @@ public sealed partial class WelbeVex : TypeModel {
       // WireType.String marks a length-prefixed sub-message. StartSubItem and EndSubItem must stay
       // paired around the nested write.
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) activeSkill, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(activeSkill, writer);
       WelbeVex.WriteAssassinSkill(activeSkill, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
     AssassinSkill passiveOneSkill = obj.passiveOneSkill;
     if (passiveOneSkill != null) {
       ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) passiveOneSkill, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(passiveOneSkill, writer);
       WelbeVex.WriteAssassinSkill(passiveOneSkill, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
     AssassinSkill passiveTwoSkill = obj.passiveTwoSkill;
     if (passiveTwoSkill != null) {
       ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) passiveTwoSkill, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(passiveTwoSkill, writer);
       WelbeVex.WriteAssassinSkill(passiveTwoSkill, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
@@ -371,7 +371,7 @@ public sealed partial class WelbeVex : TypeModel {
         case 2:
           if (obj == null) {
             AssassinSkills assassinSkills = new AssassinSkills();
-            ProtoReader.NoteObject((object) assassinSkills, reader);
+            ProtoReader.NoteObject(assassinSkills, reader);
             obj = assassinSkills;
           }
           // The current value is passed in so that ReadAssassinSkill can merge into it. A null
@@ -389,7 +389,7 @@ public sealed partial class WelbeVex : TypeModel {
         case 3:
           if (obj == null) {
             AssassinSkills assassinSkills = new AssassinSkills();
-            ProtoReader.NoteObject((object) assassinSkills, reader);
+            ProtoReader.NoteObject(assassinSkills, reader);
             obj = assassinSkills;
           }
           AssassinSkill passiveOneSkill = obj.passiveOneSkill;
@@ -403,7 +403,7 @@ public sealed partial class WelbeVex : TypeModel {
         case 4:
           if (obj == null) {
             AssassinSkills assassinSkills = new AssassinSkills();
-            ProtoReader.NoteObject((object) assassinSkills, reader);
+            ProtoReader.NoteObject(assassinSkills, reader);
             obj = assassinSkills;
           }
           AssassinSkill passiveTwoSkill = obj.passiveTwoSkill;
@@ -417,7 +417,7 @@ public sealed partial class WelbeVex : TypeModel {
         default:
           if (obj == null) {
             AssassinSkills assassinSkills = new AssassinSkills();
-            ProtoReader.NoteObject((object) assassinSkills, reader);
+            ProtoReader.NoteObject(assassinSkills, reader);
             obj = assassinSkills;
           }
           reader.AppendExtensionData(obj);
@@ -426,7 +426,7 @@ public sealed partial class WelbeVex : TypeModel {
     }
     if (obj == null) {
       AssassinSkills assassinSkills = new AssassinSkills();
-      ProtoReader.NoteObject((object) assassinSkills, reader);
+      ProtoReader.NoteObject(assassinSkills, reader);
       obj = assassinSkills;
     }
     return obj;
@@ -437,7 +437,7 @@ public sealed partial class WelbeVex : TypeModel {
   /// omitted.
   /// </summary>
   private static void WriteAssassinSkillTier_(AssassinSkillTier_ obj, ProtoWriter writer) {
-    if ((object) obj.GetType() != (object) typeof (AssassinSkillTier_))
+    if (obj.GetType() != typeof (AssassinSkillTier_))
       TypeModel.ThrowUnexpectedSubtype(typeof (AssassinSkillTier_), obj.GetType());
     
     int tier = obj.tier;
@@ -448,7 +448,7 @@ public sealed partial class WelbeVex : TypeModel {
     AssassinSkills skills = obj.skills;
     if (skills != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) skills, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(skills, writer);
       WelbeVex.WriteAssassinSkills(skills, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
@@ -472,7 +472,7 @@ public sealed partial class WelbeVex : TypeModel {
         case 1:
           if (obj == null) {
             AssassinSkillTier_ skillTier = new AssassinSkillTier_();
-            ProtoReader.NoteObject((object) skillTier, reader);
+            ProtoReader.NoteObject(skillTier, reader);
             obj = skillTier;
           }
           int tier = reader.ReadInt32();
@@ -481,7 +481,7 @@ public sealed partial class WelbeVex : TypeModel {
         case 2:
           if (obj == null) {
             AssassinSkillTier_ skillTier = new AssassinSkillTier_();
-            ProtoReader.NoteObject((object) skillTier, reader);
+            ProtoReader.NoteObject(skillTier, reader);
             obj = skillTier;
           }
           AssassinSkills skills = obj.skills;
@@ -495,7 +495,7 @@ public sealed partial class WelbeVex : TypeModel {
         case 3:
           if (obj == null) {
             AssassinSkillTier_ skillTier = new AssassinSkillTier_();
-            ProtoReader.NoteObject((object) skillTier, reader);
+            ProtoReader.NoteObject(skillTier, reader);
             obj = skillTier;
           }
           int pointsRemaining = reader.ReadInt32();
@@ -504,7 +504,7 @@ public sealed partial class WelbeVex : TypeModel {
         default:
           if (obj == null) {
             AssassinSkillTier_ skillTier = new AssassinSkillTier_();
-            ProtoReader.NoteObject((object) skillTier, reader);
+            ProtoReader.NoteObject(skillTier, reader);
             obj = skillTier;
           }
           reader.AppendExtensionData(obj);
@@ -513,7 +513,7 @@ public sealed partial class WelbeVex : TypeModel {
     }
     if (obj == null) {
       AssassinSkillTier_ skillTier = new AssassinSkillTier_();
-      ProtoReader.NoteObject((object) skillTier, reader);
+      ProtoReader.NoteObject(skillTier, reader);
       obj = skillTier;
     }
     return obj;
@@ -523,7 +523,7 @@ public sealed partial class WelbeVex : TypeModel {
   /// Each tier is its own length-prefixed field 1, not a packed block.
   /// </summary>
   private static void WriteAssassinSkillTiers(AssassinSkillTiers obj, ProtoWriter writer) {
-    if ((object) obj.GetType() != (object) typeof (AssassinSkillTiers))
+    if (obj.GetType() != typeof (AssassinSkillTiers))
       TypeModel.ThrowUnexpectedSubtype(typeof (AssassinSkillTiers), obj.GetType());
     
     AssassinSkillTier_[] skillTiers = obj.skillTiers;
@@ -536,7 +536,7 @@ public sealed partial class WelbeVex : TypeModel {
         if (skillTier != null)
         {
           ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem((object) skillTier, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(skillTier, writer);
           WelbeVex.WriteAssassinSkillTier_(skillTier, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
@@ -562,7 +562,7 @@ public sealed partial class WelbeVex : TypeModel {
           if (obj == null)
           {
             AssassinSkillTiers assassinSkillTiers = new AssassinSkillTiers();
-            ProtoReader.NoteObject((object) assassinSkillTiers, reader);
+            ProtoReader.NoteObject(assassinSkillTiers, reader);
             obj = assassinSkillTiers;
           }
           AssassinSkillTier_[] existingTiers = obj.skillTiers;
@@ -578,7 +578,7 @@ public sealed partial class WelbeVex : TypeModel {
             // with the existing ones.
             AssassinSkillTier_ skillTier = WelbeVex.ReadAssassinSkillTier_((AssassinSkillTier_) null, reader);
             ProtoReader.EndSubItem(token, reader);
-            targetList.Add((object) skillTier);
+            targetList.Add(skillTier);
           }
           while (reader.TryReadFieldHeader(field));
           AssassinSkillTier_[] skillTiers = existingTiers;
@@ -611,7 +611,7 @@ public sealed partial class WelbeVex : TypeModel {
           if (obj == null)
           {
             AssassinSkillTiers assassinSkillTiers = new AssassinSkillTiers();
-            ProtoReader.NoteObject((object) assassinSkillTiers, reader);
+            ProtoReader.NoteObject(assassinSkillTiers, reader);
             obj = assassinSkillTiers;
           }
           reader.AppendExtensionData(obj);
@@ -621,7 +621,7 @@ public sealed partial class WelbeVex : TypeModel {
     if (obj == null)
     {
       AssassinSkillTiers assassinSkillTiers = new AssassinSkillTiers();
-      ProtoReader.NoteObject((object) assassinSkillTiers, reader);
+      ProtoReader.NoteObject(assassinSkillTiers, reader);
       obj = assassinSkillTiers;
     }
     return obj;
@@ -632,7 +632,7 @@ public sealed partial class WelbeVex : TypeModel {
   /// and a version of 0 is omitted.
   /// </summary>
   private static void WriteAssassinSlotCostsMapping(AssassinSlotCostsMapping obj, ProtoWriter writer) {
-    if ((object) obj.GetType() != (object) typeof (AssassinSlotCostsMapping))
+    if (obj.GetType() != typeof (AssassinSlotCostsMapping))
       TypeModel.ThrowUnexpectedSubtype(typeof (AssassinSlotCostsMapping), obj.GetType());
     
     AssassinSlotCostsMapping.Entry[] entries = obj.entries;
@@ -643,7 +643,7 @@ public sealed partial class WelbeVex : TypeModel {
         if (entry != null)
         {
           ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem((object) entry, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(entry, writer);
           WelbeVex.WriteEntry(entry, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
@@ -674,7 +674,7 @@ public sealed partial class WelbeVex : TypeModel {
           if (obj == null)
           {
             AssassinSlotCostsMapping slotCostsMapping = new AssassinSlotCostsMapping();
-            ProtoReader.NoteObject((object) slotCostsMapping, reader);
+            ProtoReader.NoteObject(slotCostsMapping, reader);
             obj = slotCostsMapping;
           }
           AssassinSlotCostsMapping.Entry[] existingEntries = obj.entries;
@@ -686,7 +686,7 @@ public sealed partial class WelbeVex : TypeModel {
             SubItemToken token = ProtoReader.StartSubItem(reader);
             AssassinSlotCostsMapping.Entry entry = WelbeVex.ReadEntry((AssassinSlotCostsMapping.Entry) null, reader);
             ProtoReader.EndSubItem(token, reader);
-            targetList.Add((object) entry);
+            targetList.Add(entry);
           }
           while (reader.TryReadFieldHeader(field));
           AssassinSlotCostsMapping.Entry[] entries = existingEntries;
@@ -717,7 +717,7 @@ public sealed partial class WelbeVex : TypeModel {
           if (obj == null)
           {
             AssassinSlotCostsMapping slotCostsMapping = new AssassinSlotCostsMapping();
-            ProtoReader.NoteObject((object) slotCostsMapping, reader);
+            ProtoReader.NoteObject(slotCostsMapping, reader);
             obj = slotCostsMapping;
           }
           long version = reader.ReadInt64();
@@ -727,7 +727,7 @@ public sealed partial class WelbeVex : TypeModel {
           if (obj == null)
           {
             AssassinSlotCostsMapping slotCostsMapping = new AssassinSlotCostsMapping();
-            ProtoReader.NoteObject((object) slotCostsMapping, reader);
+            ProtoReader.NoteObject(slotCostsMapping, reader);
             obj = slotCostsMapping;
           }
           reader.AppendExtensionData(obj);
@@ -737,7 +737,7 @@ public sealed partial class WelbeVex : TypeModel {
     if (obj == null)
     {
       AssassinSlotCostsMapping slotCostsMapping = new AssassinSlotCostsMapping();
-      ProtoReader.NoteObject((object) slotCostsMapping, reader);
+      ProtoReader.NoteObject(slotCostsMapping, reader);
       obj = slotCostsMapping;
     }
     return obj;
@@ -748,7 +748,7 @@ public sealed partial class WelbeVex : TypeModel {
   /// holding 0.
   /// </summary>
   private static void WriteEntry(AssassinSlotCostsMapping.Entry obj, ProtoWriter writer) {
-    if ((object) obj.GetType() != (object) typeof (AssassinSlotCostsMapping.Entry))
+    if (obj.GetType() != typeof (AssassinSlotCostsMapping.Entry))
       TypeModel.ThrowUnexpectedSubtype(typeof (AssassinSlotCostsMapping.Entry), obj.GetType());
     
     uint purchaseIndex = obj.purchaseIndex;
@@ -760,7 +760,7 @@ public sealed partial class WelbeVex : TypeModel {
     Resources costs = obj.costs;
     if (costs != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) costs, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(costs, writer);
       WelbeVex.WriteResources(costs, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
@@ -779,7 +779,7 @@ public sealed partial class WelbeVex : TypeModel {
         case 1:
           if (obj == null) {
             AssassinSlotCostsMapping.Entry entry = new AssassinSlotCostsMapping.Entry();
-            ProtoReader.NoteObject((object) entry, reader);
+            ProtoReader.NoteObject(entry, reader);
             obj = entry;
           }
           uint purchaseIndex = reader.ReadUInt32();
@@ -788,7 +788,7 @@ public sealed partial class WelbeVex : TypeModel {
         case 2:
           if (obj == null) {
             AssassinSlotCostsMapping.Entry entry = new AssassinSlotCostsMapping.Entry();
-            ProtoReader.NoteObject((object) entry, reader);
+            ProtoReader.NoteObject(entry, reader);
             obj = entry;
           }
           Resources costs = obj.costs;
@@ -803,7 +803,7 @@ public sealed partial class WelbeVex : TypeModel {
         default:
           if (obj == null) {
             AssassinSlotCostsMapping.Entry entry = new AssassinSlotCostsMapping.Entry();
-            ProtoReader.NoteObject((object) entry, reader);
+            ProtoReader.NoteObject(entry, reader);
             obj = entry;
           }
           reader.AppendExtensionData(obj);
@@ -812,7 +812,7 @@ public sealed partial class WelbeVex : TypeModel {
     }
     if (obj == null) {
       AssassinSlotCostsMapping.Entry entry = new AssassinSlotCostsMapping.Entry();
-      ProtoReader.NoteObject((object) entry, reader);
+      ProtoReader.NoteObject(entry, reader);
       obj = entry;
     }
     return obj;

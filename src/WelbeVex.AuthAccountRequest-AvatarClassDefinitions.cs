@@ -7,7 +7,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass instance throws here rather than being
         // written as its base type, because this model declares no inheritance for this message.
-        if (((object)obj).GetType() != typeof(TorbevoProtocol.AuthAccountRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.AuthAccountRequest), ((object)obj).GetType());
+        if (obj.GetType() != typeof(TorbevoProtocol.AuthAccountRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.AuthAccountRequest), obj.GetType());
         string username = obj.username;
         if (username != null)
         {
@@ -318,7 +318,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     static void WriteAuthAccountResponse(TorbevoProtocol.AuthAccountResponse obj, ProtoBuf.ProtoWriter writer)
     {
         // Same exact-type rule as the request: subclasses throw.
-        if (((object)obj).GetType() != typeof(TorbevoProtocol.AuthAccountResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.AuthAccountResponse), ((object)obj).GetType());
+        if (obj.GetType() != typeof(TorbevoProtocol.AuthAccountResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.AuthAccountResponse), obj.GetType());
         string identity = obj.identity;
         if (identity != null)
         {
@@ -363,7 +363,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 
     static void WriteAvatarClassDefinitions(TorbevoProtocol.AvatarClassDefinitions obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(TorbevoProtocol.AvatarClassDefinitions)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.AvatarClassDefinitions), ((object)obj).GetType());
+        if (obj.GetType() != typeof(TorbevoProtocol.AvatarClassDefinitions)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.AvatarClassDefinitions), obj.GetType());
         TorbevoProtocol.AvatarClassDefinitions.AvatarClass[] classes = obj.classes;
         if (classes != null)
         {

@@ -27,23 +27,23 @@ using TorbevoProtocol;
                     // Any value outside the five named members throws instead of being written. An
                     // enum member added later must get its own case here and in ReadAvatarClass,
                     // or serialization fails.
-                    default: ProtoWriter.ThrowEnumException(writer, (object)obj.classTypeId); break;
+                    default: ProtoWriter.ThrowEnumException(writer, obj.classTypeId); break;
                 }
             }
             // Null and empty strings are both omitted, and on read a missing field leaves the
             // target unchanged. An empty humanoidGuid therefore cannot be told apart from one that
             // was never set.
-            if ((object)obj.humanoidGuid != null && obj.humanoidGuid != "") {
+            if (obj.humanoidGuid != null && obj.humanoidGuid != "") {
                 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 ProtoWriter.WriteString(obj.humanoidGuid, writer);
             }
-            if ((object)obj.weaponGuid != null && obj.weaponGuid != "") {
+            if (obj.weaponGuid != null && obj.weaponGuid != "") {
                 ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                 ProtoWriter.WriteString(obj.weaponGuid, writer);
             }
             // A present but empty heads object is still written as a zero-length sub-message, so
             // it reads back as a new non-null object.
-            if ((object)obj.heads != null) {
+            if (obj.heads != null) {
                 ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(obj.heads, writer);
                 WriteAvatarHeadSettings(obj.heads, writer);
@@ -53,7 +53,7 @@ using TorbevoProtocol;
                 foreach (global::TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier tier in obj.tiers) {
                     // Null tiers are skipped. A round trip therefore shortens arrays that contain
                     // nulls, and indexes after a null move down by one.
-                    if ((object)tier != null) {
+                    if (tier != null) {
                         ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
                         SubItemToken token = ProtoWriter.StartSubItem(tier, writer);
                         WriteAvatarTier(tier, writer);
@@ -65,13 +65,13 @@ using TorbevoProtocol;
                 foreach (string abilityGuid in obj.hirelingAbilityGuids) {
                     // Null ability guids are dropped the same way, but empty strings are still
                     // written as separate entries.
-                    if ((object)abilityGuid != null) {
+                    if (abilityGuid != null) {
                         ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
                         ProtoWriter.WriteString(abilityGuid, writer);
                     }
                 }
             }
-            if ((object)obj.colorSetting != null && obj.colorSetting != "") {
+            if (obj.colorSetting != null && obj.colorSetting != "") {
                 ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
                 ProtoWriter.WriteString(obj.colorSetting, writer);
             }
@@ -101,11 +101,11 @@ using TorbevoProtocol;
                 ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt64(obj.evasion, writer);
             }
-            if ((object)obj.noviceHumanoidGuid != null && obj.noviceHumanoidGuid != "") {
+            if (obj.noviceHumanoidGuid != null && obj.noviceHumanoidGuid != "") {
                 ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, writer);
                 ProtoWriter.WriteString(obj.noviceHumanoidGuid, writer);
             }
-            if ((object)obj.noviceColorSetting != null && obj.noviceColorSetting != "") {
+            if (obj.noviceColorSetting != null && obj.noviceColorSetting != "") {
                 ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, writer);
                 ProtoWriter.WriteString(obj.noviceColorSetting, writer);
             }
@@ -121,7 +121,7 @@ using TorbevoProtocol;
             }
             // A non-null EarlyAccessInfo is always written, even when every field inside it is
             // default.
-            if ((object)obj.earlyAccessInfo != null) {
+            if (obj.earlyAccessInfo != null) {
                 ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(obj.earlyAccessInfo, writer);
                 WriteEarlyAccessInfo(obj.earlyAccessInfo, writer);
@@ -130,7 +130,7 @@ using TorbevoProtocol;
             if (obj.secondaryClassInfos != null) {
                 foreach (global::TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData classData in obj.secondaryClassInfos) {
                     // Null secondary class entries are skipped, like null tiers.
-                    if ((object)classData != null) {
+                    if (classData != null) {
                         ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, writer);
                         SubItemToken token = ProtoWriter.StartSubItem(classData, writer);
                         WriteSecondaryClassData(classData, writer);
@@ -140,7 +140,7 @@ using TorbevoProtocol;
             }
             if (obj.reqEntitlements != null) {
                 foreach (string entitlement in obj.reqEntitlements) {
-                    if ((object)entitlement != null) {
+                    if (entitlement != null) {
                         ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.String, writer);
                         ProtoWriter.WriteString(entitlement, writer);
                     }
@@ -399,14 +399,14 @@ using TorbevoProtocol;
         private static void WriteAvatarHeadSettings(global::TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarHeadSettings obj, global::ProtoBuf.ProtoWriter writer) {
             // As with AvatarClass, only the exact type is accepted.
             if (obj.GetType() != typeof(global::TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarHeadSettings)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarHeadSettings), obj.GetType());
-            if ((object)obj.headGuid != null && obj.headGuid != "") {
+            if (obj.headGuid != null && obj.headGuid != "") {
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 ProtoWriter.WriteString(obj.headGuid, writer);
             }
             if (obj.headOptions != null) {
                 // Null head options are skipped, so the array length can shrink on a round trip.
                 foreach (string headOption in obj.headOptions) {
-                    if ((object)headOption != null) {
+                    if (headOption != null) {
                         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                         ProtoWriter.WriteString(headOption, writer);
                     }
@@ -463,19 +463,19 @@ using TorbevoProtocol;
             }
             // Each skill slot has its own field number, so the active skill and the two passive
             // skills are never confused on read even though they share a type.
-            if ((object)obj.activeSkill != null) {
+            if (obj.activeSkill != null) {
                 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(obj.activeSkill, writer);
                 WriteAvatarSkill(obj.activeSkill, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
-            if ((object)obj.passiveSkillOne != null) {
+            if (obj.passiveSkillOne != null) {
                 ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(obj.passiveSkillOne, writer);
                 WriteAvatarSkill(obj.passiveSkillOne, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
-            if ((object)obj.passiveSkillTwo != null) {
+            if (obj.passiveSkillTwo != null) {
                 ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(obj.passiveSkillTwo, writer);
                 WriteAvatarSkill(obj.passiveSkillTwo, writer);
@@ -488,13 +488,13 @@ using TorbevoProtocol;
             }
             // Both unlock cost blocks are written whenever they exist, even if WriteResources
             // finds nothing to emit inside them.
-            if ((object)obj.tierPayUnlockCosts != null) {
+            if (obj.tierPayUnlockCosts != null) {
                 ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(obj.tierPayUnlockCosts, writer);
                 WriteResources(obj.tierPayUnlockCosts, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
-            if ((object)obj.secondPassivePayUnlockCosts != null) {
+            if (obj.secondPassivePayUnlockCosts != null) {
                 ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(obj.secondPassivePayUnlockCosts, writer);
                 WriteResources(obj.secondPassivePayUnlockCosts, writer);

@@ -17,7 +17,7 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 			if(fieldNumber==1) {
 				// Each branch creates the tier before assigning and registers it with NoteObject
 				// so the reader can resolve references to this object.
-				if((object)tier==null) {
+				if(tier==null) {
 					tier = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier();
 					ProtoReader.NoteObject(tier,reader);
 				}
@@ -25,7 +25,7 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				continue;
 			}
 			if(fieldNumber==2) {
-				if((object)tier==null) {
+				if(tier==null) {
 					tier = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier();
 					ProtoReader.NoteObject(tier,reader);
 				}
@@ -37,13 +37,13 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				ProtoReader.EndSubItem(token,reader);
 				// Only overwrites when the nested read returns an object, which keeps the previous
 				// value if nothing was built.
-				if((object)skill!=null) {
+				if(skill!=null) {
 					tier.activeSkill = skill;
 				}
 				continue;
 			}
 			if(fieldNumber==3) {
-				if((object)tier==null) {
+				if(tier==null) {
 					tier = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier();
 					ProtoReader.NoteObject(tier,reader);
 				}
@@ -51,13 +51,13 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				var skill = ReadAvatarSkill(current,reader);
 				ProtoReader.EndSubItem(token,reader);
-				if((object)skill!=null) {
+				if(skill!=null) {
 					tier.passiveSkillOne = skill;
 				}
 				continue;
 			}
 			if(fieldNumber==4) {
-				if((object)tier==null) {
+				if(tier==null) {
 					tier = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier();
 					ProtoReader.NoteObject(tier,reader);
 				}
@@ -65,13 +65,13 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				var skill = ReadAvatarSkill(current,reader);
 				ProtoReader.EndSubItem(token,reader);
-				if((object)skill!=null) {
+				if(skill!=null) {
 					tier.passiveSkillTwo = skill;
 				}
 				continue;
 			}
 			if(fieldNumber==5) {
-				if((object)tier==null) {
+				if(tier==null) {
 					tier = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier();
 					ProtoReader.NoteObject(tier,reader);
 				}
@@ -79,7 +79,7 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				continue;
 			}
 			if(fieldNumber==6) {
-				if((object)tier==null) {
+				if(tier==null) {
 					tier = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier();
 					ProtoReader.NoteObject(tier,reader);
 				}
@@ -87,13 +87,13 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				var costs = ReadResources(current,reader);
 				ProtoReader.EndSubItem(token,reader);
-				if((object)costs!=null) {
+				if(costs!=null) {
 					tier.tierPayUnlockCosts = costs;
 				}
 				continue;
 			}
 			if(fieldNumber==7) {
-				if((object)tier==null) {
+				if(tier==null) {
 					tier = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier();
 					ProtoReader.NoteObject(tier,reader);
 				}
@@ -101,14 +101,14 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				var costs = ReadResources(current,reader);
 				ProtoReader.EndSubItem(token,reader);
-				if((object)costs!=null) {
+				if(costs!=null) {
 					tier.secondPassivePayUnlockCosts = costs;
 				}
 				continue;
 			}
 			// Unknown field numbers are kept as extension data rather than dropped, so a later
 			// write can carry them through unchanged.
-			if((object)tier==null) {
+			if(tier==null) {
 				tier = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier();
 				ProtoReader.NoteObject(tier,reader);
 			}
@@ -116,7 +116,7 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 		}
 		// Reached when the stream had no fields at all; the caller still gets a non-null,
 		// registered tier.
-		if((object)tier==null) {
+		if(tier==null) {
 			tier = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier();
 			ProtoReader.NoteObject(tier,reader);
 		}
@@ -131,8 +131,8 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is accepted; a derived instance throws rather than being written
 		// with a partial field set.
-		if(((object)skill).GetType() != typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill)) {
-				TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill), ((object)skill).GetType());
+		if(skill.GetType() != typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill)) {
+				TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill), skill.GetType());
 		}
 		{
 			string name = skill.name;
@@ -175,7 +175,7 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 		int fieldNumber;
 		while((fieldNumber = reader.ReadFieldHeader())>0) {
 			if(fieldNumber==1) {
-				if((object)skill==null) {
+				if(skill==null) {
 					skill = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill();
 					ProtoReader.NoteObject(skill,reader);
 				}
@@ -187,7 +187,7 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				continue;
 			}
 			if(fieldNumber==2) {
-				if((object)skill==null) {
+				if(skill==null) {
 					skill = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill();
 					ProtoReader.NoteObject(skill,reader);
 				}
@@ -198,7 +198,7 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				continue;
 			}
 			if(fieldNumber==5) {
-				if((object)skill==null) {
+				if(skill==null) {
 					skill = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill();
 					ProtoReader.NoteObject(skill,reader);
 				}
@@ -227,13 +227,13 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				skill.trainingData = merged;
 				continue;
 			}
-			if((object)skill==null) {
+			if(skill==null) {
 				skill = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill();
 				ProtoReader.NoteObject(skill,reader);
 			}
 			reader.AppendExtensionData(skill);
 		}
-		if((object)skill==null) {
+		if(skill==null) {
 			skill = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill();
 			ProtoReader.NoteObject(skill,reader);
 		}
@@ -242,8 +242,8 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 
 	private static void WriteTrainingData(TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill.TrainingData data, ProtoWriter writer)
 	{
-		if(((object)data).GetType() != typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill.TrainingData)) {
-				TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill.TrainingData), ((object)data).GetType());
+		if(data.GetType() != typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill.TrainingData)) {
+				TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill.TrainingData), data.GetType());
 		}
 		{
 			int level = data.level;
@@ -281,7 +281,7 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 		int fieldNumber;
 		while((fieldNumber = reader.ReadFieldHeader())>0) {
 			if(fieldNumber==1) {
-				if((object)data==null) {
+				if(data==null) {
 					data = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill.TrainingData();
 					ProtoReader.NoteObject(data,reader);
 				}
@@ -289,7 +289,7 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				continue;
 			}
 			if(fieldNumber==3) {
-				if((object)data==null) {
+				if(data==null) {
 					data = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill.TrainingData();
 					ProtoReader.NoteObject(data,reader);
 				}
@@ -297,13 +297,13 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				var costs = ReadResources(current,reader);
 				ProtoReader.EndSubItem(token,reader);
-				if((object)costs!=null) {
+				if(costs!=null) {
 					data.costs = costs;
 				}
 				continue;
 			}
 			if(fieldNumber==4) {
-				if((object)data==null) {
+				if(data==null) {
 					data = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill.TrainingData();
 					ProtoReader.NoteObject(data,reader);
 				}
@@ -311,18 +311,18 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				var costs = ReadResources(current,reader);
 				ProtoReader.EndSubItem(token,reader);
-				if((object)costs!=null) {
+				if(costs!=null) {
 					data.quickFinishCosts = costs;
 				}
 				continue;
 			}
-			if((object)data==null) {
+			if(data==null) {
 				data = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill.TrainingData();
 				ProtoReader.NoteObject(data,reader);
 			}
 			reader.AppendExtensionData(data);
 		}
-		if((object)data==null) {
+		if(data==null) {
 			data = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.AvatarTier.AvatarSkill.TrainingData();
 			ProtoReader.NoteObject(data,reader);
 		}
@@ -331,8 +331,8 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 
 	private static void WriteSecondaryClassData(TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData data, ProtoWriter writer)
 	{
-		if(((object)data).GetType() != typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData)) {
-				TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData), ((object)data).GetType());
+		if(data.GetType() != typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData)) {
+				TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData), data.GetType());
 		}
 		{
 			TorbevoProtocol.Assassin.EClassTypeId classTypeId = data.classTypeId;
@@ -390,7 +390,7 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 		int fieldNumber;
 		while((fieldNumber = reader.ReadFieldHeader())>0) {
 			if(fieldNumber==1) {
-				if((object)data==null) {
+				if(data==null) {
 					data = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData();
 					ProtoReader.NoteObject(data,reader);
 				}
@@ -409,7 +409,7 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				continue;
 			}
 			if(fieldNumber==2) {
-				if((object)data==null) {
+				if(data==null) {
 					data = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData();
 					ProtoReader.NoteObject(data,reader);
 				}
@@ -431,13 +431,13 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				data.skills = merged;
 				continue;
 			}
-			if((object)data==null) {
+			if(data==null) {
 				data = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData();
 				ProtoReader.NoteObject(data,reader);
 			}
 			reader.AppendExtensionData(data);
 		}
-		if((object)data==null) {
+		if(data==null) {
 			data = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData();
 			ProtoReader.NoteObject(data,reader);
 		}
@@ -446,8 +446,8 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 
 	private static void WriteSkillData(TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData.SkillData data, ProtoWriter writer)
 	{
-		if(((object)data).GetType() != typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData.SkillData)) {
-				TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData.SkillData), ((object)data).GetType());
+		if(data.GetType() != typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData.SkillData)) {
+				TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData.SkillData), data.GetType());
 		}
 		{
 			string guid = data.guid;
@@ -474,7 +474,7 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 		int fieldNumber;
 		while((fieldNumber = reader.ReadFieldHeader())>0) {
 			if(fieldNumber==1) {
-				if((object)data==null) {
+				if(data==null) {
 					data = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData.SkillData();
 					ProtoReader.NoteObject(data,reader);
 				}
@@ -485,20 +485,20 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 				continue;
 			}
 			if(fieldNumber==2) {
-				if((object)data==null) {
+				if(data==null) {
 					data = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData.SkillData();
 					ProtoReader.NoteObject(data,reader);
 				}
 				data.parameter = reader.ReadSingle();
 				continue;
 			}
-			if((object)data==null) {
+			if(data==null) {
 				data = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData.SkillData();
 				ProtoReader.NoteObject(data,reader);
 			}
 			reader.AppendExtensionData(data);
 		}
-		if((object)data==null) {
+		if(data==null) {
 			data = new TorbevoProtocol.AvatarClassDefinitions.AvatarClass.SecondaryClassData.SkillData();
 			ProtoReader.NoteObject(data,reader);
 		}
@@ -511,8 +511,8 @@ public sealed partial class WelbeVex: ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteAvatarNameSettings(TorbevoProtocol.AvatarClassDefinitions.AvatarNameSettings settings, ProtoWriter writer)
 	{
-		if(((object)settings).GetType() != typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarNameSettings)) {
-				TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarNameSettings), ((object)settings).GetType());
+		if(settings.GetType() != typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarNameSettings)) {
+				TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.AvatarClassDefinitions.AvatarNameSettings), settings.GetType());
 		}
 		{
 			int[] firstNameLocaIds;

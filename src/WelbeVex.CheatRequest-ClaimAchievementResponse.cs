@@ -143,7 +143,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
     private static void WriteCheatResponse(global::TorbevoProtocol.CheatResponse value, global::ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A subclass would carry members this method never
         // writes, so it is rejected rather than silently truncated.
-        if ((object)value.GetType() != typeof(global::TorbevoProtocol.CheatResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.CheatResponse), value.GetType());
+        if (value.GetType() != typeof(global::TorbevoProtocol.CheatResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.CheatResponse), value.GetType());
         string param1 = value.param1;
         // Null and "" are both omitted, so an empty string does not survive a round trip as "".
         // The reader just leaves the property untouched.
@@ -277,7 +277,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteCheckVersionRequest(global::TorbevoProtocol.CheckVersionRequest value, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)value.GetType() != typeof(global::TorbevoProtocol.CheckVersionRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.CheckVersionRequest), value.GetType());
+        if (value.GetType() != typeof(global::TorbevoProtocol.CheckVersionRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.CheckVersionRequest), value.GetType());
         // protocolVersion is always written, even when it is 0. Unlike serverVersion below, a zero
         // here still appears on the wire as field 1.
         uint protocolVersion = value.protocolVersion;
@@ -320,7 +320,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteCheckVersionResponse(global::TorbevoProtocol.CheckVersionResponse value, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)value.GetType() != typeof(global::TorbevoProtocol.CheckVersionResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.CheckVersionResponse), value.GetType());
+        if (value.GetType() != typeof(global::TorbevoProtocol.CheckVersionResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.CheckVersionResponse), value.GetType());
         // needClientUpdate is always emitted, including false. A reader can therefore tell an
         // explicit false from a message that lacks field 1.
         bool needClientUpdate = value.needClientUpdate;
@@ -380,7 +380,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteClaimAchievementRequest(global::TorbevoProtocol.ClaimAchievementRequest value, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)value.GetType() != typeof(global::TorbevoProtocol.ClaimAchievementRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ClaimAchievementRequest), value.GetType());
+        if (value.GetType() != typeof(global::TorbevoProtocol.ClaimAchievementRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ClaimAchievementRequest), value.GetType());
         string achievementId = value.achievementId;
         // An empty achievementId is treated like null and not written, so it cannot be told apart
         // from an absent id on the wire.
@@ -446,7 +446,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteClaimAchievementResponse(global::TorbevoProtocol.ClaimAchievementResponse value, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)value.GetType() != typeof(global::TorbevoProtocol.ClaimAchievementResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ClaimAchievementResponse), value.GetType());
+        if (value.GetType() != typeof(global::TorbevoProtocol.ClaimAchievementResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ClaimAchievementResponse), value.GetType());
         // The claimed achievement is optional. When it is null, field 1 is absent and the response
         // carries only extension data.
         global::TorbevoProtocol.Achievement claimedAchievement = value.claimedAchievement;

@@ -4,8 +4,8 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
   {
     // Only this exact type is accepted. A subclass throws, because this writer knows only this
     // type's fields and would drop the rest.
-    if ((object) ((object) source).GetType() != (object) typeof (TorbevoProtocol.ClaimMysteryBoxRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimMysteryBoxRequest), ((object) source).GetType());
+    if (source.GetType() != typeof (TorbevoProtocol.ClaimMysteryBoxRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimMysteryBoxRequest), source.GetType());
     // This message has no known fields. Everything it carries is the unknown data captured on
     // read, written back unchanged.
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) source, dest);
@@ -23,13 +23,13 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
       // The instance is created on the first field, not before, and NoteObject registers it with
       // the reader before it is filled.
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimMysteryBoxRequest()), source);
+        ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimMysteryBoxRequest()), source);
       source.AppendExtensionData((ProtoBuf.IExtensible) instance);
     }
     // A message with no fields still yields a new, registered instance, so this reader never
     // returns null.
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimMysteryBoxRequest()), source);
+      ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimMysteryBoxRequest()), source);
     return instance;
   }
 
@@ -37,8 +37,8 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     TorbevoProtocol.ClaimMysteryBoxResponse source,
     ProtoBuf.ProtoWriter dest)
   {
-    if ((object) ((object) source).GetType() != (object) typeof (TorbevoProtocol.ClaimMysteryBoxResponse))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimMysteryBoxResponse), ((object) source).GetType());
+    if (source.GetType() != typeof (TorbevoProtocol.ClaimMysteryBoxResponse))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimMysteryBoxResponse), source.GetType());
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) source, dest);
   }
 
@@ -50,11 +50,11 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimMysteryBoxResponse()), source);
+        ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimMysteryBoxResponse()), source);
       source.AppendExtensionData((ProtoBuf.IExtensible) instance);
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimMysteryBoxResponse()), source);
+      ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimMysteryBoxResponse()), source);
     return instance;
   }
 
@@ -62,8 +62,8 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     TorbevoProtocol.ClaimQuestRewardRequest source,
     ProtoBuf.ProtoWriter dest)
   {
-    if ((object) ((object) source).GetType() != (object) typeof (TorbevoProtocol.ClaimQuestRewardRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimQuestRewardRequest), ((object) source).GetType());
+    if (source.GetType() != typeof (TorbevoProtocol.ClaimQuestRewardRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimQuestRewardRequest), source.GetType());
     // Zero is the default and is not written, so the encoded message is empty. A reader merging
     // into an instance that already holds a nonzero rankIdx keeps that value instead of getting 0.
     int num = source.rankIdx;
@@ -87,7 +87,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
       if (fieldNumber == 1)
       {
         if (instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimQuestRewardRequest()), source);
+          ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimQuestRewardRequest()), source);
         // A repeated field 1 overwrites the earlier value, so the last one in the stream wins.
         int num = source.ReadInt32();
         instance.rankIdx = num;
@@ -95,14 +95,14 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
       else
       {
         if (instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimQuestRewardRequest()), source);
+          ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimQuestRewardRequest()), source);
         // Any field other than 1 is kept as extension data, so fields this reader does not know
         // survive a round trip.
         source.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimQuestRewardRequest()), source);
+      ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimQuestRewardRequest()), source);
     return instance;
   }
 
@@ -110,8 +110,8 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     TorbevoProtocol.ClaimQuestRewardResponse source,
     ProtoBuf.ProtoWriter dest)
   {
-    if ((object) ((object) source).GetType() != (object) typeof (TorbevoProtocol.ClaimQuestRewardResponse))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimQuestRewardResponse), ((object) source).GetType());
+    if (source.GetType() != typeof (TorbevoProtocol.ClaimQuestRewardResponse))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimQuestRewardResponse), source.GetType());
     // Only the stored unknown data is written.
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) source, dest);
   }
@@ -124,11 +124,11 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimQuestRewardResponse()), source);
+        ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimQuestRewardResponse()), source);
       source.AppendExtensionData((ProtoBuf.IExtensible) instance);
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimQuestRewardResponse()), source);
+      ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimQuestRewardResponse()), source);
     return instance;
   }
 
@@ -136,8 +136,8 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     TorbevoProtocol.ClaimRankQuestCachedRewardRequest source,
     ProtoBuf.ProtoWriter dest)
   {
-    if ((object) ((object) source).GetType() != (object) typeof (TorbevoProtocol.ClaimRankQuestCachedRewardRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimRankQuestCachedRewardRequest), ((object) source).GetType());
+    if (source.GetType() != typeof (TorbevoProtocol.ClaimRankQuestCachedRewardRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimRankQuestCachedRewardRequest), source.GetType());
     // Same rule as the quest reward request: zero is left out, and fields other than 1 go to
     // extension data on read.
     int num = source.rankIdx;
@@ -159,19 +159,19 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
       if (fieldNumber == 1)
       {
         if (instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimRankQuestCachedRewardRequest()), source);
+          ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimRankQuestCachedRewardRequest()), source);
         int num = source.ReadInt32();
         instance.rankIdx = num;
       }
       else
       {
         if (instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimRankQuestCachedRewardRequest()), source);
+          ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimRankQuestCachedRewardRequest()), source);
         source.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimRankQuestCachedRewardRequest()), source);
+      ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimRankQuestCachedRewardRequest()), source);
     return instance;
   }
 
@@ -179,8 +179,8 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     TorbevoProtocol.ClaimRankQuestCachedRewardResponse source,
     ProtoBuf.ProtoWriter dest)
   {
-    if ((object) ((object) source).GetType() != (object) typeof (TorbevoProtocol.ClaimRankQuestCachedRewardResponse))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimRankQuestCachedRewardResponse), ((object) source).GetType());
+    if (source.GetType() != typeof (TorbevoProtocol.ClaimRankQuestCachedRewardResponse))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimRankQuestCachedRewardResponse), source.GetType());
     // Only the stored unknown data is written.
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) source, dest);
   }
@@ -193,11 +193,11 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimRankQuestCachedRewardResponse()), source);
+        ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimRankQuestCachedRewardResponse()), source);
       source.AppendExtensionData((ProtoBuf.IExtensible) instance);
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimRankQuestCachedRewardResponse()), source);
+      ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimRankQuestCachedRewardResponse()), source);
     return instance;
   }
 
@@ -205,8 +205,8 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     TorbevoProtocol.ClaimWeeklyEventRewardRequest source,
     ProtoBuf.ProtoWriter dest)
   {
-    if ((object) ((object) source).GetType() != (object) typeof (TorbevoProtocol.ClaimWeeklyEventRewardRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimWeeklyEventRewardRequest), ((object) source).GetType());
+    if (source.GetType() != typeof (TorbevoProtocol.ClaimWeeklyEventRewardRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimWeeklyEventRewardRequest), source.GetType());
     string challengeId = source.challengeId;
     // Null and the empty string are both skipped, so an empty challengeId reads back as null on a
     // fresh instance.
@@ -230,7 +230,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
       if (fieldNumber == 2)
       {
         if (instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimWeeklyEventRewardRequest()), source);
+          ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimWeeklyEventRewardRequest()), source);
         string str = source.ReadString();
         // A non-null string is required before assigning. On a null result, any existing
         // challengeId is kept.
@@ -240,12 +240,12 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
       else
       {
         if (instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimWeeklyEventRewardRequest()), source);
+          ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimWeeklyEventRewardRequest()), source);
         source.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimWeeklyEventRewardRequest()), source);
+      ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimWeeklyEventRewardRequest()), source);
     return instance;
   }
 
@@ -253,8 +253,8 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     TorbevoProtocol.ClaimWeeklyEventRewardResponse source,
     ProtoBuf.ProtoWriter dest)
   {
-    if ((object) ((object) source).GetType() != (object) typeof (TorbevoProtocol.ClaimWeeklyEventRewardResponse))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimWeeklyEventRewardResponse), ((object) source).GetType());
+    if (source.GetType() != typeof (TorbevoProtocol.ClaimWeeklyEventRewardResponse))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClaimWeeklyEventRewardResponse), source.GetType());
     bool challengeRewardInInventory = source.challengeRewardInInventory;
     // Only true is written. False is the default and leaves the field out, so a merged instance
     // keeps its own value.
@@ -284,7 +284,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
       if (fieldNumber == 1)
       {
         if (instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimWeeklyEventRewardResponse()), source);
+          ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimWeeklyEventRewardResponse()), source);
         // The last occurrence of each flag in the stream wins.
         flag = source.ReadBoolean();
         instance.challengeRewardInInventory = flag;
@@ -292,19 +292,19 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
       else if (fieldNumber == 2)
       {
         if (instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimWeeklyEventRewardResponse()), source);
+          ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimWeeklyEventRewardResponse()), source);
         flag = source.ReadBoolean();
         instance.mainEventRewardInInventory = flag;
       }
       else
       {
         if (instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimWeeklyEventRewardResponse()), source);
+          ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimWeeklyEventRewardResponse()), source);
         source.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClaimWeeklyEventRewardResponse()), source);
+      ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimWeeklyEventRewardResponse()), source);
     return instance;
   }
 
@@ -312,8 +312,8 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     TorbevoProtocol.ClearStoryMissionsRequest source,
     ProtoBuf.ProtoWriter dest)
   {
-    if ((object) ((object) source).GetType() != (object) typeof (TorbevoProtocol.ClearStoryMissionsRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClearStoryMissionsRequest), ((object) source).GetType());
+    if (source.GetType() != typeof (TorbevoProtocol.ClearStoryMissionsRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.ClearStoryMissionsRequest), source.GetType());
     // This request has no known fields. Its payload is only the unknown data kept from an earlier
     // read.
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) source, dest);
@@ -328,11 +328,11 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     {
       // Every field is unknown to this reader and goes to extension data.
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClearStoryMissionsRequest()), source);
+        ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClearStoryMissionsRequest()), source);
       source.AppendExtensionData((ProtoBuf.IExtensible) instance);
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.ClearStoryMissionsRequest()), source);
+      ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClearStoryMissionsRequest()), source);
     return instance;
   }
 
@@ -340,8 +340,8 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     TorbevoProtocol.CollectAdRewardsRequest source,
     ProtoBuf.ProtoWriter dest)
   {
-    if ((object) ((object) source).GetType() != (object) typeof (TorbevoProtocol.CollectAdRewardsRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.CollectAdRewardsRequest), ((object) source).GetType());
+    if (source.GetType() != typeof (TorbevoProtocol.CollectAdRewardsRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.CollectAdRewardsRequest), source.GetType());
     // Same as other fieldless messages: only the stored unknown data is written.
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) source, dest);
   }
@@ -354,12 +354,12 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.CollectAdRewardsRequest()), source);
+        ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.CollectAdRewardsRequest()), source);
       source.AppendExtensionData((ProtoBuf.IExtensible) instance);
     }
     // An empty payload still returns a new, registered instance.
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.CollectAdRewardsRequest()), source);
+      ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.CollectAdRewardsRequest()), source);
     return instance;
   }
 
@@ -367,8 +367,8 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     TorbevoProtocol.CollectAdRewardsResponse source,
     ProtoBuf.ProtoWriter dest)
   {
-    if ((object) ((object) source).GetType() != (object) typeof (TorbevoProtocol.CollectAdRewardsResponse))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.CollectAdRewardsResponse), ((object) source).GetType());
+    if (source.GetType() != typeof (TorbevoProtocol.CollectAdRewardsResponse))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.CollectAdRewardsResponse), source.GetType());
     // Only the stored unknown data is written.
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) source, dest);
   }
@@ -381,18 +381,18 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.CollectAdRewardsResponse()), source);
+        ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.CollectAdRewardsResponse()), source);
       source.AppendExtensionData((ProtoBuf.IExtensible) instance);
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.CollectAdRewardsResponse()), source);
+      ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.CollectAdRewardsResponse()), source);
     return instance;
   }
 
   private static void WriteCounter(TorbevoProtocol.Counter source, ProtoBuf.ProtoWriter dest)
   {
-    if ((object) ((object) source).GetType() != (object) typeof (TorbevoProtocol.Counter))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.Counter), ((object) source).GetType());
+    if (source.GetType() != typeof (TorbevoProtocol.Counter))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.Counter), source.GetType());
     long num1 = source.num;
     // Values are written as plain int64 varints. A negative value always takes 10 bytes, and 0 is
     // left out entirely.
@@ -423,7 +423,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
       if (fieldNumber == 1)
       {
         if (instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.Counter()), source);
+          ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.Counter()), source);
         // Read with ReadInt64 to match WriteInt64. Reading it as a 32-bit value would truncate
         // large counts.
         num = source.ReadInt64();
@@ -432,26 +432,26 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
       else if (fieldNumber == 2)
       {
         if (instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.Counter()), source);
+          ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.Counter()), source);
         num = source.ReadInt64();
         instance.ECounterTypeOrdinal = num;
       }
       else
       {
         if (instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.Counter()), source);
+          ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.Counter()), source);
         source.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.Counter()), source);
+      ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.Counter()), source);
     return instance;
   }
 
   private static void WriteCounterMapping(TorbevoProtocol.CounterMapping source, ProtoBuf.ProtoWriter dest)
   {
-    if ((object) ((object) source).GetType() != (object) typeof (TorbevoProtocol.CounterMapping))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.CounterMapping), ((object) source).GetType());
+    if (source.GetType() != typeof (TorbevoProtocol.CounterMapping))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TorbevoProtocol.CounterMapping), source.GetType());
     // A null array and an empty array both write nothing for field 1, so both come back as null on
     // a fresh instance.
     TorbevoProtocol.CounterMapping.Entry[] entries = source.entries;
@@ -466,7 +466,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           // String is the length-delimited wire type, which protobuf uses for nested messages as
           // well as text.
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance, dest);
           // Writes the entry inside a length-prefixed block. The token from StartSubItem must go
           // to EndSubItem, and no other write may come between them except WriteEntry.
           WriteEntry(instance, dest);
@@ -487,7 +487,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
       if (fieldNumber == 1)
       {
         if (instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.CounterMapping()), source);
+          ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.CounterMapping()), source);
         // Decoded entries are appended to any array the instance already holds. An instance passed
         // in with 2 entries that then reads 3 ends with 5: the old ones at 0..1 and the new ones
         // at 2..4. Field 1 appearing again later in the message appends another batch.
@@ -507,7 +507,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           // the existing ones.
           TorbevoProtocol.CounterMapping.Entry entry = ReadEntry((TorbevoProtocol.CounterMapping.Entry) null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          basicList.Add((object) entry);
+          basicList.Add(entry);
         }
         while (source.TryReadFieldHeader(num));
         TorbevoProtocol.CounterMapping.Entry[] entries3 = entries1;
@@ -531,14 +531,14 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
       {
         // Fields other than 1 are stored as extension data, and then the outer loop resumes.
         if (instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.CounterMapping()), source);
+          ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.CounterMapping()), source);
         source.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
     }
     // An empty payload yields a new CounterMapping whose entries field was never assigned by this
     // reader.
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new TorbevoProtocol.CounterMapping()), source);
+      ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.CounterMapping()), source);
     return instance;
   }
 }

@@ -17,7 +17,7 @@ public sealed partial class WelbeVex : TypeModel
 		// the two Type objects by reference is enough, since the runtime keeps one Type object per
 		// loaded type. A null instance fails earlier, at the GetType call, with a
 		// NullReferenceException.
-		if((object)instance.GetType() != (object)typeof(TorbevoProtocol.CounterMapping.Entry))
+		if(instance.GetType() != typeof(TorbevoProtocol.CounterMapping.Entry))
 		{
 			ThrowUnexpectedSubtype(typeof(TorbevoProtocol.CounterMapping.Entry), instance.GetType());
 		}
@@ -1110,7 +1110,7 @@ public sealed partial class WelbeVex : TypeModel
 				// path. Nothing after this point, neither field 2 nor extension data, is written
 				// for this entry.
 				default:
-					ProtoWriter.ThrowEnumException(dest, (object)type);
+					ProtoWriter.ThrowEnumException(dest, type);
 					break;
 			}
 		}

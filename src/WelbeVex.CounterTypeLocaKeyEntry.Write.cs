@@ -12,7 +12,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
     private static void WriteCounterTypeLocaKeyEntry(global::TorbevoProtocol.CounterTypeLocaKeyMapping.CounterTypeLocaKeyEntry instance, global::ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A derived instance would carry state this writer knows
         // nothing about, so it is rejected before any byte reaches dest.
-        if (((object)(instance.GetType()) != (object)typeof(global::TorbevoProtocol.CounterTypeLocaKeyMapping.CounterTypeLocaKeyEntry))) {
+        if (((instance.GetType()) != typeof(global::TorbevoProtocol.CounterTypeLocaKeyMapping.CounterTypeLocaKeyEntry))) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.CounterTypeLocaKeyMapping.CounterTypeLocaKeyEntry), instance.GetType());
         }
         // The enum is translated by explicit comparisons instead of a cast. The wire numbers are a

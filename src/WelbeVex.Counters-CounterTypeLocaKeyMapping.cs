@@ -6,7 +6,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 	private static void WriteCounters(TorbevoProtocol.Counters obj, ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted; a subclass would lose its extra members, so it is
 		// rejected by throwing.
-		if(((object)obj).GetType() != typeof(TorbevoProtocol.Counters)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.Counters), ((object)obj).GetType());
+		if(obj.GetType() != typeof(TorbevoProtocol.Counters)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.Counters), obj.GetType());
 
 		TorbevoProtocol.Counter[] __pbn__counters = obj.counters;
 		if (__pbn__counters != null) {
@@ -95,7 +95,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 	/// Same layout as WriteCounters, for mapping entries in field 1.
 	/// </summary>
 	private static void WriteCounterTypeLocaKeyMapping(TorbevoProtocol.CounterTypeLocaKeyMapping obj, ProtoBuf.ProtoWriter writer) {
-		if(((object)obj).GetType() != typeof(TorbevoProtocol.CounterTypeLocaKeyMapping)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.CounterTypeLocaKeyMapping), ((object)obj).GetType());
+		if(obj.GetType() != typeof(TorbevoProtocol.CounterTypeLocaKeyMapping)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.CounterTypeLocaKeyMapping), obj.GetType());
 
 		TorbevoProtocol.CounterTypeLocaKeyMapping.CounterTypeLocaKeyEntry[] __pbn__counterTypeLocaKeyEntries = obj.counterTypeLocaKeyEntries;
 		if (__pbn__counterTypeLocaKeyEntries != null) {

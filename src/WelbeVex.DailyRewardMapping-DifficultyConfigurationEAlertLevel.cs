@@ -16,7 +16,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 	{
 		// The type must match exactly. A subclass throws, because its extra members would
 		// otherwise be lost without notice.
-		if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.DailyRewardMapping.WeightedLoot)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DailyRewardMapping.WeightedLoot), obj.GetType());
+		if(obj.GetType() != typeof(global::TorbevoProtocol.DailyRewardMapping.WeightedLoot)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DailyRewardMapping.WeightedLoot), obj.GetType());
 		float weight = obj.weight;
 		// Only 0 is skipped. Negative zero compares equal to 0 and is also dropped, while NaN
 		// never equals 0 and is always written.
@@ -312,7 +312,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDeleteAssassinRequest(global::TorbevoProtocol.DeleteAssassinRequest obj, ProtoBuf.ProtoWriter dest)
 	{
-		if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.DeleteAssassinRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DeleteAssassinRequest), obj.GetType());
+		if(obj.GetType() != typeof(global::TorbevoProtocol.DeleteAssassinRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DeleteAssassinRequest), obj.GetType());
 		string strassassinId = obj.assassinId;
 		if(strassassinId != null && strassassinId != "") // implicit zero default
 		{
@@ -364,7 +364,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDeleteAssassinResponse(global::TorbevoProtocol.DeleteAssassinResponse obj, ProtoBuf.ProtoWriter dest)
 	{
-		if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.DeleteAssassinResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DeleteAssassinResponse), obj.GetType());
+		if(obj.GetType() != typeof(global::TorbevoProtocol.DeleteAssassinResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DeleteAssassinResponse), obj.GetType());
 		// This message has no known fields. Only the unknown fields kept from a read are written.
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -400,7 +400,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDeleteMailsRequest(global::TorbevoProtocol.DeleteMailsRequest obj, ProtoBuf.ProtoWriter dest)
 	{
-		if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.DeleteMailsRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DeleteMailsRequest), obj.GetType());
+		if(obj.GetType() != typeof(global::TorbevoProtocol.DeleteMailsRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DeleteMailsRequest), obj.GetType());
 		// Each mail id is written as its own field 1 entry and not as one packed block, matching
 		// the repeated read below.
 		string[] loadedmailIds = obj.mailIds;
@@ -480,7 +480,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDeleteMailsResponse(global::TorbevoProtocol.DeleteMailsResponse obj, ProtoBuf.ProtoWriter dest)
 	{
-		if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.DeleteMailsResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DeleteMailsResponse), obj.GetType());
+		if(obj.GetType() != typeof(global::TorbevoProtocol.DeleteMailsResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DeleteMailsResponse), obj.GetType());
 		string[] loadedfailedIds = obj.failedIds;
 		if(loadedfailedIds != null)
 		{
@@ -552,7 +552,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDifficultyConfigurationBoolean(global::TorbevoProtocol.DifficultyConfigurationBoolean obj, ProtoBuf.ProtoWriter dest)
 	{
-		if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.DifficultyConfigurationBoolean)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DifficultyConfigurationBoolean), obj.GetType());
+		if(obj.GetType() != typeof(global::TorbevoProtocol.DifficultyConfigurationBoolean)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DifficultyConfigurationBoolean), obj.GetType());
 		global::TorbevoProtocol.ProbabilityValueBoolean[] loadedprobabilityValue = obj.probabilityValue;
 		if(loadedprobabilityValue != null)
 		{
@@ -653,7 +653,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDifficultyConfigurationDouble(global::TorbevoProtocol.DifficultyConfigurationDouble obj, ProtoBuf.ProtoWriter dest)
 	{
-		if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.DifficultyConfigurationDouble)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DifficultyConfigurationDouble), obj.GetType());
+		if(obj.GetType() != typeof(global::TorbevoProtocol.DifficultyConfigurationDouble)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DifficultyConfigurationDouble), obj.GetType());
 		global::TorbevoProtocol.ProbabilityValueDouble[] loadedprobabilityValue = obj.probabilityValue;
 		if(loadedprobabilityValue != null)
 		{
@@ -749,7 +749,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDifficultyConfigurationEAlertLevel(global::TorbevoProtocol.DifficultyConfigurationEAlertLevel obj, ProtoBuf.ProtoWriter dest)
 	{
-		if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.DifficultyConfigurationEAlertLevel)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DifficultyConfigurationEAlertLevel), obj.GetType());
+		if(obj.GetType() != typeof(global::TorbevoProtocol.DifficultyConfigurationEAlertLevel)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.DifficultyConfigurationEAlertLevel), obj.GetType());
 		global::TorbevoProtocol.ProbabilityValueEAlertLevel[] loadedprobabilityValue = obj.probabilityValue;
 		if(loadedprobabilityValue != null)
 		{

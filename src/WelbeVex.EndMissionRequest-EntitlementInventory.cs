@@ -7,7 +7,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is accepted. A subclass would lose its extra members here, so the
 		// library rejects it.
-		if ((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.EndMissionRequest))
+		if (obj.GetType() != typeof(global::TorbevoProtocol.EndMissionRequest))
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.EndMissionRequest), obj.GetType());
 		}
@@ -131,7 +131,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 
 	private static void WriteEndMissionResponse(global::TorbevoProtocol.EndMissionResponse obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.EndMissionResponse))
+		if (obj.GetType() != typeof(global::TorbevoProtocol.EndMissionResponse))
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.EndMissionResponse), obj.GetType());
 		}
@@ -196,7 +196,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 
 	private static void WriteEnergyBar(global::TorbevoProtocol.EnergyBar obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.EnergyBar))
+		if (obj.GetType() != typeof(global::TorbevoProtocol.EnergyBar))
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.EnergyBar), obj.GetType());
 		}
@@ -591,7 +591,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 
 	private static void WriteEntitlementInventory(global::TorbevoProtocol.EntitlementInventory obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.EntitlementInventory))
+		if (obj.GetType() != typeof(global::TorbevoProtocol.EntitlementInventory))
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.EntitlementInventory), obj.GetType());
 		}
@@ -701,7 +701,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 	}
 	private static void WriteEntry(global::TorbevoProtocol.EntitlementInventory.Entry obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.EntitlementInventory.Entry))
+		if (obj.GetType() != typeof(global::TorbevoProtocol.EntitlementInventory.Entry))
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.EntitlementInventory.Entry), obj.GetType());
 		}

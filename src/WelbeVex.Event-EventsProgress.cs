@@ -242,7 +242,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         TorbevoProtocol.Event.Property tmpvartmp5 = ReadProperty((TorbevoProtocol.Event.Property)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        newVals.Add((object)tmpvartmp5);
+                        newVals.Add(tmpvartmp5);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     TorbevoProtocol.Event.Property[] tmpvartmp6 = oldValTmp;
@@ -279,7 +279,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         TorbevoProtocol.Event.LootProperty tmpvartmp7 = ReadLootProperty((TorbevoProtocol.Event.LootProperty)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        newVals.Add((object)tmpvartmp7);
+                        newVals.Add(tmpvartmp7);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     TorbevoProtocol.Event.LootProperty[] tmpvartmp8 = oldValTmp;
@@ -560,7 +560,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         TorbevoProtocol.LeaderBoardUser tmpvartmp = ReadLeaderBoardUser((TorbevoProtocol.LeaderBoardUser)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        newVals.Add((object)tmpvartmp);
+                        newVals.Add(tmpvartmp);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     TorbevoProtocol.LeaderBoardUser[] tmpvartmp2 = oldValTmp;
@@ -592,7 +592,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         TorbevoProtocol.LeaderBoardUser tmpvartmp4 = ReadLeaderBoardUser((TorbevoProtocol.LeaderBoardUser)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        newVals.Add((object)tmpvartmp4);
+                        newVals.Add(tmpvartmp4);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     TorbevoProtocol.LeaderBoardUser[] tmpvartmp5 = oldValTmp;
@@ -683,7 +683,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         // whole list read.
                         TorbevoProtocol.Event tmpvartmp = ReadEvent((TorbevoProtocol.Event)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        newVals.Add((object)tmpvartmp);
+                        newVals.Add(tmpvartmp);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     TorbevoProtocol.Event[] tmpvartmp2 = oldValTmp;
@@ -824,7 +824,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         TorbevoProtocol.EventsProgress.ChallengeEvent tmpvartmp2 = ReadChallengeEvent((TorbevoProtocol.EventsProgress.ChallengeEvent)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        newVals.Add((object)tmpvartmp2);
+                        newVals.Add(tmpvartmp2);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     TorbevoProtocol.EventsProgress.ChallengeEvent[] tmpvartmp3 = oldValTmp;
@@ -867,7 +867,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         TorbevoProtocol.EventsProgress.EventReward tmpvartmp6 = ReadEventReward((TorbevoProtocol.EventsProgress.EventReward)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        newVals.Add((object)tmpvartmp6);
+                        newVals.Add(tmpvartmp6);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     TorbevoProtocol.EventsProgress.EventReward[] tmpvartmp7 = oldValTmp;

@@ -8,7 +8,7 @@ private static void WriteFBStatusByIdRequest(global::TorbevoProtocol.FBStatusByI
         {
             // Only the exact type is serialized; a derived type throws because its extra members
             // would not be written.
-            if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.FBStatusByIdRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.FBStatusByIdRequest), obj.GetType());
+            if(obj.GetType() != typeof(global::TorbevoProtocol.FBStatusByIdRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.FBStatusByIdRequest), obj.GetType());
             if(obj.facebookId != (string)null && ("" != obj.facebookId))
                 {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -107,7 +107,7 @@ private static global::TorbevoProtocol.FBStatusByIdRequest ReadFBStatusByIdReque
         }
 private static void WriteFBStatusByIdResponse(global::TorbevoProtocol.FBStatusByIdResponse obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.FBStatusByIdResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.FBStatusByIdResponse), obj.GetType());
+            if(obj.GetType() != typeof(global::TorbevoProtocol.FBStatusByIdResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.FBStatusByIdResponse), obj.GetType());
             // efbs_DISABLED is the default and is omitted; it is wire value 0, so an absent field
             // 1 and an explicit 0 read back the same.
             if (obj.status != global::TorbevoProtocol.EFBStatus.efbs_DISABLED)
@@ -194,7 +194,7 @@ private static global::TorbevoProtocol.FBStatusByIdResponse ReadFBStatusByIdResp
         }
 private static void WriteFBStatusRequest(global::TorbevoProtocol.FBStatusRequest obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.FBStatusRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.FBStatusRequest), obj.GetType());
+            if(obj.GetType() != typeof(global::TorbevoProtocol.FBStatusRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.FBStatusRequest), obj.GetType());
             // Both null and empty tokens are omitted, so an empty token reads back as whatever the
             // default is on the receiving side.
             if(obj.accessToken != (string)null && ("" != obj.accessToken))
@@ -276,7 +276,7 @@ private static global::TorbevoProtocol.FBStatusRequest ReadFBStatusRequest(globa
         }
 private static void WriteFBStatusResponse(global::TorbevoProtocol.FBStatusResponse obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.FBStatusResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.FBStatusResponse), obj.GetType());
+            if(obj.GetType() != typeof(global::TorbevoProtocol.FBStatusResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.FBStatusResponse), obj.GetType());
             if (obj.status != global::TorbevoProtocol.EFBStatus.efbs_DISABLED)
             {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -354,7 +354,7 @@ private static global::TorbevoProtocol.FBStatusResponse ReadFBStatusResponse(glo
         }
 private static void WriteForgeDuringTutorialRequest(global::TorbevoProtocol.ForgeDuringTutorialRequest obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.ForgeDuringTutorialRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeDuringTutorialRequest), obj.GetType());
+            if(obj.GetType() != typeof(global::TorbevoProtocol.ForgeDuringTutorialRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeDuringTutorialRequest), obj.GetType());
             // A null array writes nothing; null entries inside it are skipped, so a round trip can
             // return a shorter array without those gaps.
             if(obj.elementIds != (string[])null)
@@ -445,7 +445,7 @@ private static global::TorbevoProtocol.ForgeDuringTutorialRequest ReadForgeDurin
         }
 private static void WriteForgeDuringTutorialResponse(global::TorbevoProtocol.ForgeDuringTutorialResponse obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.ForgeDuringTutorialResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeDuringTutorialResponse), obj.GetType());
+            if(obj.GetType() != typeof(global::TorbevoProtocol.ForgeDuringTutorialResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeDuringTutorialResponse), obj.GetType());
             // A null rolled element writes no field, so the reader leaves rolledElement unset.
             if(obj.rolledElement != (global::TorbevoProtocol.InventoryElement)null)
                 {
@@ -485,7 +485,7 @@ private static global::TorbevoProtocol.ForgeDuringTutorialResponse ReadForgeDuri
         }
 private static void WriteForgeMapping(global::TorbevoProtocol.ForgeMapping obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.ForgeMapping)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeMapping), obj.GetType());
+            if(obj.GetType() != typeof(global::TorbevoProtocol.ForgeMapping)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeMapping), obj.GetType());
             // Zero is omitted; any other factor, including negative values and NaN, is written as
             // a 4-byte float.
             if (obj.levelReferenceFactor != 0)

@@ -262,7 +262,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 				}
 				default:
 				{
-					ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)__value);
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, __value);
 					break;
 				}
 			}
@@ -517,7 +517,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 				}
 				default:
 				{
-					ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)__value);
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, __value);
 					break;
 				}
 			}
@@ -694,7 +694,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 				}
 				default:
 				{
-					ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)__value);
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, __value);
 					break;
 				}
 			}
@@ -841,7 +841,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 				}
 				default:
 				{
-					ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)__value);
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, __value);
 					break;
 				}
 			}

@@ -11,7 +11,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would carry members this method never
         // writes, so it throws instead of silently dropping them.
-        if ((object) instance.GetType() != (object) typeof(global::TorbevoProtocol.ForgeRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeRequest), instance.GetType());
+        if (instance.GetType() != typeof(global::TorbevoProtocol.ForgeRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeRequest), instance.GetType());
         {
             // A null array and an empty array both write nothing, so either one reads back as no
             // elementIds at all.
@@ -150,7 +150,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteForgeRerollDuringTutorialRequest(global::TorbevoProtocol.ForgeRerollDuringTutorialRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object) instance.GetType() != (object) typeof(global::TorbevoProtocol.ForgeRerollDuringTutorialRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeRerollDuringTutorialRequest), instance.GetType());
+        if (instance.GetType() != typeof(global::TorbevoProtocol.ForgeRerollDuringTutorialRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeRerollDuringTutorialRequest), instance.GetType());
         {
             global::TorbevoProtocol.Resource? val = instance.expectedCost;
             if (val is not null)
@@ -203,7 +203,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteForgeRerollDuringTutorialResponse(global::TorbevoProtocol.ForgeRerollDuringTutorialResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object) instance.GetType() != (object) typeof(global::TorbevoProtocol.ForgeRerollDuringTutorialResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeRerollDuringTutorialResponse), instance.GetType());
+        if (instance.GetType() != typeof(global::TorbevoProtocol.ForgeRerollDuringTutorialResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeRerollDuringTutorialResponse), instance.GetType());
         {
             global::TorbevoProtocol.InventoryElement? val = instance.rolledElement;
             if (val is not null)
@@ -254,7 +254,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteForgeRerollRequest(global::TorbevoProtocol.ForgeRerollRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object) instance.GetType() != (object) typeof(global::TorbevoProtocol.ForgeRerollRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeRerollRequest), instance.GetType());
+        if (instance.GetType() != typeof(global::TorbevoProtocol.ForgeRerollRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeRerollRequest), instance.GetType());
         {
             global::TorbevoProtocol.Resource? val = instance.expectedCost;
             if (val is not null)
@@ -307,7 +307,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteForgeRerollResponse(global::TorbevoProtocol.ForgeRerollResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object) instance.GetType() != (object) typeof(global::TorbevoProtocol.ForgeRerollResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeRerollResponse), instance.GetType());
+        if (instance.GetType() != typeof(global::TorbevoProtocol.ForgeRerollResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeRerollResponse), instance.GetType());
         {
             global::TorbevoProtocol.InventoryElement? val = instance.rolledElement;
             if (val is not null)
@@ -359,7 +359,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteForgeResponse(global::TorbevoProtocol.ForgeResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object) instance.GetType() != (object) typeof(global::TorbevoProtocol.ForgeResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeResponse), instance.GetType());
+        if (instance.GetType() != typeof(global::TorbevoProtocol.ForgeResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ForgeResponse), instance.GetType());
         {
             global::TorbevoProtocol.InventoryElement? val = instance.rolledElement;
             if (val is not null)
@@ -411,7 +411,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteFriendAssassin(global::TorbevoProtocol.FriendAssassin instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object) instance.GetType() != (object) typeof(global::TorbevoProtocol.FriendAssassin)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.FriendAssassin), instance.GetType());
+        if (instance.GetType() != typeof(global::TorbevoProtocol.FriendAssassin)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.FriendAssassin), instance.GetType());
         {
             // Unlike fields 5 to 8, id is written even when it is the empty string; only null is
             // omitted.

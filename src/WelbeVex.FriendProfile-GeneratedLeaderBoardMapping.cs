@@ -14,7 +14,7 @@ using TorbevoProtocol;
     {
       // Only the exact type is accepted. A subclass throws here, because this writer knows only
       // FriendProfile's own fields and would silently drop any a subtype adds.
-      if((object)instance.GetType() != (object)typeof(global::TorbevoProtocol.FriendProfile))
+      if(instance.GetType() != typeof(global::TorbevoProtocol.FriendProfile))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.FriendProfile), instance.GetType());
       global::TorbevoProtocol.UserProfile __userProfile = instance.userProfile;
       if(__userProfile != null)
@@ -46,7 +46,7 @@ using TorbevoProtocol;
             global::ProtoBuf.ProtoWriter.WriteInt32((int)global::TorbevoProtocol.EFriendType.Assassin, dest);
             break;
           default:
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__friendType);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __friendType);
             break;
         }
       }
@@ -138,7 +138,7 @@ using TorbevoProtocol;
             // The instance is created lazily, on the first field. NoteObject records it with the
             // reader before any fields are filled, as the library's object tracking expects.
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfile()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfile()), source);
             global::TorbevoProtocol.UserProfile __userProfile = instance.userProfile;
             global::ProtoBuf.SubItemToken __pbt__userProfile = global::ProtoBuf.ProtoReader.StartSubItem(source);
             // The existing userProfile is passed in, so a repeated field 1 merges into the same
@@ -150,7 +150,7 @@ using TorbevoProtocol;
           }
           case 2: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfile()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfile()), source);
             int tmp = source.ReadInt32();
             global::TorbevoProtocol.EFriendType __value;
             switch(tmp)
@@ -175,7 +175,7 @@ using TorbevoProtocol;
           }
           case 3: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfile()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfile()), source);
             string __value = source.ReadString();
             // A null string never replaces a value already set, whether by the constructor or by
             // an earlier occurrence of the field.
@@ -184,21 +184,21 @@ using TorbevoProtocol;
           }
           case 4: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfile()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfile()), source);
             string __value = source.ReadString();
             if(__value != null) instance.userIdHash = __value;
             break;
           }
           case 5: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfile()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfile()), source);
             string __value = source.ReadString();
             if(__value != null) instance.userName = __value;
             break;
           }
           case 6: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfile()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfile()), source);
             // Scalars follow last-one-wins. If field 6 appears twice, the second value replaces
             // the first.
             instance.level = source.ReadInt32();
@@ -206,25 +206,25 @@ using TorbevoProtocol;
           }
           case 7: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfile()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfile()), source);
             instance.lastActivity = source.ReadInt64();
             break;
           }
           case 8: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfile()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfile()), source);
             instance.maxItemPower = source.ReadInt64();
             break;
           }
           case 9: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfile()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfile()), source);
             instance.maxRankIdx = source.ReadInt32();
             break;
           }
           case 10: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfile()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfile()), source);
             global::TorbevoProtocol.FriendAssassin[] __item = instance.friendAssassin;
             // The new items are collected in a temporary list. The array can only be sized once
             // the run of field-10 records has been counted.
@@ -255,13 +255,13 @@ using TorbevoProtocol;
           }
           case 11: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfile()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfile()), source);
             instance.numAssassins = source.ReadInt32();
             break;
           }
           default: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfile()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfile()), source);
             // Unknown field numbers are not rejected. Their raw bytes are stored on the instance
             // so WriteFriendProfile can emit them again.
             source.AppendExtensionData(instance);
@@ -272,14 +272,14 @@ using TorbevoProtocol;
       // A message with no fields, such as a zero-length sub-item, still returns a new object
       // rather than null.
       if(instance is null)
-        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfile()), source);
+        global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfile()), source);
       return instance;
     }
     private static void WriteFriendProfiles(global::TorbevoProtocol.FriendProfiles instance, global::ProtoBuf.ProtoWriter dest)
     {
       // The same exact-type rule as FriendProfile applies, because subclass fields would otherwise
       // be lost without any error.
-      if((object)instance.GetType() != (object)typeof(global::TorbevoProtocol.FriendProfiles))
+      if(instance.GetType() != typeof(global::TorbevoProtocol.FriendProfiles))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.FriendProfiles), instance.GetType());
       global::TorbevoProtocol.FriendProfile[] __friendProfiles = instance.friendProfiles;
       if(__friendProfiles != null)
@@ -310,7 +310,7 @@ using TorbevoProtocol;
         switch (num) {
           case 1: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfiles()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfiles()), source);
             global::TorbevoProtocol.FriendProfile[] __friendProfiles = instance.friendProfiles;
             global::ProtoBuf.Meta.BasicList __new__item = new global::ProtoBuf.Meta.BasicList();
             int __field = source.FieldNumber;
@@ -334,21 +334,21 @@ using TorbevoProtocol;
           }
           default: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfiles()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfiles()), source);
             source.AppendExtensionData(instance);
             break;
           }
         }
       }
       if(instance is null)
-        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.FriendProfiles()), source);
+        global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.FriendProfiles()), source);
       return instance;
     }
     private static void WriteGameDbMapping(global::TorbevoProtocol.GameDbMapping instance, global::ProtoBuf.ProtoWriter dest)
     {
       // Exact type only. The GameDbMapping writer handles just the subDbs field and any kept
       // extension data.
-      if((object)instance.GetType() != (object)typeof(global::TorbevoProtocol.GameDbMapping))
+      if(instance.GetType() != typeof(global::TorbevoProtocol.GameDbMapping))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.GameDbMapping), instance.GetType());
       global::TorbevoProtocol.GameDbMapping.SubDb[] __subDbs = instance.subDbs;
       if(__subDbs != null)
@@ -377,7 +377,7 @@ using TorbevoProtocol;
         switch (num) {
           case 1: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping()), source);
             global::TorbevoProtocol.GameDbMapping.SubDb[] __subDbs = instance.subDbs;
             global::ProtoBuf.Meta.BasicList __new__item = new global::ProtoBuf.Meta.BasicList();
             int __field = source.FieldNumber;
@@ -401,19 +401,19 @@ using TorbevoProtocol;
           }
           default: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping()), source);
             source.AppendExtensionData(instance);
             break;
           }
         }
       }
       if(instance is null)
-        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping()), source);
+        global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping()), source);
       return instance;
     }
     private static void WriteSubDb(global::TorbevoProtocol.GameDbMapping.SubDb instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if((object)instance.GetType() != (object)typeof(global::TorbevoProtocol.GameDbMapping.SubDb))
+      if(instance.GetType() != typeof(global::TorbevoProtocol.GameDbMapping.SubDb))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.GameDbMapping.SubDb), instance.GetType());
       string __name = instance.name;
       // An empty name is treated the same as no name, so "" and null cannot be told apart after a
@@ -449,14 +449,14 @@ using TorbevoProtocol;
         switch (num) {
           case 1: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping.SubDb()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping.SubDb()), source);
             string __value = source.ReadString();
             if(__value != null) instance.name = __value;
             break;
           }
           case 2: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping.SubDb()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping.SubDb()), source);
             global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry[] __entries = instance.entries;
             global::ProtoBuf.Meta.BasicList __new__item = new global::ProtoBuf.Meta.BasicList();
             int __field = source.FieldNumber;
@@ -480,19 +480,19 @@ using TorbevoProtocol;
           }
           default: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping.SubDb()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping.SubDb()), source);
             source.AppendExtensionData(instance);
             break;
           }
         }
       }
       if(instance is null)
-        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping.SubDb()), source);
+        global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping.SubDb()), source);
       return instance;
     }
     private static void WriteDbEntry(global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if((object)instance.GetType() != (object)typeof(global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry))
+      if(instance.GetType() != typeof(global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry), instance.GetType());
       string __name = instance.name;
       if(__name != null && __name != "")
@@ -542,27 +542,27 @@ using TorbevoProtocol;
         switch (num) {
           case 1: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry()), source);
             string __value = source.ReadString();
             if(__value != null) instance.name = __value;
             break;
           }
           case 2: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry()), source);
             string __value = source.ReadString();
             if(__value != null) instance.gameIdGuid = __value;
             break;
           }
           case 3: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry()), source);
             instance.gameIdGuidHash = source.ReadInt32();
             break;
           }
           case 4: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry()), source);
             global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair[] __item = instance.properties;
             global::ProtoBuf.Meta.BasicList __new__item = new global::ProtoBuf.Meta.BasicList();
             int __field = source.FieldNumber;
@@ -584,19 +584,19 @@ using TorbevoProtocol;
           }
           default: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry()), source);
             source.AppendExtensionData(instance);
             break;
           }
         }
       }
       if(instance is null)
-        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry()), source);
+        global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry()), source);
       return instance;
     }
     private static void WriteKeyValuePair(global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if((object)instance.GetType() != (object)typeof(global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair))
+      if(instance.GetType() != typeof(global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair), instance.GetType());
       string __name = instance.name;
       // The name is optional on the wire. An empty or null name is omitted, and the pair still
@@ -634,41 +634,41 @@ using TorbevoProtocol;
         switch (num) {
           case 1: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair()), source);
             string __value = source.ReadString();
             if(__value != null) instance.name = __value;
             break;
           }
           case 2: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair()), source);
             // Last one wins. A second field 2 replaces the float read earlier.
             instance.floatValue = source.ReadSingle();
             break;
           }
           case 3: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair()), source);
             string __value = source.ReadString();
             if(__value != null) instance.stringValue = __value;
             break;
           }
           default: {
             if(instance is null)
-              global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair()), source);
+              global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair()), source);
             source.AppendExtensionData(instance);
             break;
           }
         }
       }
       if(instance is null)
-        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair()), source);
+        global::ProtoBuf.ProtoReader.NoteObject((instance = new global::TorbevoProtocol.GameDbMapping.SubDb.DbEntry.KeyValuePair()), source);
       return instance;
     }
     private static void WriteGeneratedLeaderBoardMapping(global::TorbevoProtocol.GeneratedLeaderBoardMapping instance, global::ProtoBuf.ProtoWriter dest)
     {
       // Exact type only, so a subclass throws instead of being written as its base.
-      if((object)instance.GetType() != (object)typeof(global::TorbevoProtocol.GeneratedLeaderBoardMapping))
+      if(instance.GetType() != typeof(global::TorbevoProtocol.GeneratedLeaderBoardMapping))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.GeneratedLeaderBoardMapping), instance.GetType());
       global::TorbevoProtocol.GeneratedLeaderBoardMapping.RankGeneratedLeaderBoardUser[] __rankGeneratedLeaderBoardUsers = instance.rankGeneratedLeaderBoardUsers;
       if(__rankGeneratedLeaderBoardUsers != null)

@@ -17,7 +17,7 @@ public sealed partial class WelbeVex : TypeModel
         {
             if (num == 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HeroicRankMapping.Entry();
                     // NoteObject registers the new object with the reader before its fields are
@@ -30,7 +30,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 3)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HeroicRankMapping.Entry();
                     ProtoReader.NoteObject(instance, source);
@@ -41,7 +41,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 4)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HeroicRankMapping.Entry();
                     ProtoReader.NoteObject(instance, source);
@@ -52,7 +52,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 5)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HeroicRankMapping.Entry();
                     ProtoReader.NoteObject(instance, source);
@@ -65,7 +65,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 6)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HeroicRankMapping.Entry();
                     ProtoReader.NoteObject(instance, source);
@@ -81,7 +81,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 7)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HeroicRankMapping.Entry();
                     ProtoReader.NoteObject(instance, source);
@@ -92,7 +92,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 8)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HeroicRankMapping.Entry();
                     ProtoReader.NoteObject(instance, source);
@@ -103,7 +103,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 9)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HeroicRankMapping.Entry();
                     ProtoReader.NoteObject(instance, source);
@@ -114,7 +114,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 10)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HeroicRankMapping.Entry();
                     ProtoReader.NoteObject(instance, source);
@@ -125,7 +125,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             // Unknown field numbers, including 2, are kept as extension data so they survive a
             // read and write round trip.
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new TorbevoProtocol.HeroicRankMapping.Entry();
                 ProtoReader.NoteObject(instance, source);
@@ -133,7 +133,7 @@ public sealed partial class WelbeVex : TypeModel
             source.AppendExtensionData(instance);
         }
         // Ensures an empty input still yields a new, registered entry.
-        if ((object)instance == null)
+        if (instance == null)
         {
             instance = new TorbevoProtocol.HeroicRankMapping.Entry();
             ProtoReader.NoteObject(instance, source);
@@ -285,7 +285,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.WriteInt32(rankIdx, dest);
         }
         TorbevoProtocol.AssassinName assassinName = instance.assassinName;
-        if ((object)assassinName != null)
+        if (assassinName != null)
         {
             ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
             // The sub-item is length-prefixed. StartSubItem and EndSubItem must stay paired around
@@ -326,7 +326,7 @@ public sealed partial class WelbeVex : TypeModel
         {
             if (num == 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingAssassin();
                     ProtoReader.NoteObject(instance, source);
@@ -340,7 +340,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 3)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingAssassin();
                     ProtoReader.NoteObject(instance, source);
@@ -375,7 +375,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 4)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingAssassin();
                     ProtoReader.NoteObject(instance, source);
@@ -389,7 +389,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 6)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingAssassin();
                     ProtoReader.NoteObject(instance, source);
@@ -403,7 +403,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 7)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingAssassin();
                     ProtoReader.NoteObject(instance, source);
@@ -417,7 +417,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 8)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingAssassin();
                     ProtoReader.NoteObject(instance, source);
@@ -465,7 +465,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 9)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingAssassin();
                     ProtoReader.NoteObject(instance, source);
@@ -479,7 +479,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 10)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingAssassin();
                     ProtoReader.NoteObject(instance, source);
@@ -490,7 +490,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 11)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingAssassin();
                     ProtoReader.NoteObject(instance, source);
@@ -504,7 +504,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 12)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingAssassin();
                     ProtoReader.NoteObject(instance, source);
@@ -518,7 +518,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 13)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingAssassin();
                     ProtoReader.NoteObject(instance, source);
@@ -529,7 +529,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 14)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingAssassin();
                     ProtoReader.NoteObject(instance, source);
@@ -543,7 +543,7 @@ public sealed partial class WelbeVex : TypeModel
                 TorbevoProtocol.AssassinName assassinName2 = value;
                 // The name is only assigned when the read returns an object, so a present name is
                 // not cleared.
-                if ((object)assassinName2 != null)
+                if (assassinName2 != null)
                 {
                     instance.assassinName = assassinName2;
                 }
@@ -551,7 +551,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 15)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingAssassin();
                     ProtoReader.NoteObject(instance, source);
@@ -562,7 +562,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             if (num == 16)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingAssassin();
                     ProtoReader.NoteObject(instance, source);
@@ -574,14 +574,14 @@ public sealed partial class WelbeVex : TypeModel
                 }
                 continue;
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new TorbevoProtocol.HirelingAssassin();
                 ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             instance = new TorbevoProtocol.HirelingAssassin();
             ProtoReader.NoteObject(instance, source);
@@ -669,7 +669,7 @@ public sealed partial class WelbeVex : TypeModel
             {
                 // Null elements are skipped, so the list read back can be shorter than the array
                 // that was written.
-                if ((object)hirelingAssassin != null)
+                if (hirelingAssassin != null)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     SubItemToken token = ProtoWriter.StartSubItem(hirelingAssassin, dest);
@@ -693,7 +693,7 @@ public sealed partial class WelbeVex : TypeModel
         {
             if (num == 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingAssassins();
                     ProtoReader.NoteObject(instance, source);
@@ -741,14 +741,14 @@ public sealed partial class WelbeVex : TypeModel
                 }
                 continue;
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new TorbevoProtocol.HirelingAssassins();
                 ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             instance = new TorbevoProtocol.HirelingAssassins();
             ProtoReader.NoteObject(instance, source);
@@ -769,7 +769,7 @@ public sealed partial class WelbeVex : TypeModel
         {
             foreach (TorbevoProtocol.HirelingUsageStatisticsAttachment.StatisticsEntry statisticsEntry in hirelingUsages)
             {
-                if ((object)statisticsEntry != null)
+                if (statisticsEntry != null)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     SubItemToken token = ProtoWriter.StartSubItem(statisticsEntry, dest);
@@ -792,7 +792,7 @@ public sealed partial class WelbeVex : TypeModel
         {
             if (num == 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new TorbevoProtocol.HirelingUsageStatisticsAttachment();
                     ProtoReader.NoteObject(instance, source);
@@ -836,14 +836,14 @@ public sealed partial class WelbeVex : TypeModel
                 }
                 continue;
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new TorbevoProtocol.HirelingUsageStatisticsAttachment();
                 ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             instance = new TorbevoProtocol.HirelingUsageStatisticsAttachment();
             ProtoReader.NoteObject(instance, source);
@@ -877,7 +877,7 @@ public sealed partial class WelbeVex : TypeModel
         // One token variable serves both rewards. Each one is ended before the next one starts, so
         // the reuse is fine.
         SubItemToken token;
-        if ((object)rewardForTimesUsedByNonFriends != null)
+        if (rewardForTimesUsedByNonFriends != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             // The reward is nested as a length-prefixed sub-item. Keep Start and End paired around
@@ -893,7 +893,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.WriteInt32(timesUsedByFriends, dest);
         }
         TorbevoProtocol.Resource rewardForTimesUsedByFriends = instance.rewardForTimesUsedByFriends;
-        if ((object)rewardForTimesUsedByFriends != null)
+        if (rewardForTimesUsedByFriends != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
             token = ProtoWriter.StartSubItem(rewardForTimesUsedByFriends, dest);

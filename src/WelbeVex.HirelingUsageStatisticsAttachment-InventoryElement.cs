@@ -117,7 +117,7 @@ public sealed partial class WelbeVex : TypeModel
     {
         // Only the exact type is accepted; a subclass instance throws here because its extra
         // members would have no field numbers in this layout.
-        if ((object)instance.GetType() != typeof(global::TorbevoProtocol.HotspotParameterConfiguration))
+        if (instance.GetType() != typeof(global::TorbevoProtocol.HotspotParameterConfiguration))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.HotspotParameterConfiguration), instance.GetType());
         }
@@ -343,7 +343,7 @@ public sealed partial class WelbeVex : TypeModel
 
     private static void WriteInteractableObjectConfigurationData(global::TorbevoProtocol.InteractableObjectConfigurationData instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(global::TorbevoProtocol.InteractableObjectConfigurationData))
+        if (instance.GetType() != typeof(global::TorbevoProtocol.InteractableObjectConfigurationData))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.InteractableObjectConfigurationData), instance.GetType());
         }
@@ -647,7 +647,7 @@ public sealed partial class WelbeVex : TypeModel
 
     private static void WriteInventory(global::TorbevoProtocol.Inventory instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(global::TorbevoProtocol.Inventory))
+        if (instance.GetType() != typeof(global::TorbevoProtocol.Inventory))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.Inventory), instance.GetType());
         }
@@ -764,7 +764,7 @@ public sealed partial class WelbeVex : TypeModel
 
     private static void WriteInventoryElement(global::TorbevoProtocol.InventoryElement instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(global::TorbevoProtocol.InventoryElement))
+        if (instance.GetType() != typeof(global::TorbevoProtocol.InventoryElement))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.InventoryElement), instance.GetType());
         }

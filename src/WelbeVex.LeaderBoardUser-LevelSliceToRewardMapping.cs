@@ -59,7 +59,7 @@ public sealed partial class WelbeVex : TypeModel
                 else if (ciTmp == global::TorbevoProtocol.Assassin.EClassTypeId.SUPPORT)
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 else
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)ciTmp);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(b, ciTmp);
             }
         }
         // Uses the same table and rules as primaryClass, but with field number 5.
@@ -79,7 +79,7 @@ public sealed partial class WelbeVex : TypeModel
                 else if (ciTmp == global::TorbevoProtocol.Assassin.EClassTypeId.SUPPORT)
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 else
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)ciTmp);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(b, ciTmp);
             }
         }
         string outfitId = a.outfitId;

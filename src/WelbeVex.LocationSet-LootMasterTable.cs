@@ -22,12 +22,12 @@ public sealed partial class WelbeVex : TypeModel {
                 case 1:
                     // The instance is created lazily on the first field, so a caller-supplied obj
                     // is filled in place and never replaced.
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LocationSet created = new TorbevoProtocol.LocationSet();
                         // The new object is registered with the reader before any of its fields
                         // are read, so anything the reader tracks by reference during this read
                         // can resolve to it.
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // Era wire values are 0, 1, 2, 4, 8, 16 and 32 only. Any other value, such as
@@ -64,9 +64,9 @@ public sealed partial class WelbeVex : TypeModel {
                     obj.era = era;
                     continue;
                 case 2:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LocationSet created = new TorbevoProtocol.LocationSet();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // Mood wire values are the contiguous range 0 to 8. Anything else throws.
@@ -106,9 +106,9 @@ public sealed partial class WelbeVex : TypeModel {
                     obj.mood = mood;
                     continue;
                 case 3:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LocationSet created = new TorbevoProtocol.LocationSet();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // Region wire values are 0 to 14. Cases 7 and 8 sit at the end of the switch,
@@ -170,9 +170,9 @@ public sealed partial class WelbeVex : TypeModel {
                 // Unknown field numbers are stored on obj as extension data rather than dropped.
                 // The write side can then emit them again.
                 default:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LocationSet created = new TorbevoProtocol.LocationSet();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.AppendExtensionData((IExtensible) obj);
@@ -181,9 +181,9 @@ public sealed partial class WelbeVex : TypeModel {
         }
         // An empty message, with no fields, still yields a fresh default instance, so this method
         // never returns null.
-        if ((object) obj == null) {
+        if (obj == null) {
             TorbevoProtocol.LocationSet created = new TorbevoProtocol.LocationSet();
-            global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -208,7 +208,7 @@ public sealed partial class WelbeVex : TypeModel {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                     // Every StartSubItem must be closed by EndSubItem with its own token, with
                     // only the nested write in between, or the length prefix will not match.
-                    SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) entry, writer);
+                    SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(entry, writer);
                     WelbeVex.WriteEntry(entry, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -235,9 +235,9 @@ public sealed partial class WelbeVex : TypeModel {
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 case 1:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LocationUnlockMappings created = new TorbevoProtocol.LocationUnlockMappings();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // The existing array is kept so the newly read entries can be added after it.
@@ -254,7 +254,7 @@ public sealed partial class WelbeVex : TypeModel {
                         // null, so the list never holds null.
                         TorbevoProtocol.LocationUnlockMappings.Entry entry = WelbeVex.ReadEntry((TorbevoProtocol.LocationUnlockMappings.Entry) null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-                        target.Add((object) entry);
+                        target.Add(entry);
                     }
                     while (reader.TryReadFieldHeader(field));
                     TorbevoProtocol.LocationUnlockMappings.Entry[] sourceArray = entries;
@@ -276,9 +276,9 @@ public sealed partial class WelbeVex : TypeModel {
                     }
                     continue;
                 case 2:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LocationUnlockMappings created = new TorbevoProtocol.LocationUnlockMappings();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // If version occurs more than once, the last value read wins.
@@ -286,18 +286,18 @@ public sealed partial class WelbeVex : TypeModel {
                     obj.version = version;
                     continue;
                 default:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LocationUnlockMappings created = new TorbevoProtocol.LocationUnlockMappings();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
-        if ((object) obj == null) {
+        if (obj == null) {
             TorbevoProtocol.LocationUnlockMappings created = new TorbevoProtocol.LocationUnlockMappings();
-            global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -315,7 +315,7 @@ public sealed partial class WelbeVex : TypeModel {
         TorbevoProtocol.LocationSet location = obj.location;
         if (location != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) location, writer);
+            SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(location, writer);
             WelbeVex.WriteLocationSet(location, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -349,9 +349,9 @@ public sealed partial class WelbeVex : TypeModel {
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 case 1:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LocationUnlockMappings.Entry created = new TorbevoProtocol.LocationUnlockMappings.Entry();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // The current location is passed in, so a repeated field 1 merges into the
@@ -367,9 +367,9 @@ public sealed partial class WelbeVex : TypeModel {
                     }
                     continue;
                 case 11:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LocationUnlockMappings.Entry created = new TorbevoProtocol.LocationUnlockMappings.Entry();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // Each occurrence of field 11 overwrites the previous value, so the last one
@@ -381,9 +381,9 @@ public sealed partial class WelbeVex : TypeModel {
                     }
                     continue;
                 case 12:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LocationUnlockMappings.Entry created = new TorbevoProtocol.LocationUnlockMappings.Entry();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // Entitlement strings are appended after any already present. For example, 1
@@ -393,7 +393,7 @@ public sealed partial class WelbeVex : TypeModel {
                     BasicList basicList = new BasicList();
                     int field = reader.FieldNumber;
                     do {
-                        basicList.Add((object) reader.ReadString());
+                        basicList.Add(reader.ReadString());
                     }
                     while (reader.TryReadFieldHeader(field));
                     string[] sourceArray = reqEntitlements;
@@ -410,18 +410,18 @@ public sealed partial class WelbeVex : TypeModel {
                     }
                     continue;
                 default:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LocationUnlockMappings.Entry created = new TorbevoProtocol.LocationUnlockMappings.Entry();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
-        if ((object) obj == null) {
+        if (obj == null) {
             TorbevoProtocol.LocationUnlockMappings.Entry created = new TorbevoProtocol.LocationUnlockMappings.Entry();
-            global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -443,7 +443,7 @@ public sealed partial class WelbeVex : TypeModel {
         TorbevoProtocol.LootTypes lootTypes = obj.lootTypes;
         if (lootTypes != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) lootTypes, writer);
+            SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(lootTypes, writer);
             WelbeVex.WriteLootTypes(lootTypes, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -459,9 +459,9 @@ public sealed partial class WelbeVex : TypeModel {
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 case 1:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LootFilter created = new TorbevoProtocol.LootFilter();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     string templateName = reader.ReadString();
@@ -471,9 +471,9 @@ public sealed partial class WelbeVex : TypeModel {
                     }
                     continue;
                 case 2:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LootFilter created = new TorbevoProtocol.LootFilter();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // The existing lootTypes is handed to ReadLootTypes, so repeated occurrences
@@ -487,18 +487,18 @@ public sealed partial class WelbeVex : TypeModel {
                         obj.lootTypes = result;
                     continue;
                 default:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LootFilter created = new TorbevoProtocol.LootFilter();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
-        if ((object) obj == null) {
+        if (obj == null) {
             TorbevoProtocol.LootFilter created = new TorbevoProtocol.LootFilter();
-            global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -517,7 +517,7 @@ public sealed partial class WelbeVex : TypeModel {
             foreach (TorbevoProtocol.LootMasterTable.LootMacroTableRange macroTableRange in macroTableRanges) {
                 if (macroTableRange != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) macroTableRange, writer);
+                    SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(macroTableRange, writer);
                     WelbeVex.WriteLootMacroTableRange(macroTableRange, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -528,7 +528,7 @@ public sealed partial class WelbeVex : TypeModel {
             foreach (TorbevoProtocol.LootMasterTable.LootTemplateTable templateTable in templateTables) {
                 if (templateTable != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) templateTable, writer);
+                    SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(templateTable, writer);
                     WelbeVex.WriteLootTemplateTable(templateTable, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -539,7 +539,7 @@ public sealed partial class WelbeVex : TypeModel {
             foreach (TorbevoProtocol.LootMasterTable.ItemModTable itemModTable in modTables) {
                 if (itemModTable != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                    SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) itemModTable, writer);
+                    SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(itemModTable, writer);
                     WelbeVex.WriteItemModTable(itemModTable, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -550,7 +550,7 @@ public sealed partial class WelbeVex : TypeModel {
             foreach (TorbevoProtocol.LootTemplate lootTemplate in lootTemplates) {
                 if (lootTemplate != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-                    SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) lootTemplate, writer);
+                    SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(lootTemplate, writer);
                     WelbeVex.WriteLootTemplate(lootTemplate, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -574,9 +574,9 @@ public sealed partial class WelbeVex : TypeModel {
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 case 1:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LootMasterTable created = new TorbevoProtocol.LootMasterTable();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // The switch sections share one scope, so basicList and field declared here
@@ -590,7 +590,7 @@ public sealed partial class WelbeVex : TypeModel {
                         SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         TorbevoProtocol.LootMasterTable.LootMacroTableRange macroTableRange = WelbeVex.ReadLootMacroTableRange((TorbevoProtocol.LootMasterTable.LootMacroTableRange) null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-                        target.Add((object) macroTableRange);
+                        target.Add(macroTableRange);
                     }
                     while (reader.TryReadFieldHeader(field));
                     TorbevoProtocol.LootMasterTable.LootMacroTableRange[] existingRanges = macroTableRanges;
@@ -609,9 +609,9 @@ public sealed partial class WelbeVex : TypeModel {
                     }
                     continue;
                 case 2:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LootMasterTable created = new TorbevoProtocol.LootMasterTable();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     TorbevoProtocol.LootMasterTable.LootTemplateTable[] templateTables = obj.lootTemplateTables;
@@ -625,7 +625,7 @@ public sealed partial class WelbeVex : TypeModel {
                         SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         TorbevoProtocol.LootMasterTable.LootTemplateTable templateTable = WelbeVex.ReadLootTemplateTable((TorbevoProtocol.LootMasterTable.LootTemplateTable) null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-                        target.Add((object) templateTable);
+                        target.Add(templateTable);
                     }
                     while (reader.TryReadFieldHeader(field));
                     TorbevoProtocol.LootMasterTable.LootTemplateTable[] existingTemplateTables = templateTables;
@@ -642,9 +642,9 @@ public sealed partial class WelbeVex : TypeModel {
                     }
                     continue;
                 case 3:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LootMasterTable created = new TorbevoProtocol.LootMasterTable();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     TorbevoProtocol.LootMasterTable.ItemModTable[] modTables = obj.itemModTables;
@@ -656,7 +656,7 @@ public sealed partial class WelbeVex : TypeModel {
                         SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         TorbevoProtocol.LootMasterTable.ItemModTable itemModTable = WelbeVex.ReadItemModTable((TorbevoProtocol.LootMasterTable.ItemModTable) null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-                        target.Add((object) itemModTable);
+                        target.Add(itemModTable);
                     }
                     while (reader.TryReadFieldHeader(field));
                     TorbevoProtocol.LootMasterTable.ItemModTable[] existingModTables = modTables;
@@ -673,9 +673,9 @@ public sealed partial class WelbeVex : TypeModel {
                     }
                     continue;
                 case 4:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LootMasterTable created = new TorbevoProtocol.LootMasterTable();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     TorbevoProtocol.LootTemplate[] lootTemplates = obj.lootTemplates;
@@ -687,7 +687,7 @@ public sealed partial class WelbeVex : TypeModel {
                         SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         TorbevoProtocol.LootTemplate lootTemplate = WelbeVex.ReadLootTemplate((TorbevoProtocol.LootTemplate) null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-                        target.Add((object) lootTemplate);
+                        target.Add(lootTemplate);
                     }
                     while (reader.TryReadFieldHeader(field));
                     TorbevoProtocol.LootTemplate[] existingTemplates = lootTemplates;
@@ -704,9 +704,9 @@ public sealed partial class WelbeVex : TypeModel {
                     }
                     continue;
                 case 5:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LootMasterTable created = new TorbevoProtocol.LootMasterTable();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // Last value wins if field 5 repeats.
@@ -714,18 +714,18 @@ public sealed partial class WelbeVex : TypeModel {
                     obj.version = version;
                     continue;
                 default:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LootMasterTable created = new TorbevoProtocol.LootMasterTable();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
-        if ((object) obj == null) {
+        if (obj == null) {
             TorbevoProtocol.LootMasterTable created = new TorbevoProtocol.LootMasterTable();
-            global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -750,7 +750,7 @@ public sealed partial class WelbeVex : TypeModel {
             foreach (TorbevoProtocol.LootMasterTable.ItemModTable.ItemMod itemMod in itemMods) {
                 if (itemMod != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) itemMod, writer);
+                    SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(itemMod, writer);
                     WelbeVex.WriteItemMod(itemMod, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -768,9 +768,9 @@ public sealed partial class WelbeVex : TypeModel {
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 case 1:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LootMasterTable.ItemModTable created = new TorbevoProtocol.LootMasterTable.ItemModTable();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     string name = reader.ReadString();
@@ -780,9 +780,9 @@ public sealed partial class WelbeVex : TypeModel {
                     }
                     continue;
                 case 2:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LootMasterTable.ItemModTable created = new TorbevoProtocol.LootMasterTable.ItemModTable();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     TorbevoProtocol.LootMasterTable.ItemModTable.ItemMod[] itemMods = obj.itemMods;
@@ -796,7 +796,7 @@ public sealed partial class WelbeVex : TypeModel {
                         // appended elements are never null.
                         TorbevoProtocol.LootMasterTable.ItemModTable.ItemMod itemMod = WelbeVex.ReadItemMod((TorbevoProtocol.LootMasterTable.ItemModTable.ItemMod) null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-                        target.Add((object) itemMod);
+                        target.Add(itemMod);
                     }
                     while (reader.TryReadFieldHeader(field));
                     TorbevoProtocol.LootMasterTable.ItemModTable.ItemMod[] sourceArray = itemMods;
@@ -815,18 +815,18 @@ public sealed partial class WelbeVex : TypeModel {
                     }
                     continue;
                 default:
-                    if ((object) obj == null) {
+                    if (obj == null) {
                         TorbevoProtocol.LootMasterTable.ItemModTable created = new TorbevoProtocol.LootMasterTable.ItemModTable();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
-        if ((object) obj == null) {
+        if (obj == null) {
             TorbevoProtocol.LootMasterTable.ItemModTable created = new TorbevoProtocol.LootMasterTable.ItemModTable();
-            global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;

@@ -131,8 +131,8 @@ public sealed partial class WelbeVex : TypeModel {
   private static void WriteLootTemplateRef(global::TorbevoProtocol.LootMasterTable.LootTemplateTable.LootTemplateRef obj, ProtoWriter writer) {
     // Only the exact LootTemplateRef type is accepted, and subclasses throw. obj must be non-null,
     // because GetType is called on it directly.
-    if (((object)obj).GetType() != typeof(global::TorbevoProtocol.LootMasterTable.LootTemplateTable.LootTemplateRef)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootMasterTable.LootTemplateTable.LootTemplateRef), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::TorbevoProtocol.LootMasterTable.LootTemplateTable.LootTemplateRef)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootMasterTable.LootTemplateTable.LootTemplateRef), obj.GetType());
     }
 
     string val = obj.lootTemplateName;
@@ -201,8 +201,8 @@ public sealed partial class WelbeVex : TypeModel {
   }
 
   private static void WriteLootTemplate(global::TorbevoProtocol.LootTemplate obj, ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::TorbevoProtocol.LootTemplate)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootTemplate), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::TorbevoProtocol.LootTemplate)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootTemplate), obj.GetType());
     }
 
     string val = obj.name;
@@ -674,8 +674,8 @@ break;
   /// they hold their skipped value.
   /// </summary>
   private static void WriteBlueprintTemplate(global::TorbevoProtocol.LootTemplate.BlueprintTemplate obj, ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::TorbevoProtocol.LootTemplate.BlueprintTemplate)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootTemplate.BlueprintTemplate), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::TorbevoProtocol.LootTemplate.BlueprintTemplate)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootTemplate.BlueprintTemplate), obj.GetType());
     }
 
     global::TorbevoProtocol.EBlueprintType val = obj.type;

@@ -12,7 +12,7 @@ using TorbevoProtocol;
         private static void WriteItemMod(global::TorbevoProtocol.LootMasterTable.ItemModTable.ItemMod a, global::ProtoBuf.ProtoWriter b) {
             // Only the exact type is accepted. A subclass instance throws instead of being written
             // with a subset of its fields.
-            if(((object)(a.GetType())) != typeof(global::TorbevoProtocol.LootMasterTable.ItemModTable.ItemMod)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootMasterTable.ItemModTable.ItemMod), a.GetType());
+            if(((a.GetType())) != typeof(global::TorbevoProtocol.LootMasterTable.ItemModTable.ItemMod)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootMasterTable.ItemModTable.ItemMod), a.GetType());
     {
         string _colVal1 = a.skillGuid;
         // Only null is skipped. An empty string is still written as a zero-length field.
@@ -150,7 +150,7 @@ using TorbevoProtocol;
 /// repeated field 2.
 /// </summary>
 private static void WriteLootMacroTableRange(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange a, global::ProtoBuf.ProtoWriter b) {
-            if(((object)(a.GetType())) != typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange), a.GetType());
+            if(((a.GetType())) != typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange), a.GetType());
             global::ProtoBuf.SubItemToken _token;
             {
         global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.Range val = a.range;
@@ -278,7 +278,7 @@ private static void WriteLootMacroTableRange(global::TorbevoProtocol.LootMasterT
 /// to 5.
 /// </summary>
 private static void WriteLootMacroTable(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.LootMacroTable a, global::ProtoBuf.ProtoWriter b) {
-            if(((object)(a.GetType())) != typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.LootMacroTable)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.LootMacroTable), a.GetType());
+            if(((a.GetType())) != typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.LootMacroTable)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.LootMacroTable), a.GetType());
             global::ProtoBuf.SubItemToken _token;
             {
         string _colVal1 = a.name;
@@ -580,7 +580,7 @@ private static void WriteLootMacroTable(global::TorbevoProtocol.LootMasterTable.
 /// Writes a weighted reference to a loot template table by name. A null name is omitted.
 /// </summary>
 private static void WriteLootTemplateTableRef(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.LootMacroTable.LootTemplateTableRef a, global::ProtoBuf.ProtoWriter b) {
-            if(((object)(a.GetType())) != typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.LootMacroTable.LootTemplateTableRef)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.LootMacroTable.LootTemplateTableRef), a.GetType());
+            if(((a.GetType())) != typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.LootMacroTable.LootTemplateTableRef)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.LootMacroTable.LootTemplateTableRef), a.GetType());
         {
         string _colVal1 = a.lootTemplateTableName;
         if (_colVal1 != null)
@@ -650,7 +650,7 @@ private static void WriteLootTemplateTableRef(global::TorbevoProtocol.LootMaster
 /// Writes a Range as min and max, fields 1 and 2.
 /// </summary>
 private static void WriteRange(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.Range a, global::ProtoBuf.ProtoWriter b) {
-            if(((object)(a.GetType())) != typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.Range)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.Range), a.GetType());
+            if(((a.GetType())) != typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.Range)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootMasterTable.LootMacroTableRange.Range), a.GetType());
     {
         // min and max are both always written. Negative values take the full 10-byte varint form
         // of WriteInt32.
@@ -718,7 +718,7 @@ private static void WriteRange(global::TorbevoProtocol.LootMasterTable.LootMacro
 /// Writes a LootTemplateTable: name, each non-null template reference, and quality unless eWhite.
 /// </summary>
 private static void WriteLootTemplateTable(global::TorbevoProtocol.LootMasterTable.LootTemplateTable a, global::ProtoBuf.ProtoWriter b) {
-            if(((object)(a.GetType())) != typeof(global::TorbevoProtocol.LootMasterTable.LootTemplateTable)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootMasterTable.LootTemplateTable), a.GetType());
+            if(((a.GetType())) != typeof(global::TorbevoProtocol.LootMasterTable.LootTemplateTable)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.LootMasterTable.LootTemplateTable), a.GetType());
     {
         // Unlike LootMacroTable.name, an empty name is still written here. Only null is skipped.
         string _colVal1 = a.name;

@@ -198,9 +198,9 @@ public sealed partial class WelbeVex : TypeModel
 	{
 		// Only the exact type is accepted; a subclass would lose its extra members on the wire, so
 		// it is rejected.
-		if (((object)instance).GetType() != typeof(LootTemplate.MysteryBoxTemplate))
+		if (instance.GetType() != typeof(LootTemplate.MysteryBoxTemplate))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(LootTemplate.MysteryBoxTemplate), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(LootTemplate.MysteryBoxTemplate), instance.GetType());
 		}
 		EMysteryBoxType type = instance.type;
 		// Random is the enum default and is omitted from the wire; a reader that never sees field
@@ -332,9 +332,9 @@ public sealed partial class WelbeVex : TypeModel
 
 	private static void WriteResourceTemplate(LootTemplate.ResourceTemplate instance, ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(LootTemplate.ResourceTemplate))
+		if (instance.GetType() != typeof(LootTemplate.ResourceTemplate))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(LootTemplate.ResourceTemplate), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(LootTemplate.ResourceTemplate), instance.GetType());
 		}
 		Resource minResource = instance.minResource;
 		SubItemToken token;
@@ -418,9 +418,9 @@ public sealed partial class WelbeVex : TypeModel
 
 	private static void WriteLootTypes(LootTypes instance, ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(LootTypes))
+		if (instance.GetType() != typeof(LootTypes))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(LootTypes), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(LootTypes), instance.GetType());
 		}
 		// Each element of a repeated enum array is written with its own header, unpacked; a null
 		// or empty array writes nothing.

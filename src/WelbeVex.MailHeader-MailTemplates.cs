@@ -14,7 +14,7 @@ using TorbevoProtocol;
         {
             // Only the exact MailHeader type is accepted. A derived instance throws here rather
             // than being written with only the base fields.
-            if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.MailHeader)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MailHeader), obj.GetType());
+            if(obj.GetType() != typeof(global::TorbevoProtocol.MailHeader)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MailHeader), obj.GetType());
             { // headerId
                 global::System.String val = obj.headerId;
                 // Null and "" both count as absent and write nothing. After a round trip the
@@ -483,7 +483,7 @@ using TorbevoProtocol;
         /// </summary>
         private static void WriteMailHeaders(global::TorbevoProtocol.MailHeaders obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.MailHeaders)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MailHeaders), obj.GetType());
+            if(obj.GetType() != typeof(global::TorbevoProtocol.MailHeaders)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MailHeaders), obj.GetType());
             {
                 global::TorbevoProtocol.MailHeader[] arr = obj.headers;
                 // A null array and an empty array both produce no field 1. On read, obj.headers
@@ -573,7 +573,7 @@ using TorbevoProtocol;
         /// </summary>
         private static void WriteMailProgressionEventAttachment(global::TorbevoProtocol.MailProgressionEventAttachment obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.MailProgressionEventAttachment)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MailProgressionEventAttachment), obj.GetType());
+            if(obj.GetType() != typeof(global::TorbevoProtocol.MailProgressionEventAttachment)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MailProgressionEventAttachment), obj.GetType());
             { // eventHeaderLocaKey
                 global::System.Int32 val = obj.eventHeaderLocaKey;
                 if(val != default(global::System.Int32))
@@ -625,7 +625,7 @@ using TorbevoProtocol;
         {
             // Only the exact MailTemplates type is accepted. Subclasses throw instead of losing
             // their extra data.
-            if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.MailTemplates)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MailTemplates), obj.GetType());
+            if(obj.GetType() != typeof(global::TorbevoProtocol.MailTemplates)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MailTemplates), obj.GetType());
             {
                 global::TorbevoProtocol.MailTemplates.MailTemplate[] arr = obj.templates;
                 if(arr != null)

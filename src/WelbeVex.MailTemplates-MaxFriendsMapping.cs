@@ -21,7 +21,7 @@ public sealed partial class WelbeVex : TypeModel
           if(instance == null)
           {
             instance = new TorbevoProtocol.MailTemplates();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           // Repeated field 1 appends to whatever templates the instance already holds rather than
           // replacing them. Merging twice doubles the list.
@@ -39,7 +39,7 @@ public sealed partial class WelbeVex : TypeModel
             // merged with old array items.
             TorbevoProtocol.MailTemplates.MailTemplate instance1 = WelbeVex.ReadMailTemplate((TorbevoProtocol.MailTemplates.MailTemplate) null, source);
             ProtoReader.EndSubItem(token, source);
-            basicList.Add((object) instance1);
+            basicList.Add(instance1);
           }
           while(source.TryReadFieldHeader(field));
           TorbevoProtocol.MailTemplates.MailTemplate[] array = oldArray;
@@ -66,7 +66,7 @@ public sealed partial class WelbeVex : TypeModel
           if(instance == null)
           {
             instance = new TorbevoProtocol.MailTemplates();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData((IExtensible) instance);
           continue;
@@ -74,7 +74,7 @@ public sealed partial class WelbeVex : TypeModel
     if(instance == null)
     {
       instance = new TorbevoProtocol.MailTemplates();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -208,7 +208,7 @@ public sealed partial class WelbeVex : TypeModel
           break;
         default:
           // An enum value outside the table throws rather than writing an arbitrary number.
-          ProtoWriter.ThrowEnumException(dest, (object) type);
+          ProtoWriter.ThrowEnumException(dest, type);
           break;
       }
     }
@@ -217,7 +217,7 @@ public sealed partial class WelbeVex : TypeModel
     if(subject != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) subject, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(subject, dest);
       WelbeVex.WriteLangKey(subject, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -225,7 +225,7 @@ public sealed partial class WelbeVex : TypeModel
     if(body != null)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) body, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(body, dest);
       WelbeVex.WriteLangKey(body, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -241,7 +241,7 @@ public sealed partial class WelbeVex : TypeModel
         if(lootTemplate != null)
         {
           ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) lootTemplate, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(lootTemplate, dest);
           WelbeVex.WriteLootTemplate(lootTemplate, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -273,7 +273,7 @@ public sealed partial class WelbeVex : TypeModel
           ProtoWriter.WriteInt32(2, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) enumValue);
+          ProtoWriter.ThrowEnumException(dest, enumValue);
           break;
       }
     }
@@ -299,7 +299,7 @@ public sealed partial class WelbeVex : TypeModel
           if(instance == null)
           {
             instance = new TorbevoProtocol.MailTemplates.MailTemplate();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           // Wire values must be one of those in the table; anything else, such as 0 or 26, throws.
           int num1 = source.ReadInt32();
@@ -420,7 +420,7 @@ public sealed partial class WelbeVex : TypeModel
           if(instance == null)
           {
             instance = new TorbevoProtocol.MailTemplates.MailTemplate();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           // An existing subject is passed in so the sub-message merges into it instead of
           // replacing it. The result is stored only when non-null.
@@ -440,7 +440,7 @@ public sealed partial class WelbeVex : TypeModel
           if(instance == null)
           {
             instance = new TorbevoProtocol.MailTemplates.MailTemplate();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           // The body merges the same way as the subject.
           object obj4 = instance.body;
@@ -459,7 +459,7 @@ public sealed partial class WelbeVex : TypeModel
           if(instance == null)
           {
             instance = new TorbevoProtocol.MailTemplates.MailTemplate();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           // Loot templates append to the existing array, just as MailTemplates.templates does.
           TorbevoProtocol.LootTemplate[] oldArray = instance.templates;
@@ -471,7 +471,7 @@ public sealed partial class WelbeVex : TypeModel
             SubItemToken token3 = ProtoReader.StartSubItem(source);
             TorbevoProtocol.LootTemplate instance1 = WelbeVex.ReadLootTemplate((TorbevoProtocol.LootTemplate) null, source);
             ProtoReader.EndSubItem(token3, source);
-            basicList.Add((object) instance1);
+            basicList.Add(instance1);
           }
           while(source.TryReadFieldHeader(field));
           TorbevoProtocol.LootTemplate[] array = oldArray;
@@ -495,7 +495,7 @@ public sealed partial class WelbeVex : TypeModel
           if(instance == null)
           {
             instance = new TorbevoProtocol.MailTemplates.MailTemplate();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           // Any field-5 value on the wire overwrites the flag, including an explicit false.
           bool flag = source.ReadBoolean();
@@ -505,7 +505,7 @@ public sealed partial class WelbeVex : TypeModel
           if(instance == null)
           {
             instance = new TorbevoProtocol.MailTemplates.MailTemplate();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           // Only 0, 1 and 2 are accepted for priority; other values throw.
           int num2 = source.ReadInt32();
@@ -531,7 +531,7 @@ public sealed partial class WelbeVex : TypeModel
           if(instance == null)
           {
             instance = new TorbevoProtocol.MailTemplates.MailTemplate();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData((IExtensible) instance);
           continue;
@@ -539,7 +539,7 @@ public sealed partial class WelbeVex : TypeModel
     if(instance == null)
     {
       instance = new TorbevoProtocol.MailTemplates.MailTemplate();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -562,7 +562,7 @@ public sealed partial class WelbeVex : TypeModel
         if(entry != null)
         {
           ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) entry, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(entry, dest);
           WelbeVex.WriteEntry(entry, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -585,7 +585,7 @@ public sealed partial class WelbeVex : TypeModel
           if(instance == null)
           {
             instance = new TorbevoProtocol.MaxFriendsMapping();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           // Existing entries are kept and new ones go after them. Nothing here sorts the entries
           // or removes duplicate levels.
@@ -598,7 +598,7 @@ public sealed partial class WelbeVex : TypeModel
             SubItemToken token = ProtoReader.StartSubItem(source);
             TorbevoProtocol.MaxFriendsMapping.Entry instance1 = WelbeVex.ReadEntry((TorbevoProtocol.MaxFriendsMapping.Entry) null, source);
             ProtoReader.EndSubItem(token, source);
-            basicList.Add((object) instance1);
+            basicList.Add(instance1);
           }
           while(source.TryReadFieldHeader(field));
           TorbevoProtocol.MaxFriendsMapping.Entry[] array = oldArray;
@@ -622,7 +622,7 @@ public sealed partial class WelbeVex : TypeModel
           if(instance == null)
           {
             instance = new TorbevoProtocol.MaxFriendsMapping();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData((IExtensible) instance);
           continue;
@@ -630,7 +630,7 @@ public sealed partial class WelbeVex : TypeModel
     if(instance == null)
     {
       instance = new TorbevoProtocol.MaxFriendsMapping();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -672,7 +672,7 @@ public sealed partial class WelbeVex : TypeModel
           if(instance == null)
           {
             instance = new TorbevoProtocol.MaxFriendsMapping.Entry();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           // Negative levels or limits are accepted as read; no range check is done here.
           int num1 = source.ReadInt32();
@@ -682,7 +682,7 @@ public sealed partial class WelbeVex : TypeModel
           if(instance == null)
           {
             instance = new TorbevoProtocol.MaxFriendsMapping.Entry();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           int num2 = source.ReadInt32();
           instance.maxFriends = num2;
@@ -691,7 +691,7 @@ public sealed partial class WelbeVex : TypeModel
           if(instance == null)
           {
             instance = new TorbevoProtocol.MaxFriendsMapping.Entry();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData((IExtensible) instance);
           continue;
@@ -699,7 +699,7 @@ public sealed partial class WelbeVex : TypeModel
     if(instance == null)
     {
       instance = new TorbevoProtocol.MaxFriendsMapping.Entry();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }

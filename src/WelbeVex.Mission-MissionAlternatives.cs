@@ -11,8 +11,8 @@ using TorbevoProtocol;
         private static void WriteMission(global::TorbevoProtocol.Mission instance, global::ProtoBuf.ProtoWriter writer) {
             // Only the exact Mission type may be written. A derived type would lose its extra
             // members on the wire, so it is rejected with an exception.
-            global::System.Type actualType = ((object)instance).GetType();
-            if ((object)actualType != (object)typeof(global::TorbevoProtocol.Mission))
+            global::System.Type actualType = instance.GetType();
+            if (actualType != typeof(global::TorbevoProtocol.Mission))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.Mission), actualType);
             {
                 // The id is written whenever it is non-null, even if it is empty. This differs
@@ -43,7 +43,7 @@ using TorbevoProtocol;
                         // Any value outside the three listed members throws here. No partial field
                         // is left behind without its value.
                         default:
-                            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)fieldValue);
+                            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, fieldValue);
                             break;
                     }
                 }
@@ -53,9 +53,9 @@ using TorbevoProtocol;
                 // EndSubItem must bracket the nested write so the length prefix matches the bytes
                 // written.
                 global::TorbevoProtocol.LocationSet fieldValue = instance.locationSet;
-                if ((object)fieldValue != null) {
+                if (fieldValue != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)fieldValue, writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(fieldValue, writer);
                     WelbeVex.WriteLocationSet(fieldValue, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -112,16 +112,16 @@ using TorbevoProtocol;
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
                             break;
                         default:
-                            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)fieldValue);
+                            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, fieldValue);
                             break;
                     }
                 }
             }
             {
                 global::TorbevoProtocol.LangKey fieldValue = instance.objectiveLangKey;
-                if ((object)fieldValue != null) {
+                if (fieldValue != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)fieldValue, writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(fieldValue, writer);
                     WelbeVex.WriteLangKey(fieldValue, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -144,18 +144,18 @@ using TorbevoProtocol;
             }
             {
                 global::TorbevoProtocol.LangKey fieldValue = instance.missionDescription;
-                if ((object)fieldValue != null) {
+                if (fieldValue != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)fieldValue, writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(fieldValue, writer);
                     WelbeVex.WriteLangKey(fieldValue, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
             {
                 global::TorbevoProtocol.LangKey fieldValue = instance.missionFlavorTextLoca;
-                if ((object)fieldValue != null) {
+                if (fieldValue != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)fieldValue, writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(fieldValue, writer);
                     WelbeVex.WriteLangKey(fieldValue, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -224,7 +224,7 @@ using TorbevoProtocol;
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                             break;
                         default:
-                            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)fieldValue);
+                            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, fieldValue);
                             break;
                     }
                 }
@@ -261,7 +261,7 @@ using TorbevoProtocol;
                             // object to be known as soon as it exists.
                             if (instance == null) {
                                 global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             // A null string result leaves the current id untouched, so merging
@@ -274,7 +274,7 @@ using TorbevoProtocol;
                     case 2: {
                             if (instance == null) {
                                 global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             // Only wire values 1, 2 and 3 are accepted. Any other value, including
@@ -301,7 +301,7 @@ using TorbevoProtocol;
                     case 3: {
                             if (instance == null) {
                                 global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             // The existing location set is passed in so that a repeated field 3
@@ -310,14 +310,14 @@ using TorbevoProtocol;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             global::TorbevoProtocol.LocationSet result = WelbeVex.ReadLocationSet(mergeItem, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            if ((object)result != null)
+                            if (result != null)
                                 instance.locationSet = result;
                             break;
                         }
                     case 5: {
                             if (instance == null) {
                                 global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             // Wire value 42 maps back to OEBT_ElimiteTarget to mirror the writer.
@@ -377,21 +377,21 @@ using TorbevoProtocol;
                     case 6: {
                             if (instance == null) {
                                 global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             global::TorbevoProtocol.LangKey mergeItem = instance.objectiveLangKey;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             global::TorbevoProtocol.LangKey result = WelbeVex.ReadLangKey(mergeItem, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            if ((object)result != null)
+                            if (result != null)
                                 instance.objectiveLangKey = result;
                             break;
                         }
                     case 7: {
                             if (instance == null) {
                                 global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             int number = reader.ReadInt32();
@@ -401,7 +401,7 @@ using TorbevoProtocol;
                     case 8: {
                             if (instance == null) {
                                 global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             string text = reader.ReadString();
@@ -412,35 +412,35 @@ using TorbevoProtocol;
                     case 9: {
                             if (instance == null) {
                                 global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             global::TorbevoProtocol.LangKey mergeItem = instance.missionDescription;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             global::TorbevoProtocol.LangKey result = WelbeVex.ReadLangKey(mergeItem, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            if ((object)result != null)
+                            if (result != null)
                                 instance.missionDescription = result;
                             break;
                         }
                     case 10: {
                             if (instance == null) {
                                 global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             global::TorbevoProtocol.LangKey mergeItem = instance.missionFlavorTextLoca;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             global::TorbevoProtocol.LangKey result = WelbeVex.ReadLangKey(mergeItem, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            if ((object)result != null)
+                            if (result != null)
                                 instance.missionFlavorTextLoca = result;
                             break;
                         }
                     case 11: {
                             if (instance == null) {
                                 global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             string text = reader.ReadString();
@@ -451,7 +451,7 @@ using TorbevoProtocol;
                     case 13: {
                             if (instance == null) {
                                 global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             bool flag = reader.ReadBoolean();
@@ -461,7 +461,7 @@ using TorbevoProtocol;
                     case 15: {
                             if (instance == null) {
                                 global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             // The wire values 0 through 12 map in order onto the EMission kinds.
@@ -518,7 +518,7 @@ using TorbevoProtocol;
                     case 16: {
                             if (instance == null) {
                                 global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             int number = reader.ReadInt32();
@@ -528,7 +528,7 @@ using TorbevoProtocol;
                     case 17: {
                             if (instance == null) {
                                 global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             bool flag = reader.ReadBoolean();
@@ -540,7 +540,7 @@ using TorbevoProtocol;
                     default:
                         if (instance == null) {
                             global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -550,7 +550,7 @@ using TorbevoProtocol;
             // An empty message still yields a new default Mission, so callers never get null back.
             if (instance == null) {
                 global::TorbevoProtocol.Mission created = new global::TorbevoProtocol.Mission();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = created;
             }
             return instance;
@@ -560,8 +560,8 @@ using TorbevoProtocol;
         /// these numbers, since nothing on the wire names the fields.
         /// </summary>
         private static void WriteMissionAchievementEntryContent(global::TorbevoProtocol.MissionAchievementEntryContent instance, global::ProtoBuf.ProtoWriter writer) {
-            global::System.Type actualType = ((object)instance).GetType();
-            if ((object)actualType != (object)typeof(global::TorbevoProtocol.MissionAchievementEntryContent))
+            global::System.Type actualType = instance.GetType();
+            if (actualType != typeof(global::TorbevoProtocol.MissionAchievementEntryContent))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MissionAchievementEntryContent), actualType);
             {
                 // Both null and empty strings are omitted, so an empty Achievement reads back as
@@ -574,9 +574,9 @@ using TorbevoProtocol;
             }
             {
                 global::TorbevoProtocol.MissionBaseContent fieldValue = instance.MissionBaseContent;
-                if ((object)fieldValue != null) {
+                if (fieldValue != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)fieldValue, writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(fieldValue, writer);
                     WelbeVex.WriteMissionBaseContent(fieldValue, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -593,7 +593,7 @@ using TorbevoProtocol;
                     case 9: {
                             if (instance == null) {
                                 global::TorbevoProtocol.MissionAchievementEntryContent created = new global::TorbevoProtocol.MissionAchievementEntryContent();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             string text = reader.ReadString();
@@ -604,21 +604,21 @@ using TorbevoProtocol;
                     case 10: {
                             if (instance == null) {
                                 global::TorbevoProtocol.MissionAchievementEntryContent created = new global::TorbevoProtocol.MissionAchievementEntryContent();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             global::TorbevoProtocol.MissionBaseContent mergeItem = instance.MissionBaseContent;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             global::TorbevoProtocol.MissionBaseContent result = WelbeVex.ReadMissionBaseContent(mergeItem, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            if ((object)result != null)
+                            if (result != null)
                                 instance.MissionBaseContent = result;
                             break;
                         }
                     default:
                         if (instance == null) {
                             global::TorbevoProtocol.MissionAchievementEntryContent created = new global::TorbevoProtocol.MissionAchievementEntryContent();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -627,7 +627,7 @@ using TorbevoProtocol;
             }
             if (instance == null) {
                 global::TorbevoProtocol.MissionAchievementEntryContent created = new global::TorbevoProtocol.MissionAchievementEntryContent();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = created;
             }
             return instance;
@@ -637,8 +637,8 @@ using TorbevoProtocol;
         /// repeated form, so entry order is preserved.
         /// </summary>
         private static void WriteMissionAlternatives(global::TorbevoProtocol.MissionAlternatives instance, global::ProtoBuf.ProtoWriter writer) {
-            global::System.Type actualType = ((object)instance).GetType();
-            if ((object)actualType != (object)typeof(global::TorbevoProtocol.MissionAlternatives))
+            global::System.Type actualType = instance.GetType();
+            if (actualType != typeof(global::TorbevoProtocol.MissionAlternatives))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MissionAlternatives), actualType);
             {
                 global::TorbevoProtocol.MissionAlternatives.Entry[] entries = instance.entries;
@@ -646,9 +646,9 @@ using TorbevoProtocol;
                     foreach (global::TorbevoProtocol.MissionAlternatives.Entry entry in entries) {
                         // Null slots in the array are skipped. An array such as [a, null, b]
                         // therefore reads back as [a, b].
-                        if ((object)entry != null) {
+                        if (entry != null) {
                             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)entry, writer);
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(entry, writer);
                             WelbeVex.WriteEntry(entry, writer);
                             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                         }
@@ -666,7 +666,7 @@ using TorbevoProtocol;
                     case 1: {
                             if (instance == null) {
                                 global::TorbevoProtocol.MissionAlternatives created = new global::TorbevoProtocol.MissionAlternatives();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             global::TorbevoProtocol.MissionAlternatives.Entry[] existing = instance.entries;
@@ -683,7 +683,7 @@ using TorbevoProtocol;
                                 // entries never merge into one another.
                                 global::TorbevoProtocol.MissionAlternatives.Entry item = WelbeVex.ReadEntry((global::TorbevoProtocol.MissionAlternatives.Entry)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                listItem.Add((object)item);
+                                listItem.Add(item);
                             } while (reader.TryReadFieldHeader(num));
                             global::TorbevoProtocol.MissionAlternatives.Entry[] value = existing;
                             int existingLength;
@@ -709,7 +709,7 @@ using TorbevoProtocol;
                     default:
                         if (instance == null) {
                             global::TorbevoProtocol.MissionAlternatives created = new global::TorbevoProtocol.MissionAlternatives();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -718,7 +718,7 @@ using TorbevoProtocol;
             }
             if (instance == null) {
                 global::TorbevoProtocol.MissionAlternatives created = new global::TorbevoProtocol.MissionAlternatives();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = created;
             }
             return instance;
@@ -728,8 +728,8 @@ using TorbevoProtocol;
         /// LangKey sub-messages. The two types are not interchangeable on the wire.
         /// </summary>
         private static void WriteEntry(global::TorbevoProtocol.MissionAlternatives.Entry instance, global::ProtoBuf.ProtoWriter writer) {
-            global::System.Type actualType = ((object)instance).GetType();
-            if ((object)actualType != (object)typeof(global::TorbevoProtocol.MissionAlternatives.Entry))
+            global::System.Type actualType = instance.GetType();
+            if (actualType != typeof(global::TorbevoProtocol.MissionAlternatives.Entry))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MissionAlternatives.Entry), actualType);
             {
                 string fieldValue = instance.basename;
@@ -779,7 +779,7 @@ using TorbevoProtocol;
                     case 1: {
                             if (instance == null) {
                                 global::TorbevoProtocol.MissionAlternatives.Entry created = new global::TorbevoProtocol.MissionAlternatives.Entry();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             string text = reader.ReadString();
@@ -790,7 +790,7 @@ using TorbevoProtocol;
                     case 2: {
                             if (instance == null) {
                                 global::TorbevoProtocol.MissionAlternatives.Entry created = new global::TorbevoProtocol.MissionAlternatives.Entry();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             int number = reader.ReadInt32();
@@ -800,7 +800,7 @@ using TorbevoProtocol;
                     case 3: {
                             if (instance == null) {
                                 global::TorbevoProtocol.MissionAlternatives.Entry created = new global::TorbevoProtocol.MissionAlternatives.Entry();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             int number = reader.ReadInt32();
@@ -810,7 +810,7 @@ using TorbevoProtocol;
                     case 4: {
                             if (instance == null) {
                                 global::TorbevoProtocol.MissionAlternatives.Entry created = new global::TorbevoProtocol.MissionAlternatives.Entry();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             int number = reader.ReadInt32();
@@ -820,7 +820,7 @@ using TorbevoProtocol;
                     case 5: {
                             if (instance == null) {
                                 global::TorbevoProtocol.MissionAlternatives.Entry created = new global::TorbevoProtocol.MissionAlternatives.Entry();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
                             int number = reader.ReadInt32();
@@ -830,7 +830,7 @@ using TorbevoProtocol;
                     default:
                         if (instance == null) {
                             global::TorbevoProtocol.MissionAlternatives.Entry created = new global::TorbevoProtocol.MissionAlternatives.Entry();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -841,7 +841,7 @@ using TorbevoProtocol;
             // an empty entry.
             if (instance == null) {
                 global::TorbevoProtocol.MissionAlternatives.Entry created = new global::TorbevoProtocol.MissionAlternatives.Entry();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = created;
             }
             return instance;

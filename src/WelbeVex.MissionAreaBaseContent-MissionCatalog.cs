@@ -46,7 +46,7 @@ public sealed partial class WelbeVex : TypeModel
                     ProtoWriter.WriteInt32(7, writer);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object) val);
+                    ProtoWriter.ThrowEnumException(writer, val);
                     break;
             }
         }
@@ -58,12 +58,12 @@ public sealed partial class WelbeVex : TypeModel
         MissionBaseContent missionBaseContent;
         // A null nested message is omitted entirely rather than written as an empty one. On read
         // the property then stays at whatever the target object already held.
-        if ((object) (missionBaseContent = obj.MissionBaseContent) != null) {
+        if ((missionBaseContent = obj.MissionBaseContent) != null) {
             ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
             // The sub-item token brackets the nested message so the writer can emit its length
             // prefix. StartSubItem and EndSubItem must stay paired around exactly one nested
             // write, or the enclosing length is wrong.
-            SubItemToken token = ProtoWriter.StartSubItem((object) missionBaseContent, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(missionBaseContent, writer);
             WelbeVex.WriteMissionBaseContent(missionBaseContent, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -85,7 +85,7 @@ public sealed partial class WelbeVex : TypeModel
                     // The object is created lazily on the first field and registered with
                     // NoteObject, so reference tracking sees it before any nested read can refer
                     // to it.
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaBaseContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaBaseContent()), reader);
                     int num1;
                     // Values outside the enum's defined range 0 to 7 throw rather than being
                     // stored as an undefined enum value. Adding an enum member means updating this
@@ -95,12 +95,12 @@ public sealed partial class WelbeVex : TypeModel
                     obj.Type = missionAreaType;
                     continue;
                 case 9:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaBaseContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaBaseContent()), reader);
                     bool flag = reader.ReadBoolean();
                     obj.DoNotRenderOnMiniMap = flag;
                     continue;
                 case 10:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaBaseContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaBaseContent()), reader);
                     // The current nested value is passed in so that a repeated field 10 merges
                     // into it rather than replacing it. This is protobuf's rule for embedded
                     // messages.
@@ -111,13 +111,13 @@ public sealed partial class WelbeVex : TypeModel
                     MissionBaseContent missionBaseContent1;
                     // The nested reader always returns a non-null object, so this branch in
                     // practice always assigns.
-                    if ((object) (missionBaseContent1 = obj1) != null) {
+                    if ((missionBaseContent1 = obj1) != null) {
                         obj.MissionBaseContent = missionBaseContent1;
                         continue;
                     } else
                         continue;
                 default:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaBaseContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaBaseContent()), reader);
                     // Any field number not handled above is stored as extension data instead of
                     // failing. That keeps newer fields readable by older code and preserves them
                     // for rewriting.
@@ -126,7 +126,7 @@ public sealed partial class WelbeVex : TypeModel
             }
         }
         // An empty message with no fields still yields a default instance rather than null.
-        if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaBaseContent()), reader);
+        if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaBaseContent()), reader);
         return obj;
     }
 
@@ -154,14 +154,14 @@ public sealed partial class WelbeVex : TypeModel
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object) val);
+                    ProtoWriter.ThrowEnumException(writer, val);
                     break;
             }
         }
         MissionAreaBaseContent missionAreaBaseContent;
-        if ((object) (missionAreaBaseContent = obj.MissionAreaBaseContent) != null) {
+        if ((missionAreaBaseContent = obj.MissionAreaBaseContent) != null) {
             ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object) missionAreaBaseContent, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(missionAreaBaseContent, writer);
             WelbeVex.WriteMissionAreaBaseContent(missionAreaBaseContent, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -177,7 +177,7 @@ public sealed partial class WelbeVex : TypeModel
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 9:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaContent()), reader);
                     int num;
                     // Only values 0 to 3 are accepted for EAreaSize. Anything else throws instead
                     // of storing an undefined value.
@@ -186,24 +186,24 @@ public sealed partial class WelbeVex : TypeModel
                     obj.AreaSize = eareaSize;
                     continue;
                 case 10:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaContent()), reader);
                     MissionAreaBaseContent missionAreaBaseContent = obj.MissionAreaBaseContent;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     MissionAreaBaseContent obj1 = WelbeVex.ReadMissionAreaBaseContent(missionAreaBaseContent, reader);
                     ProtoReader.EndSubItem(token, reader);
                     MissionAreaBaseContent missionAreaBaseContent1;
-                    if ((object) (missionAreaBaseContent1 = obj1) != null) {
+                    if ((missionAreaBaseContent1 = obj1) != null) {
                         obj.MissionAreaBaseContent = missionAreaBaseContent1;
                         continue;
                     } else
                         continue;
                 default:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaContent()), reader);
                     reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
-        if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaContent()), reader);
+        if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaContent()), reader);
         return obj;
     }
 
@@ -228,9 +228,9 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.WriteSingle(num2, writer);
         }
         MissionAreaBaseContent missionAreaBaseContent;
-        if ((object) (missionAreaBaseContent = obj.MissionAreaBaseContent) != null) {
+        if ((missionAreaBaseContent = obj.MissionAreaBaseContent) != null) {
             ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object) missionAreaBaseContent, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(missionAreaBaseContent, writer);
             WelbeVex.WriteMissionAreaBaseContent(missionAreaBaseContent, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -246,34 +246,34 @@ public sealed partial class WelbeVex : TypeModel
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaMovingContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaMovingContent()), reader);
                     long num1 = reader.ReadInt64();
                     obj.Target = num1;
                     continue;
                 case 9:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaMovingContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaMovingContent()), reader);
                     float num2 = reader.ReadSingle();
                     obj.Radius = num2;
                     continue;
                 case 10:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaMovingContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaMovingContent()), reader);
                     MissionAreaBaseContent missionAreaBaseContent = obj.MissionAreaBaseContent;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     MissionAreaBaseContent obj1 = WelbeVex.ReadMissionAreaBaseContent(missionAreaBaseContent, reader);
                     ProtoReader.EndSubItem(token, reader);
                     MissionAreaBaseContent missionAreaBaseContent1;
-                    if ((object) (missionAreaBaseContent1 = obj1) != null) {
+                    if ((missionAreaBaseContent1 = obj1) != null) {
                         obj.MissionAreaBaseContent = missionAreaBaseContent1;
                         continue;
                     } else
                         continue;
                 default:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaMovingContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaMovingContent()), reader);
                     reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
-        if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaMovingContent()), reader);
+        if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaMovingContent()), reader);
         return obj;
     }
 
@@ -285,9 +285,9 @@ public sealed partial class WelbeVex : TypeModel
     private static void WriteMissionAreaNodeContent(MissionAreaNodeContent obj, ProtoWriter writer) {
         if (obj.GetType() != typeof (MissionAreaNodeContent)) TypeModel.ThrowUnexpectedSubtype(typeof (MissionAreaNodeContent), obj.GetType());
         MissionBaseContent missionBaseContent;
-        if ((object) (missionBaseContent = obj.MissionBaseContent) != null) {
+        if ((missionBaseContent = obj.MissionBaseContent) != null) {
             ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object) missionBaseContent, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(missionBaseContent, writer);
             WelbeVex.WriteMissionBaseContent(missionBaseContent, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -303,24 +303,24 @@ public sealed partial class WelbeVex : TypeModel
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 10:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaNodeContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaNodeContent()), reader);
                     MissionBaseContent missionBaseContent = obj.MissionBaseContent;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     MissionBaseContent obj1 = WelbeVex.ReadMissionBaseContent(missionBaseContent, reader);
                     ProtoReader.EndSubItem(token, reader);
                     MissionBaseContent missionBaseContent1;
-                    if ((object) (missionBaseContent1 = obj1) != null) {
+                    if ((missionBaseContent1 = obj1) != null) {
                         obj.MissionBaseContent = missionBaseContent1;
                         continue;
                     } else
                         continue;
                 default:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaNodeContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaNodeContent()), reader);
                     reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
-        if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionAreaNodeContent()), reader);
+        if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaNodeContent()), reader);
         return obj;
     }
 
@@ -414,7 +414,7 @@ public sealed partial class WelbeVex : TypeModel
                     ProtoWriter.WriteInt32(24, writer);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object) val);
+                    ProtoWriter.ThrowEnumException(writer, val);
                     break;
             }
         }
@@ -439,17 +439,17 @@ public sealed partial class WelbeVex : TypeModel
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionBaseContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionBaseContent()), reader);
                     long num1 = reader.ReadInt64();
                     obj.ActivateAtId = num1;
                     continue;
                 case 2:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionBaseContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionBaseContent()), reader);
                     long num2 = reader.ReadInt64();
                     obj.RemoveAtId = num2;
                     continue;
                 case 3:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionBaseContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionBaseContent()), reader);
                     int num3;
                     // The same set of accepted values as the writer's switch. An unlisted value
                     // such as 10 throws here.
@@ -458,22 +458,22 @@ public sealed partial class WelbeVex : TypeModel
                     obj.MapIcon = emapIconType;
                     continue;
                 case 4:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionBaseContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionBaseContent()), reader);
                     bool flag1 = reader.ReadBoolean();
                     obj.ClampMapIconOnBorder = flag1;
                     continue;
                 case 9:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionBaseContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionBaseContent()), reader);
                     long num4 = reader.ReadInt64();
                     obj.ID = num4;
                     continue;
                 default:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionBaseContent()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionBaseContent()), reader);
                     reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
-        if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionBaseContent()), reader);
+        if (obj == null) ProtoReader.NoteObject((obj = new MissionBaseContent()), reader);
         return obj;
     }
 
@@ -485,10 +485,10 @@ public sealed partial class WelbeVex : TypeModel
     private static void WriteMissionBlackList(MissionBlackList obj, ProtoWriter writer) {
         if (obj.GetType() != typeof (MissionBlackList)) TypeModel.ThrowUnexpectedSubtype(typeof (MissionBlackList), obj.GetType());
         string[] strArray;
-        if ((object) (strArray = obj.missions) != null) {
+        if ((strArray = obj.missions) != null) {
             for (int index = 0; index < strArray.Length; ++index) {
                 string valueFrom;
-                if ((object) (valueFrom = strArray[index]) != null) {
+                if ((valueFrom = strArray[index]) != null) {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                     ProtoWriter.WriteString(valueFrom, writer);
                 }
@@ -505,13 +505,13 @@ public sealed partial class WelbeVex : TypeModel
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionBlackList()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionBlackList()), reader);
                     string[] strings1 = obj.missions;
                     BasicList basicList1 = new BasicList();
                     // Consecutive field 1 entries are read in one batch. TryReadFieldHeader only
                     // consumes the next header when it has the same field number.
                     do {
-                        basicList1.Add((object) reader.ReadString());
+                        basicList1.Add(reader.ReadString());
                     }
                     while (reader.TryReadFieldHeader(field));
                     // New strings are appended after any existing entries instead of replacing
@@ -525,16 +525,16 @@ public sealed partial class WelbeVex : TypeModel
                         ((Array) strings1).CopyTo((Array) array, 0);
                     basicList1.CopyTo((Array) array, num);
                     string[] strings3;
-                    if ((object) (strings3 = array) != null)
+                    if ((strings3 = array) != null)
                         obj.missions = strings3;
                     continue;
                 default:
-                    if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionBlackList()), reader);
+                    if (obj == null) ProtoReader.NoteObject((obj = new MissionBlackList()), reader);
                     reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
-        if (obj == null) ProtoReader.NoteObject((object) (obj = new MissionBlackList()), reader);
+        if (obj == null) ProtoReader.NoteObject((obj = new MissionBlackList()), reader);
         return obj;
     }
 
@@ -545,12 +545,12 @@ public sealed partial class WelbeVex : TypeModel
     private static void WriteMissionCatalog(MissionCatalog obj, ProtoWriter writer) {
         if (obj.GetType() != typeof (MissionCatalog)) TypeModel.ThrowUnexpectedSubtype(typeof (MissionCatalog), obj.GetType());
         MissionsAtLocation[] locationArray;
-        if ((object) (locationArray = obj.missions) != null) {
+        if ((locationArray = obj.missions) != null) {
             for (int index = 0; index < locationArray.Length; ++index) {
                 MissionsAtLocation missionsAtLocation;
-                if ((object) (missionsAtLocation = locationArray[index]) != null) {
+                if ((missionsAtLocation = locationArray[index]) != null) {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) missionsAtLocation, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(missionsAtLocation, writer);
                     WelbeVex.WriteMissionsAtLocation(missionsAtLocation, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }

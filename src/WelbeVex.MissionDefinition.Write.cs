@@ -15,7 +15,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         // Only the exact MissionDefinition type is accepted. A derived instance throws rather than
         // being written with just the base fields, since this writer has no knowledge of subtype
         // members.
-        if (((object)(mission.GetType())) != (typeof(TorbevoProtocol.MissionDefinition))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.MissionDefinition), (mission.GetType())); }
+        if (((mission.GetType())) != (typeof(TorbevoProtocol.MissionDefinition))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.MissionDefinition), (mission.GetType())); }
         { // mission.phases
             var phases = mission.phases;
             // Null entries in the list are skipped silently, so the element count read back can be

@@ -4,7 +4,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would lose its extra state on the wire, so
         // it is rejected before anything is written.
-        if(((object)value).GetType() != typeof(global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry), ((object)value).GetType());
+        if(value.GetType() != typeof(global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry), value.GetType());
         string s0 = value.mission;
         // A null mission and an empty mission are both left out, so a reader cannot tell them
         // apart. Either way the property keeps its existing value after reading.
@@ -116,7 +116,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 
     private static void WriteRarityWeighting(global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting value, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)value).GetType() != typeof(global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting), ((object)value).GetType());
+        if(value.GetType() != typeof(global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting), value.GetType());
         global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting.Entry[] s0 = (global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting.Entry[])value.entries;
         if(s0 != null)
         {
@@ -187,7 +187,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 
     private static void WriteEntry(global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting.Entry value, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)value).GetType() != typeof(global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting.Entry)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting.Entry), ((object)value).GetType());
+        if(value.GetType() != typeof(global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting.Entry)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting.Entry), value.GetType());
         int i0 = value.rankIdx;
         // Zero is the default for rankIdx and is not written. Negative values are written as Int32
         // varints, which take ten bytes each.
@@ -308,7 +308,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 
     private static void WriteMissionNpcFormationContent(global::TorbevoProtocol.MissionNpcFormationContent value, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)value).GetType() != typeof(global::TorbevoProtocol.MissionNpcFormationContent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MissionNpcFormationContent), ((object)value).GetType());
+        if(value.GetType() != typeof(global::TorbevoProtocol.MissionNpcFormationContent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MissionNpcFormationContent), value.GetType());
         // The formation content lives in field 10, which is this type's only known field.
         // Everything else ends up in extension data.
         if (((global::TorbevoProtocol.MissionFormationBaseContent)value.MissionFormationBaseContent) != null)
@@ -351,7 +351,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 
     private static void WriteMissionNpcSpawnContent(global::TorbevoProtocol.MissionNpcSpawnContent value, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)value).GetType() != typeof(global::TorbevoProtocol.MissionNpcSpawnContent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MissionNpcSpawnContent), ((object)value).GetType());
+        if(value.GetType() != typeof(global::TorbevoProtocol.MissionNpcSpawnContent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MissionNpcSpawnContent), value.GetType());
         float f0 = value.ScalingMultiplier;
         // 1 is the default for ScalingMultiplier, so it is omitted. A reader that finds no field 1
         // leaves the property as the object already has it. Writing 0 does put a value on the
@@ -427,7 +427,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 
     private static void WriteMissionObjective(global::TorbevoProtocol.MissionObjective value, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)value).GetType() != typeof(global::TorbevoProtocol.MissionObjective)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MissionObjective), ((object)value).GetType());
+        if(value.GetType() != typeof(global::TorbevoProtocol.MissionObjective)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MissionObjective), value.GetType());
         if (((global::TorbevoProtocol.ObjectiveBase)value.objectiveBase) != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);

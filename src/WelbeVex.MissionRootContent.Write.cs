@@ -3,7 +3,7 @@
 using TorbevoProtocol;
   public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
     private static void WriteMissionRootContent(TorbevoProtocol.MissionRootContent obj, global::ProtoBuf.ProtoWriter writer) {
-      if ((object)obj.GetType() != (object)typeof(TorbevoProtocol.MissionRootContent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.MissionRootContent), obj.GetType());
+      if (obj.GetType() != typeof(TorbevoProtocol.MissionRootContent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.MissionRootContent), obj.GetType());
 
       string val_BriefingText = obj.BriefingText;
       if (val_BriefingText != null && val_BriefingText != "")

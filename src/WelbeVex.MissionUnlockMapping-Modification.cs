@@ -40,7 +40,7 @@ public sealed partial class WelbeVex: TypeModel {
                         // never merges into another.
                         MissionUnlockMapping.Entry entry = ReadEntry((MissionUnlockMapping.Entry)null, b);
                         ProtoReader.EndSubItem(subItemToken, b);
-                        list2.Add((object)entry);
+                        list2.Add(entry);
                     } while (b.TryReadFieldHeader(num));
                     MissionUnlockMapping.Entry[] array3 = array1;
                     int num2;
@@ -155,7 +155,7 @@ public sealed partial class WelbeVex: TypeModel {
                     // Reads all consecutive field-2 strings in one pass. Entitlements that arrive
                     // in separate runs are appended one run after another.
                     do {
-                        basicList.Add((object)b.ReadString());
+                        basicList.Add(b.ReadString());
                     } while (b.TryReadFieldHeader(num));
                     string[] array2 = array1;
                     int num2;

@@ -125,9 +125,9 @@ using TorbevoProtocol;
         {
             // Only the exact type is accepted. A subclass would carry members this method never
             // writes, so it fails instead of being truncated silently.
-            if (((object)obj).GetType() != typeof(global::TorbevoProtocol.ModifierObjective))
+            if (obj.GetType() != typeof(global::TorbevoProtocol.ModifierObjective))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModifierObjective), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModifierObjective), obj.GetType());
             }
             global::TorbevoProtocol.ObjectiveBase objectiveBase = obj.objectiveBase;
             global::ProtoBuf.SubItemToken token;
@@ -270,9 +270,9 @@ using TorbevoProtocol;
         /// </summary>
         private static void WriteModifyProfileNameRequest(global::TorbevoProtocol.ModifyProfileNameRequest obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::TorbevoProtocol.ModifyProfileNameRequest))
+            if (obj.GetType() != typeof(global::TorbevoProtocol.ModifyProfileNameRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModifyProfileNameRequest), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModifyProfileNameRequest), obj.GetType());
             }
             string str = obj.username;
             if (str is not null)
@@ -658,9 +658,9 @@ using TorbevoProtocol;
         /// </summary>
         private static void WriteModifyProfileNameResponse(global::TorbevoProtocol.ModifyProfileNameResponse obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::TorbevoProtocol.ModifyProfileNameResponse))
+            if (obj.GetType() != typeof(global::TorbevoProtocol.ModifyProfileNameResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModifyProfileNameResponse), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModifyProfileNameResponse), obj.GetType());
             }
             string str = obj.username;
             if (str is not null)
@@ -746,9 +746,9 @@ using TorbevoProtocol;
         /// </summary>
         private static void WriteModifyUserSettingsRequest(global::TorbevoProtocol.ModifyUserSettingsRequest obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::TorbevoProtocol.ModifyUserSettingsRequest))
+            if (obj.GetType() != typeof(global::TorbevoProtocol.ModifyUserSettingsRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModifyUserSettingsRequest), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModifyUserSettingsRequest), obj.GetType());
             }
             global::TorbevoProtocol.PushNotificationSetting[] pushNotificationSettings = obj.pushNotificationSettings;
             if (pushNotificationSettings != null)
@@ -846,9 +846,9 @@ using TorbevoProtocol;
         /// </summary>
         private static void WriteModifyUserSettingsResponse(global::TorbevoProtocol.ModifyUserSettingsResponse obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::TorbevoProtocol.ModifyUserSettingsResponse))
+            if (obj.GetType() != typeof(global::TorbevoProtocol.ModifyUserSettingsResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModifyUserSettingsResponse), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModifyUserSettingsResponse), obj.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }

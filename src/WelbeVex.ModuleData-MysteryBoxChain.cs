@@ -5,7 +5,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
     private static void WriteModuleData(global::TorbevoProtocol.ModuleData a, global::ProtoBuf.ProtoWriter b) {
         // Only the exact type is serialised. A subclass instance throws, because its extra members
         // would be lost silently.
-        if ((object) a.GetType() != typeof(global::TorbevoProtocol.ModuleData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModuleData), a.GetType());
+        if (a.GetType() != typeof(global::TorbevoProtocol.ModuleData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModuleData), a.GetType());
         global::TorbevoProtocol.EModuleType _moduleType = a.moduleType;
         // Treasure is the default and is never written, so a reader that sees no field 1 keeps
         // moduleType at its default. The Treasure case in the switch below therefore never runs
@@ -29,7 +29,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
                 case global::TorbevoProtocol.EModuleType.RecipeCraftListing: global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, b); break;
                 case global::TorbevoProtocol.EModuleType.WeakeningDrain: global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, b); break;
                 case global::TorbevoProtocol.EModuleType.ConversionDevice: global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, b); break;
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) _moduleType); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, _moduleType); break;
             }
         }
         global::TorbevoProtocol.EDurationType _durationType = a.durationType;
@@ -40,7 +40,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
             switch (_durationType) {
                 case global::TorbevoProtocol.EDurationType.Instant: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, b); break;
                 case global::TorbevoProtocol.EDurationType.On: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, b); break;
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) _durationType); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, _durationType); break;
             }
         }
         uint _duration = a.duration;
@@ -62,7 +62,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
             if (_modifications != null) {
                 for (int i = 0; i < _modifications.Length; i++) {
                     global::TorbevoProtocol.Modification _item = _modifications[i];
-                    if ((object) _item != null) {
+                    if (_item != null) {
                         // Sub-messages use the length-delimited wire type. StartSubItem and
                         // EndSubItem must bracket the nested write so the length prefix matches
                         // the bytes written.
@@ -179,13 +179,13 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
     /// as null rather than an empty array.
     /// </summary>
     private static void WriteModuleQualityMapping(global::TorbevoProtocol.ModuleQualityMapping a, global::ProtoBuf.ProtoWriter b) {
-        if ((object) a.GetType() != typeof(global::TorbevoProtocol.ModuleQualityMapping)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModuleQualityMapping), a.GetType());
+        if (a.GetType() != typeof(global::TorbevoProtocol.ModuleQualityMapping)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModuleQualityMapping), a.GetType());
         {
             global::TorbevoProtocol.ModuleQualityMapping.Entry[] _entries = a.entries;
             if (_entries != null) {
                 for (int i = 0; i < _entries.Length; i++) {
                     global::TorbevoProtocol.ModuleQualityMapping.Entry _item = _entries[i];
-                    if ((object) _item != null) {
+                    if (_item != null) {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
                         global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(_item, b);
                         WriteEntry(_item, b);
@@ -239,7 +239,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
     /// to wire values 2..5. The reader accepts 1..5 and turns 1 back into None.
     /// </summary>
     private static void WriteEntry(global::TorbevoProtocol.ModuleQualityMapping.Entry a, global::ProtoBuf.ProtoWriter b) {
-        if ((object) a.GetType() != typeof(global::TorbevoProtocol.ModuleQualityMapping.Entry)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModuleQualityMapping.Entry), a.GetType());
+        if (a.GetType() != typeof(global::TorbevoProtocol.ModuleQualityMapping.Entry)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ModuleQualityMapping.Entry), a.GetType());
         global::TorbevoProtocol.Quality.EQuality _moduleQuality = a.moduleQuality;
         if (_moduleQuality != global::TorbevoProtocol.Quality.EQuality.None) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
@@ -249,7 +249,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
                 case global::TorbevoProtocol.Quality.EQuality.Epic: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, b); break;
                 case global::TorbevoProtocol.Quality.EQuality.Legendary: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, b); break;
                 case global::TorbevoProtocol.Quality.EQuality.Rarest: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, b); break;
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) _moduleQuality); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, _moduleQuality); break;
             }
         }
         global::TorbevoProtocol.Quality.EQuality _displayQuality = a.displayQuality;
@@ -261,7 +261,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
                 case global::TorbevoProtocol.Quality.EQuality.Epic: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, b); break;
                 case global::TorbevoProtocol.Quality.EQuality.Legendary: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, b); break;
                 case global::TorbevoProtocol.Quality.EQuality.Rarest: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, b); break;
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) _displayQuality); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, _displayQuality); break;
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -318,7 +318,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
     /// Each field is omitted when it holds its default, None or null.
     /// </summary>
     private static void WriteMysteryBoxChain(global::TorbevoProtocol.MysteryBoxChain a, global::ProtoBuf.ProtoWriter b) {
-        if ((object) a.GetType() != typeof(global::TorbevoProtocol.MysteryBoxChain)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MysteryBoxChain), a.GetType());
+        if (a.GetType() != typeof(global::TorbevoProtocol.MysteryBoxChain)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MysteryBoxChain), a.GetType());
         global::TorbevoProtocol.Quality.EQuality _quality = a.quality;
         if (_quality != global::TorbevoProtocol.Quality.EQuality.None) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
@@ -328,7 +328,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
                 case global::TorbevoProtocol.Quality.EQuality.Epic: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, b); break;
                 case global::TorbevoProtocol.Quality.EQuality.Legendary: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, b); break;
                 case global::TorbevoProtocol.Quality.EQuality.Rarest: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, b); break;
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) _quality); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, _quality); break;
             }
         }
         global::TorbevoProtocol.EMysteryBoxType _mysteryBoxType = a.mysteryBoxType;
@@ -343,7 +343,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
                 case global::TorbevoProtocol.EMysteryBoxType.Slot3: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, b); break;
                 case global::TorbevoProtocol.EMysteryBoxType.Slot4: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, b); break;
                 case global::TorbevoProtocol.EMysteryBoxType.Slot5: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, b); break;
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) _mysteryBoxType); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, _mysteryBoxType); break;
             }
         }
         {
@@ -351,7 +351,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
             if (_slots != null) {
                 for (int i = 0; i < _slots.Length; i++) {
                     global::TorbevoProtocol.MysteryBoxChain.Slot _item = _slots[i];
-                    if ((object) _item != null) {
+                    if (_item != null) {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
                         global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(_item, b);
                         WriteSlot(_item, b);
@@ -467,7 +467,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
     /// written only when true, so false and absent are the same on the wire.
     /// </summary>
     private static void WriteRolledLoot(global::TorbevoProtocol.MysteryBoxChain.RolledLoot a, global::ProtoBuf.ProtoWriter b) {
-        if ((object) a.GetType() != typeof(global::TorbevoProtocol.MysteryBoxChain.RolledLoot)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MysteryBoxChain.RolledLoot), a.GetType());
+        if (a.GetType() != typeof(global::TorbevoProtocol.MysteryBoxChain.RolledLoot)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.MysteryBoxChain.RolledLoot), a.GetType());
         global::TorbevoProtocol.InventoryElement _element = a.element;
         if (_element != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);

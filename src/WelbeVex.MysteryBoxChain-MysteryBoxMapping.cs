@@ -18,9 +18,9 @@ private static RolledLoot ReadRolledLoot(RolledLoot obj, ProtoReader reader) {
                     case 1:
                         // The instance is created inside each case instead of once up front, so
                         // that a supplied obj is always reused for merging.
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             RolledLoot rolledLoot = new RolledLoot();
-                            ProtoReader.NoteObject((object)rolledLoot, reader);
+                            ProtoReader.NoteObject(rolledLoot, reader);
                             obj = rolledLoot;
                         }
                         // The current element is passed in, so a later occurrence of field 1
@@ -30,13 +30,13 @@ private static RolledLoot ReadRolledLoot(RolledLoot obj, ProtoReader reader) {
                         InventoryElement readElement = ReadInventoryElement(element, reader);
                         ProtoReader.EndSubItem(token, reader);
                         // A null result from the sub-reader leaves the existing element in place.
-                        if ((object)readElement != null)
+                        if (readElement != null)
                             obj.element = readElement;
                         continue;
                     case 2:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             RolledLoot rolledLoot = new RolledLoot();
-                            ProtoReader.NoteObject((object)rolledLoot, reader);
+                            ProtoReader.NoteObject(rolledLoot, reader);
                             obj = rolledLoot;
                         }
                         // Like field 1, this merges into any resources already present on the
@@ -45,21 +45,21 @@ private static RolledLoot ReadRolledLoot(RolledLoot obj, ProtoReader reader) {
                         token = ProtoReader.StartSubItem(reader);
                         Resource readResources = ReadResource(resources, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        if ((object)readResources != null)
+                        if (readResources != null)
                             obj.resources = readResources;
                         continue;
                     case 3:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             RolledLoot rolledLoot = new RolledLoot();
-                            ProtoReader.NoteObject((object)rolledLoot, reader);
+                            ProtoReader.NoteObject(rolledLoot, reader);
                             obj = rolledLoot;
                         }
                         obj.inInventory = reader.ReadBoolean();
                         continue;
                     default:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             RolledLoot rolledLoot = new RolledLoot();
-                            ProtoReader.NoteObject((object)rolledLoot, reader);
+                            ProtoReader.NoteObject(rolledLoot, reader);
                             obj = rolledLoot;
                         }
                         // Fields with unknown numbers are stored on the object as extension data.
@@ -70,9 +70,9 @@ private static RolledLoot ReadRolledLoot(RolledLoot obj, ProtoReader reader) {
             }
             // An empty message with no fields still yields a fresh instance, so callers never get
             // null back.
-            if ((object)obj == null) {
+            if (obj == null) {
                 RolledLoot rolledLoot = new RolledLoot();
-                ProtoReader.NoteObject((object)rolledLoot, reader);
+                ProtoReader.NoteObject(rolledLoot, reader);
                 obj = rolledLoot;
             }
             return obj;
@@ -84,7 +84,7 @@ private static RolledLoot ReadRolledLoot(RolledLoot obj, ProtoReader reader) {
 private static void WriteSlot(Slot obj, ProtoWriter writer) {
             // Only the exact Slot type can be serialized. Subclasses are rejected so that no
             // derived data is silently lost.
-            if ((object)obj.GetType() != (object)typeof(Slot))
+            if (obj.GetType() != typeof(Slot))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Slot), obj.GetType());
             RolledLoot[] rolledLoot = obj.rolledLoot;
             if (rolledLoot != null)
@@ -93,7 +93,7 @@ private static void WriteSlot(Slot obj, ProtoWriter writer) {
                     // by a reader. An array of [a, null, b] comes back as [a, b].
                     if (item != null) {
                         ProtoWriter.WriteFieldHeader(1, (WireType)2, writer);
-                        SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
+                        SubItemToken token = ProtoWriter.StartSubItem(item, writer);
                         WriteRolledLoot(item, writer);
                         ProtoWriter.EndSubItem(token, writer);
                     }
@@ -111,9 +111,9 @@ private static Slot ReadSlot(Slot obj, ProtoReader reader) {
             while ((field = reader.ReadFieldHeader()) > 0)
                 switch (field) {
                     case 1:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             Slot slot = new Slot();
-                            ProtoReader.NoteObject((object)slot, reader);
+                            ProtoReader.NoteObject(slot, reader);
                             obj = slot;
                         }
                         RolledLoot[] existing = obj.rolledLoot;
@@ -128,7 +128,7 @@ private static Slot ReadSlot(Slot obj, ProtoReader reader) {
                             // into one from the array.
                             RolledLoot item = ReadRolledLoot((RolledLoot)null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            list.Add((object)item);
+                            list.Add(item);
                         } while (reader.TryReadFieldHeader(fieldNumber));
                         int count;
                         if (existing == null) {
@@ -148,18 +148,18 @@ private static Slot ReadSlot(Slot obj, ProtoReader reader) {
                             obj.rolledLoot = combined;
                         continue;
                     default:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             Slot slot = new Slot();
-                            ProtoReader.NoteObject((object)slot, reader);
+                            ProtoReader.NoteObject(slot, reader);
                             obj = slot;
                         }
                         reader.AppendExtensionData((IExtensible)obj);
                         continue;
                 }
             // A message that has no fields still produces an empty Slot.
-            if ((object)obj == null) {
+            if (obj == null) {
                 Slot slot = new Slot();
-                ProtoReader.NoteObject((object)slot, reader);
+                ProtoReader.NoteObject(slot, reader);
                 obj = slot;
             }
             return obj;
@@ -168,7 +168,7 @@ private static Slot ReadSlot(Slot obj, ProtoReader reader) {
 /// Writes the box type as varint field 1, plus any extension data.
 /// </summary>
 private static void WriteMysteryBoxData(MysteryBoxData obj, ProtoWriter writer) {
-            if ((object)obj.GetType() != (object)typeof(MysteryBoxData))
+            if (obj.GetType() != typeof(MysteryBoxData))
                 TypeModel.ThrowUnexpectedSubtype(typeof(MysteryBoxData), obj.GetType());
             EMysteryBoxType mysteryBoxType = obj.mysteryBoxType;
             // The value 1 is the default and is never written, so a reader that sees no field 1
@@ -196,7 +196,7 @@ private static void WriteMysteryBoxData(MysteryBoxData obj, ProtoWriter writer) 
                         ProtoWriter.WriteInt32(6, writer);
                         break;
                     default:
-                        ProtoWriter.ThrowEnumException(writer, (object)mysteryBoxType);
+                        ProtoWriter.ThrowEnumException(writer, mysteryBoxType);
                         break;
                 }
             }
@@ -211,9 +211,9 @@ private static MysteryBoxData ReadMysteryBoxData(MysteryBoxData obj, ProtoReader
             while ((field = reader.ReadFieldHeader()) > 0) {
                 switch (field) {
                     case 1:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             MysteryBoxData mysteryBoxData = new MysteryBoxData();
-                            ProtoReader.NoteObject((object)mysteryBoxData, reader);
+                            ProtoReader.NoteObject(mysteryBoxData, reader);
                             obj = mysteryBoxData;
                         }
                         // Values are mapped one by one back to enum members. Any number other than
@@ -245,18 +245,18 @@ private static MysteryBoxData ReadMysteryBoxData(MysteryBoxData obj, ProtoReader
                         obj.mysteryBoxType = mysteryBoxType;
                         continue;
                     default:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             MysteryBoxData mysteryBoxData = new MysteryBoxData();
-                            ProtoReader.NoteObject((object)mysteryBoxData, reader);
+                            ProtoReader.NoteObject(mysteryBoxData, reader);
                             obj = mysteryBoxData;
                         }
                         reader.AppendExtensionData((IExtensible)obj);
                         continue;
                 }
             }
-            if ((object)obj == null) {
+            if (obj == null) {
                 MysteryBoxData mysteryBoxData = new MysteryBoxData();
-                ProtoReader.NoteObject((object)mysteryBoxData, reader);
+                ProtoReader.NoteObject(mysteryBoxData, reader);
                 obj = mysteryBoxData;
             }
             return obj;
@@ -266,7 +266,7 @@ private static MysteryBoxData ReadMysteryBoxData(MysteryBoxData obj, ProtoReader
 /// when nonzero, then extension data.
 /// </summary>
 private static void WriteMysteryBoxMapping(MysteryBoxMapping obj, ProtoWriter writer) {
-            if ((object)obj.GetType() != (object)typeof(MysteryBoxMapping))
+            if (obj.GetType() != typeof(MysteryBoxMapping))
                 TypeModel.ThrowUnexpectedSubtype(typeof(MysteryBoxMapping), obj.GetType());
             MysteryBoxMapping.Entry[] entries = obj.entries;
             if (entries != null)
@@ -275,7 +275,7 @@ private static void WriteMysteryBoxMapping(MysteryBoxMapping obj, ProtoWriter wr
                     // null.
                     if (entry != null) {
                         ProtoWriter.WriteFieldHeader(1, (WireType)2, writer);
-                        SubItemToken token = ProtoWriter.StartSubItem((object)entry, writer);
+                        SubItemToken token = ProtoWriter.StartSubItem(entry, writer);
                         WriteEntry(entry, writer);
                         ProtoWriter.EndSubItem(token, writer);
                     }
@@ -324,9 +324,9 @@ private static MysteryBoxMapping ReadMysteryBoxMapping(MysteryBoxMapping obj, Pr
             while ((field = reader.ReadFieldHeader()) > 0) {
                 switch (field) {
                     case 1:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             MysteryBoxMapping mysteryBoxMapping = new MysteryBoxMapping();
-                            ProtoReader.NoteObject((object)mysteryBoxMapping, reader);
+                            ProtoReader.NoteObject(mysteryBoxMapping, reader);
                             obj = mysteryBoxMapping;
                         }
                         MysteryBoxMapping.Entry[] existing = obj.entries;
@@ -338,7 +338,7 @@ private static MysteryBoxMapping ReadMysteryBoxMapping(MysteryBoxMapping obj, Pr
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             MysteryBoxMapping.Entry item = ReadEntry((MysteryBoxMapping.Entry)null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            list.Add((object)item);
+                            list.Add(item);
                         } while (reader.TryReadFieldHeader(fieldNumber));
                         int count;
                         if (existing == null) {
@@ -357,58 +357,58 @@ private static MysteryBoxMapping ReadMysteryBoxMapping(MysteryBoxMapping obj, Pr
                             obj.entries = combined;
                         continue;
                     case 2:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             MysteryBoxMapping mysteryBoxMapping = new MysteryBoxMapping();
-                            ProtoReader.NoteObject((object)mysteryBoxMapping, reader);
+                            ProtoReader.NoteObject(mysteryBoxMapping, reader);
                             obj = mysteryBoxMapping;
                         }
                         // Fixed32 float. When the field repeats in a message, the last value wins.
                         obj.chanceCurrentAssassinLevel = reader.ReadSingle();
                         continue;
                     case 3:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             MysteryBoxMapping mysteryBoxMapping = new MysteryBoxMapping();
-                            ProtoReader.NoteObject((object)mysteryBoxMapping, reader);
+                            ProtoReader.NoteObject(mysteryBoxMapping, reader);
                             obj = mysteryBoxMapping;
                         }
                         obj.chanceMaxAssassinLevel = reader.ReadSingle();
                         continue;
                     case 4:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             MysteryBoxMapping mysteryBoxMapping = new MysteryBoxMapping();
-                            ProtoReader.NoteObject((object)mysteryBoxMapping, reader);
+                            ProtoReader.NoteObject(mysteryBoxMapping, reader);
                             obj = mysteryBoxMapping;
                         }
                         obj.currentAssassinLevelLowerOffset = reader.ReadSingle();
                         continue;
                     case 5:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             MysteryBoxMapping mysteryBoxMapping = new MysteryBoxMapping();
-                            ProtoReader.NoteObject((object)mysteryBoxMapping, reader);
+                            ProtoReader.NoteObject(mysteryBoxMapping, reader);
                             obj = mysteryBoxMapping;
                         }
                         obj.currentAssassinLevelHigherOffset = reader.ReadSingle();
                         continue;
                     case 6:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             MysteryBoxMapping mysteryBoxMapping = new MysteryBoxMapping();
-                            ProtoReader.NoteObject((object)mysteryBoxMapping, reader);
+                            ProtoReader.NoteObject(mysteryBoxMapping, reader);
                             obj = mysteryBoxMapping;
                         }
                         obj.maxAssassinLevelLowerOffset = reader.ReadSingle();
                         continue;
                     case 7:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             MysteryBoxMapping mysteryBoxMapping = new MysteryBoxMapping();
-                            ProtoReader.NoteObject((object)mysteryBoxMapping, reader);
+                            ProtoReader.NoteObject(mysteryBoxMapping, reader);
                             obj = mysteryBoxMapping;
                         }
                         obj.maxAssassinLevelHigherOffset = reader.ReadSingle();
                         continue;
                     default:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             MysteryBoxMapping mysteryBoxMapping = new MysteryBoxMapping();
-                            ProtoReader.NoteObject((object)mysteryBoxMapping, reader);
+                            ProtoReader.NoteObject(mysteryBoxMapping, reader);
                             obj = mysteryBoxMapping;
                         }
                         reader.AppendExtensionData((IExtensible)obj);
@@ -416,9 +416,9 @@ private static MysteryBoxMapping ReadMysteryBoxMapping(MysteryBoxMapping obj, Pr
                 }
             }
             // An empty message yields a new mapping with no entries.
-            if ((object)obj == null) {
+            if (obj == null) {
                 MysteryBoxMapping mysteryBoxMapping = new MysteryBoxMapping();
-                ProtoReader.NoteObject((object)mysteryBoxMapping, reader);
+                ProtoReader.NoteObject(mysteryBoxMapping, reader);
                 obj = mysteryBoxMapping;
             }
             return obj;
@@ -429,7 +429,7 @@ private static MysteryBoxMapping ReadMysteryBoxMapping(MysteryBoxMapping obj, Pr
 /// default is left out.
 /// </summary>
 private static void WriteEntry(MysteryBoxMapping.Entry obj, ProtoWriter writer) {
-            if ((object)obj.GetType() != (object)typeof(MysteryBoxMapping.Entry))
+            if (obj.GetType() != typeof(MysteryBoxMapping.Entry))
                 TypeModel.ThrowUnexpectedSubtype(typeof(MysteryBoxMapping.Entry), obj.GetType());
             Quality.EQuality quality = obj.quality;
             // Quality 1 is the default and is left off the wire. Only values 1 to 5 are accepted.
@@ -453,7 +453,7 @@ private static void WriteEntry(MysteryBoxMapping.Entry obj, ProtoWriter writer) 
                         ProtoWriter.WriteInt32(5, writer);
                         break;
                     default:
-                        ProtoWriter.ThrowEnumException(writer, (object)quality);
+                        ProtoWriter.ThrowEnumException(writer, quality);
                         break;
                 }
             }
@@ -482,7 +482,7 @@ private static void WriteEntry(MysteryBoxMapping.Entry obj, ProtoWriter writer) 
                         ProtoWriter.WriteInt32(6, writer);
                         break;
                     default:
-                        ProtoWriter.ThrowEnumException(writer, (object)type);
+                        ProtoWriter.ThrowEnumException(writer, type);
                         break;
                 }
             }
@@ -490,7 +490,7 @@ private static void WriteEntry(MysteryBoxMapping.Entry obj, ProtoWriter writer) 
             // A null cost is simply not written, so a reader sees it as absent rather than empty.
             if (overspendingCost != null) {
                 ProtoWriter.WriteFieldHeader(3, (WireType)2, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)overspendingCost, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(overspendingCost, writer);
                 WriteResource(overspendingCost, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -504,7 +504,7 @@ private static void WriteEntry(MysteryBoxMapping.Entry obj, ProtoWriter writer) 
             LootFilter lootFilter = obj.lootFilter;
             if (lootFilter != null) {
                 ProtoWriter.WriteFieldHeader(5, (WireType)2, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)lootFilter, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(lootFilter, writer);
                 WriteLootFilter(lootFilter, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -530,7 +530,7 @@ private static void WriteEntry(MysteryBoxMapping.Entry obj, ProtoWriter writer) 
                         ProtoWriter.WriteInt32(5, writer);
                         break;
                     default:
-                        ProtoWriter.ThrowEnumException(writer, (object)bonusQuality);
+                        ProtoWriter.ThrowEnumException(writer, bonusQuality);
                         break;
                 }
             }
@@ -539,7 +539,7 @@ private static void WriteEntry(MysteryBoxMapping.Entry obj, ProtoWriter writer) 
             LootFilter bonusLootFilter = obj.bonusLootFilter;
             if (bonusLootFilter != null) {
                 ProtoWriter.WriteFieldHeader(7, (WireType)2, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)bonusLootFilter, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(bonusLootFilter, writer);
                 WriteLootFilter(bonusLootFilter, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -569,7 +569,7 @@ private static void WriteEntry(MysteryBoxMapping.Entry obj, ProtoWriter writer) 
                         ProtoWriter.WriteInt32(7, writer);
                         break;
                     default:
-                        ProtoWriter.ThrowEnumException(writer, (object)feature);
+                        ProtoWriter.ThrowEnumException(writer, feature);
                         break;
                 }
             }

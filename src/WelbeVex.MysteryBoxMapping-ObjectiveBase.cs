@@ -236,7 +236,7 @@ using TorbevoProtocol;
 		{
 			// An exact type check rather than an is-check, because subtypes would carry fields
 			// this writer does not emit.
-			if ((object)instance.GetType() != (object)typeof(TorbevoProtocol.ObjectiveBase))
+			if (instance.GetType() != typeof(TorbevoProtocol.ObjectiveBase))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.ObjectiveBase), instance.GetType());
 			int sharedId = instance.sharedId;
 			if (sharedId != default(int))

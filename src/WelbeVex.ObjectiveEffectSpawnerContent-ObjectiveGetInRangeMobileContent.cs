@@ -2,7 +2,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
   private static void WriteObjectiveEffectSpawnerContent(global::TorbevoProtocol.ObjectiveEffectSpawnerContent obj, ProtoBuf.ProtoWriter dest) {
     // Only the exact type is written; a subclass instance throws here instead of losing its extra
     // members silently.
-    if ((object)((object)obj).GetType() != (object)typeof(global::TorbevoProtocol.ObjectiveEffectSpawnerContent)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ObjectiveEffectSpawnerContent), ((object)obj).GetType());
+    if ((obj).GetType() != typeof(global::TorbevoProtocol.ObjectiveEffectSpawnerContent)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ObjectiveEffectSpawnerContent), obj.GetType());
     global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay[] __item_UniqueIds = obj.UniqueIds;
     global::ProtoBuf.SubItemToken sub;
     if (__item_UniqueIds != null) {
@@ -12,7 +12,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
         // shorter after a round trip. Example: [a, null, b] is read back as [a, b].
         if (__ArrItem != null) {
           ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.String, dest);
-          sub = ProtoBuf.ProtoWriter.StartSubItem((object)__ArrItem, dest);
+          sub = ProtoBuf.ProtoWriter.StartSubItem(__ArrItem, dest);
           WriteObjectDelay(__ArrItem, dest);
           ProtoBuf.ProtoWriter.EndSubItem(sub, dest);
         }
@@ -31,7 +31,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
     global::TorbevoProtocol.ObjectiveBaseContent __nullCheck = obj.ObjectiveBaseContent;
     if (__nullCheck != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader((int)10, global::ProtoBuf.WireType.String, dest);
-      sub = ProtoBuf.ProtoWriter.StartSubItem((object)__nullCheck, dest);
+      sub = ProtoBuf.ProtoWriter.StartSubItem(__nullCheck, dest);
       WriteObjectiveBaseContent(__nullCheck, dest);
       ProtoBuf.ProtoWriter.EndSubItem(sub, dest);
     }
@@ -44,7 +44,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 4: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay[] arrayValue = obj.UniqueIds;
           ProtoBuf.Meta.BasicList InitializedField = new ProtoBuf.Meta.BasicList();
           int stubArrayFieldNum = source.FieldNumber;
@@ -57,7 +57,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
             // they are and new ones are appended after them.
             global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay __readItem = ReadObjectDelay((global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay)null, source);
             ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
-            InitializedField.Add((object) __readItem);
+            InitializedField.Add(__readItem);
           } while (source.TryReadFieldHeader(stubArrayFieldNum));
           // The new array is the old contents followed by the items just read, so a repeated field
           // 4 appends rather than replaces. Example: 2 existing delays plus 3 read gives a
@@ -71,7 +71,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
         }
         break;
         case 5: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           int[] arrayValue = obj.HideObjectIds;
           ProtoBuf.Meta.BasicList InitializedField = new ProtoBuf.Meta.BasicList();
           // Field 5 is accepted both packed (one length-delimited block of varints) and unpacked
@@ -79,13 +79,13 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
           if (source.WireType == ProtoBuf.WireType.String) {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
-              InitializedField.Add((object) source.ReadInt32());
+              InitializedField.Add(source.ReadInt32());
             }
             ProtoBuf.ProtoReader.EndSubItem(token, source);
           } else {
             int stubArrayFieldNum = source.FieldNumber;
             do {
-              InitializedField.Add((object) source.ReadInt32());
+              InitializedField.Add(source.ReadInt32());
             } while (source.TryReadFieldHeader(stubArrayFieldNum));
           }
           // Same append rule as field 4: values already in HideObjectIds stay first and the newly
@@ -99,7 +99,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
         }
         break;
         case 10: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           global::TorbevoProtocol.ObjectiveBaseContent __fieldValue = obj.ObjectiveBaseContent;
           global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
           // The existing nested object is passed in so that a repeated field 10 merges into it
@@ -114,7 +114,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
         default: {
           // Unrecognised field numbers are kept as extension data on the object instead of being
           // dropped.
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
         }
         break;
@@ -122,11 +122,11 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
     }
     // An empty message with no fields still yields a new instance rather than null, and the
     // instance is registered with the reader like the ones made in the cases above.
-    if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+    if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
     return obj;
   }
   private static void WriteObjectDelay(global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay obj, ProtoBuf.ProtoWriter dest) {
-    if ((object)((object)obj).GetType() != (object)typeof(global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay), ((object)obj).GetType());
+    if ((obj).GetType() != typeof(global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay), obj.GetType());
     int __value = obj.ID;
     // Scalars equal to their type default are omitted from the output, so zero and an absent field
     // read back the same.
@@ -178,19 +178,19 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           int __fieldValue = (int) source.ReadInt32();
           obj.ID = __fieldValue;
         }
         break;
         case 2: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           int __fieldValue1 = (int) source.ReadInt32();
           obj.DelayMs = __fieldValue1;
         }
         break;
         case 3: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           int __fieldValue2 = source.ReadInt32();
           switch ((int)(__fieldValue2)) {
             case 0: {
@@ -218,17 +218,17 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
         }
         break;
         default: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
         }
         break;
       }
     }
-    if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+    if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
     return obj;
   }
   private static void WriteObjectiveEscapeContent(global::TorbevoProtocol.ObjectiveEscapeContent obj, ProtoBuf.ProtoWriter dest) {
-    if ((object)((object)obj).GetType() != (object)typeof(global::TorbevoProtocol.ObjectiveEscapeContent)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ObjectiveEscapeContent), ((object)obj).GetType());
+    if ((obj).GetType() != typeof(global::TorbevoProtocol.ObjectiveEscapeContent)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ObjectiveEscapeContent), obj.GetType());
     bool __value = obj.HideOutside;
     if (__value != default(bool)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader((int)8, global::ProtoBuf.WireType.Variant, dest);
@@ -244,7 +244,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
     global::TorbevoProtocol.ObjectiveTargetContent __nullCheck = obj.ObjectiveTargetContent;
     if (__nullCheck != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader((int)10, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken sub = ProtoBuf.ProtoWriter.StartSubItem((object)__nullCheck, dest);
+      global::ProtoBuf.SubItemToken sub = ProtoBuf.ProtoWriter.StartSubItem(__nullCheck, dest);
       WriteObjectiveTargetContent(__nullCheck, dest);
       ProtoBuf.ProtoWriter.EndSubItem(sub, dest);
     }
@@ -259,19 +259,19 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 8: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscapeContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscapeContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           bool __fieldValue = (bool) source.ReadBoolean();
           obj.HideOutside = __fieldValue;
         }
         break;
         case 9: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscapeContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscapeContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           float __fieldValue = (float) source.ReadSingle();
           obj.Distance = __fieldValue;
         }
         break;
         case 10: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscapeContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscapeContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           global::TorbevoProtocol.ObjectiveTargetContent __fieldValue = obj.ObjectiveTargetContent;
           global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
           global::TorbevoProtocol.ObjectiveTargetContent __nullCheck = ReadObjectiveTargetContent(__fieldValue, source);
@@ -280,17 +280,17 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
         }
         break;
         default: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscapeContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscapeContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
         }
         break;
       }
     }
-    if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscapeContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+    if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscapeContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
     return obj;
   }
   private static void WriteObjectiveEscortContent(global::TorbevoProtocol.ObjectiveEscortContent obj, ProtoBuf.ProtoWriter dest) {
-    if ((object)((object)obj).GetType() != (object)typeof(global::TorbevoProtocol.ObjectiveEscortContent)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ObjectiveEscortContent), ((object)obj).GetType());
+    if ((obj).GetType() != typeof(global::TorbevoProtocol.ObjectiveEscortContent)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ObjectiveEscortContent), obj.GetType());
     float __value = obj.EscortAreaRadius;
     if (__value != default(float)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Fixed32, dest);
@@ -314,7 +314,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
     global::TorbevoProtocol.ObjectiveTargetContent __nullCheck = obj.ObjectiveTargetContent;
     if (__nullCheck != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader((int)10, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken sub = ProtoBuf.ProtoWriter.StartSubItem((object)__nullCheck, dest);
+      global::ProtoBuf.SubItemToken sub = ProtoBuf.ProtoWriter.StartSubItem(__nullCheck, dest);
       WriteObjectiveTargetContent(__nullCheck, dest);
       ProtoBuf.ProtoWriter.EndSubItem(sub, dest);
     }
@@ -329,31 +329,31 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscortContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscortContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           float __fieldValue = (float) source.ReadSingle();
           obj.EscortAreaRadius = __fieldValue;
         }
         break;
         case 2: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscortContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscortContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           int __fieldValue = (int) source.ReadInt32();
           obj.MaxSurviveDurationSec = __fieldValue;
         }
         break;
         case 3: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscortContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscortContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           int __fieldValue = (int) source.ReadInt32();
           obj.ResumePatrolDelaySec = __fieldValue;
         }
         break;
         case 9: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscortContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscortContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           int __fieldValue = (int) source.ReadInt32();
           obj.EnemyCountCap = __fieldValue;
         }
         break;
         case 10: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscortContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscortContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           global::TorbevoProtocol.ObjectiveTargetContent __fieldValue = obj.ObjectiveTargetContent;
           global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
           global::TorbevoProtocol.ObjectiveTargetContent __nullCheck = ReadObjectiveTargetContent(__fieldValue, source);
@@ -362,13 +362,13 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
         }
         break;
         default: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscortContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscortContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
         }
         break;
       }
     }
-    if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscortContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+    if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEscortContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
     return obj;
   }
   /// <summary>
@@ -376,7 +376,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
   /// the default.
   /// </summary>
   private static void WriteObjectiveFreeCaptivesContent(global::TorbevoProtocol.ObjectiveFreeCaptivesContent obj, ProtoBuf.ProtoWriter dest) {
-    if ((object)((object)obj).GetType() != (object)typeof(global::TorbevoProtocol.ObjectiveFreeCaptivesContent)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ObjectiveFreeCaptivesContent), ((object)obj).GetType());
+    if ((obj).GetType() != typeof(global::TorbevoProtocol.ObjectiveFreeCaptivesContent)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ObjectiveFreeCaptivesContent), obj.GetType());
     int __value = obj.MaximumCasualties;
     if (__value != default(int)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
@@ -385,7 +385,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
     global::TorbevoProtocol.ObjectiveBaseContent __nullCheck = obj.ObjectiveBaseContent;
     if (__nullCheck != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader((int)10, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken sub = ProtoBuf.ProtoWriter.StartSubItem((object)__nullCheck, dest);
+      global::ProtoBuf.SubItemToken sub = ProtoBuf.ProtoWriter.StartSubItem(__nullCheck, dest);
       WriteObjectiveBaseContent(__nullCheck, dest);
       ProtoBuf.ProtoWriter.EndSubItem(sub, dest);
     }
@@ -396,13 +396,13 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveFreeCaptivesContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveFreeCaptivesContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           int __fieldValue = (int) source.ReadInt32();
           obj.MaximumCasualties = __fieldValue;
         }
         break;
         case 10: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveFreeCaptivesContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveFreeCaptivesContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           global::TorbevoProtocol.ObjectiveBaseContent __fieldValue = obj.ObjectiveBaseContent;
           global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
           global::TorbevoProtocol.ObjectiveBaseContent __nullCheck = ReadObjectiveBaseContent(__fieldValue, source);
@@ -411,17 +411,17 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
         }
         break;
         default: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveFreeCaptivesContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveFreeCaptivesContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
         }
         break;
       }
     }
-    if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveFreeCaptivesContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+    if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveFreeCaptivesContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
     return obj;
   }
   private static void WriteObjectiveGetInRangeContent(global::TorbevoProtocol.ObjectiveGetInRangeContent obj, ProtoBuf.ProtoWriter dest) {
-    if ((object)((object)obj).GetType() != (object)typeof(global::TorbevoProtocol.ObjectiveGetInRangeContent)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ObjectiveGetInRangeContent), ((object)obj).GetType());
+    if ((obj).GetType() != typeof(global::TorbevoProtocol.ObjectiveGetInRangeContent)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ObjectiveGetInRangeContent), obj.GetType());
     bool __value = obj.Inverse;
     if (__value != default(bool)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
@@ -441,7 +441,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
     global::TorbevoProtocol.ObjectiveTargetContent __nullCheck = obj.ObjectiveTargetContent;
     if (__nullCheck != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader((int)10, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken sub = ProtoBuf.ProtoWriter.StartSubItem((object)__nullCheck, dest);
+      global::ProtoBuf.SubItemToken sub = ProtoBuf.ProtoWriter.StartSubItem(__nullCheck, dest);
       WriteObjectiveTargetContent(__nullCheck, dest);
       ProtoBuf.ProtoWriter.EndSubItem(sub, dest);
     }
@@ -452,25 +452,25 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveGetInRangeContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveGetInRangeContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           bool __fieldValue = (bool) source.ReadBoolean();
           obj.Inverse = __fieldValue;
         }
         break;
         case 2: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveGetInRangeContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveGetInRangeContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           bool __fieldValue = (bool) source.ReadBoolean();
           obj.ResetIfInvalidated = __fieldValue;
         }
         break;
         case 9: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveGetInRangeContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveGetInRangeContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           long __fieldValue = (long) source.ReadInt64();
           obj.TargetID = __fieldValue;
         }
         break;
         case 10: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveGetInRangeContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveGetInRangeContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           global::TorbevoProtocol.ObjectiveTargetContent __fieldValue = obj.ObjectiveTargetContent;
           global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
           global::TorbevoProtocol.ObjectiveTargetContent __nullCheck = ReadObjectiveTargetContent(__fieldValue, source);
@@ -479,13 +479,13 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
         }
         break;
         default: {
-          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveGetInRangeContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+          if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveGetInRangeContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
           source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
         }
         break;
       }
     }
-    if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveGetInRangeContent(); ProtoBuf.ProtoReader.NoteObject((object)obj, source); }
+    if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveGetInRangeContent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
     return obj;
   }
   /// <summary>
@@ -493,7 +493,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
   /// nested get-in-range content goes in field 10.
   /// </summary>
   private static void WriteObjectiveGetInRangeMobileContent(global::TorbevoProtocol.ObjectiveGetInRangeMobileContent obj, ProtoBuf.ProtoWriter dest) {
-    if ((object)((object)obj).GetType() != (object)typeof(global::TorbevoProtocol.ObjectiveGetInRangeMobileContent)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ObjectiveGetInRangeMobileContent), ((object)obj).GetType());
+    if ((obj).GetType() != typeof(global::TorbevoProtocol.ObjectiveGetInRangeMobileContent)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ObjectiveGetInRangeMobileContent), obj.GetType());
     float __value = obj.Range;
     if (__value != default(float)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader((int)9, global::ProtoBuf.WireType.Fixed32, dest);
@@ -502,7 +502,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
     global::TorbevoProtocol.ObjectiveGetInRangeContent __nullCheck = obj.ObjectiveGetInRangeContent;
     if (__nullCheck != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader((int)10, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken sub = ProtoBuf.ProtoWriter.StartSubItem((object)__nullCheck, dest);
+      global::ProtoBuf.SubItemToken sub = ProtoBuf.ProtoWriter.StartSubItem(__nullCheck, dest);
       WriteObjectiveGetInRangeContent(__nullCheck, dest);
       ProtoBuf.ProtoWriter.EndSubItem(sub, dest);
     }

@@ -23,7 +23,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.ObjectiveTriggerAreaContent created = new TorbevoProtocol.ObjectiveTriggerAreaContent();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -47,7 +47,7 @@ public sealed partial class WelbeVex : TypeModel
                             // never merges into an earlier element.
                             TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting item = ReadTriggerAreaSetting(null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            basicList2.Add((object)item);
+                            basicList2.Add(item);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
 
@@ -86,7 +86,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.ObjectiveTriggerAreaContent created = new TorbevoProtocol.ObjectiveTriggerAreaContent();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -116,7 +116,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.ObjectiveTriggerAreaContent created = new TorbevoProtocol.ObjectiveTriggerAreaContent();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -131,7 +131,7 @@ public sealed partial class WelbeVex : TypeModel
         if (instance == null)
         {
             TorbevoProtocol.ObjectiveTriggerAreaContent created = new TorbevoProtocol.ObjectiveTriggerAreaContent();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
 
@@ -145,9 +145,9 @@ public sealed partial class WelbeVex : TypeModel
     /// </summary>
     private static void WriteTriggerAreaSetting(TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting instance, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)instance).GetType() != (typeof(TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting)))
+        if ((instance).GetType() != (typeof(TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting)))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting), instance.GetType());
         }
 
         int id = instance.ID;
@@ -194,7 +194,7 @@ public sealed partial class WelbeVex : TypeModel
                 // of writing a number that readers would reject.
                 default:
                     {
-                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)soundTypeIn);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, soundTypeIn);
                         break;
                     }
             }
@@ -231,7 +231,7 @@ public sealed partial class WelbeVex : TypeModel
                     }
                 default:
                     {
-                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)soundTypeOut);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, soundTypeOut);
                         break;
                     }
             }
@@ -263,7 +263,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting created = new TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -278,7 +278,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting created = new TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -330,7 +330,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting created = new TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -376,7 +376,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting created = new TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -389,7 +389,7 @@ public sealed partial class WelbeVex : TypeModel
         if (instance == null)
         {
             TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting created = new TorbevoProtocol.ObjectiveTriggerAreaContent.TriggerAreaSetting();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
 
@@ -402,9 +402,9 @@ public sealed partial class WelbeVex : TypeModel
     /// </summary>
     private static void WriteObjectiveUiContent(TorbevoProtocol.ObjectiveUiContent instance, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)instance).GetType() != (typeof(TorbevoProtocol.ObjectiveUiContent)))
+        if ((instance).GetType() != (typeof(TorbevoProtocol.ObjectiveUiContent)))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.ObjectiveUiContent), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.ObjectiveUiContent), instance.GetType());
         }
 
         TorbevoProtocol.EAction action = instance.Action;
@@ -439,7 +439,7 @@ public sealed partial class WelbeVex : TypeModel
                     }
                 default:
                     {
-                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)action);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, action);
                         break;
                     }
             }
@@ -471,7 +471,7 @@ public sealed partial class WelbeVex : TypeModel
             // and EndSubItem reserve and then fill in the length prefix, so they must bracket the
             // nested write exactly.
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)objectiveBaseContent, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(objectiveBaseContent, writer);
 
             WriteObjectiveBaseContent(objectiveBaseContent, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -498,7 +498,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.ObjectiveUiContent created = new TorbevoProtocol.ObjectiveUiContent();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -544,7 +544,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.ObjectiveUiContent created = new TorbevoProtocol.ObjectiveUiContent();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -559,7 +559,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.ObjectiveUiContent created = new TorbevoProtocol.ObjectiveUiContent();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -580,7 +580,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.ObjectiveUiContent created = new TorbevoProtocol.ObjectiveUiContent();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -605,7 +605,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.ObjectiveUiContent created = new TorbevoProtocol.ObjectiveUiContent();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -618,7 +618,7 @@ public sealed partial class WelbeVex : TypeModel
         if (instance == null)
         {
             TorbevoProtocol.ObjectiveUiContent created = new TorbevoProtocol.ObjectiveUiContent();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
 
@@ -631,9 +631,9 @@ public sealed partial class WelbeVex : TypeModel
     /// </summary>
     private static void WriteObjectiveVoidContent(TorbevoProtocol.ObjectiveVoidContent instance, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)instance).GetType() != (typeof(TorbevoProtocol.ObjectiveVoidContent)))
+        if ((instance).GetType() != (typeof(TorbevoProtocol.ObjectiveVoidContent)))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.ObjectiveVoidContent), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.ObjectiveVoidContent), instance.GetType());
         }
 
         TorbevoProtocol.ObjectiveBaseContent objectiveBaseContent = instance.ObjectiveBaseContent;
@@ -641,7 +641,7 @@ public sealed partial class WelbeVex : TypeModel
         if (objectiveBaseContent != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)objectiveBaseContent, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(objectiveBaseContent, writer);
 
             WriteObjectiveBaseContent(objectiveBaseContent, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -667,7 +667,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.ObjectiveVoidContent created = new TorbevoProtocol.ObjectiveVoidContent();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -690,7 +690,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.ObjectiveVoidContent created = new TorbevoProtocol.ObjectiveVoidContent();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -703,7 +703,7 @@ public sealed partial class WelbeVex : TypeModel
         if (instance == null)
         {
             TorbevoProtocol.ObjectiveVoidContent created = new TorbevoProtocol.ObjectiveVoidContent();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
 
@@ -716,9 +716,9 @@ public sealed partial class WelbeVex : TypeModel
     /// </summary>
     private static void WriteOpenMissionRequest(TorbevoProtocol.OpenMissionRequest instance, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)instance).GetType() != (typeof(TorbevoProtocol.OpenMissionRequest)))
+        if ((instance).GetType() != (typeof(TorbevoProtocol.OpenMissionRequest)))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.OpenMissionRequest), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.OpenMissionRequest), instance.GetType());
         }
 
         string assassinId = instance.assassinId;
@@ -793,7 +793,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.OpenMissionRequest created = new TorbevoProtocol.OpenMissionRequest();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -812,7 +812,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.OpenMissionRequest created = new TorbevoProtocol.OpenMissionRequest();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -831,7 +831,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.OpenMissionRequest created = new TorbevoProtocol.OpenMissionRequest();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -850,7 +850,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.OpenMissionRequest created = new TorbevoProtocol.OpenMissionRequest();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -869,7 +869,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.OpenMissionRequest created = new TorbevoProtocol.OpenMissionRequest();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -884,7 +884,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.OpenMissionRequest created = new TorbevoProtocol.OpenMissionRequest();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -899,7 +899,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.OpenMissionRequest created = new TorbevoProtocol.OpenMissionRequest();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -912,7 +912,7 @@ public sealed partial class WelbeVex : TypeModel
         if (instance == null)
         {
             TorbevoProtocol.OpenMissionRequest created = new TorbevoProtocol.OpenMissionRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
 
@@ -925,9 +925,9 @@ public sealed partial class WelbeVex : TypeModel
     /// </summary>
     private static void WriteOpenMissionResponse(TorbevoProtocol.OpenMissionResponse instance, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)instance).GetType() != (typeof(TorbevoProtocol.OpenMissionResponse)))
+        if ((instance).GetType() != (typeof(TorbevoProtocol.OpenMissionResponse)))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.OpenMissionResponse), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.OpenMissionResponse), instance.GetType());
         }
 
         TorbevoProtocol.MissionToken missionToken = instance.missionToken;
@@ -935,7 +935,7 @@ public sealed partial class WelbeVex : TypeModel
         if (missionToken != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)missionToken, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(missionToken, writer);
 
             WriteMissionToken(missionToken, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -960,7 +960,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.OpenMissionResponse created = new TorbevoProtocol.OpenMissionResponse();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -983,7 +983,7 @@ public sealed partial class WelbeVex : TypeModel
                         if (instance == null)
                         {
                             TorbevoProtocol.OpenMissionResponse created = new TorbevoProtocol.OpenMissionResponse();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
 
@@ -996,7 +996,7 @@ public sealed partial class WelbeVex : TypeModel
         if (instance == null)
         {
             TorbevoProtocol.OpenMissionResponse created = new TorbevoProtocol.OpenMissionResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
 
@@ -1010,9 +1010,9 @@ public sealed partial class WelbeVex : TypeModel
     /// </summary>
     private static void WriteOpenMysteryBoxRequest(TorbevoProtocol.OpenMysteryBoxRequest instance, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)instance).GetType() != (typeof(TorbevoProtocol.OpenMysteryBoxRequest)))
+        if ((instance).GetType() != (typeof(TorbevoProtocol.OpenMysteryBoxRequest)))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.OpenMysteryBoxRequest), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.OpenMysteryBoxRequest), instance.GetType());
         }
 
         TorbevoProtocol.Quality.EQuality quality = instance.quality;
@@ -1053,7 +1053,7 @@ public sealed partial class WelbeVex : TypeModel
                     }
                 default:
                     {
-                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)quality);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, quality);
                         break;
                     }
             }
@@ -1103,7 +1103,7 @@ public sealed partial class WelbeVex : TypeModel
                 // field header has already been emitted.
                 default:
                     {
-                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)mysteryBoxType);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, mysteryBoxType);
                         break;
                     }
             }

@@ -120,7 +120,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is serialisable. A derived instance throws rather than being written
         // with its extra members silently lost.
-        if ((object)message.GetType() != (object)typeof(TorbevoProtocol.OpenMysteryBoxResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.OpenMysteryBoxResponse), message.GetType());
+        if (message.GetType() != typeof(TorbevoProtocol.OpenMysteryBoxResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.OpenMysteryBoxResponse), message.GetType());
         TorbevoProtocol.MysteryBoxChain chain;
         // A null chain writes nothing, so the reader leaves mysteryBoxChain at its default.
         if ((chain = message.mysteryBoxChain) is not null)
@@ -176,7 +176,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     private static void WriteOverflowMapping(TorbevoProtocol.OverflowMapping message, ProtoBuf.ProtoWriter writer)
     {
         // As with the response, derived types are rejected before anything is written.
-        if ((object)message.GetType() != (object)typeof(TorbevoProtocol.OverflowMapping)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.OverflowMapping), message.GetType());
+        if (message.GetType() != typeof(TorbevoProtocol.OverflowMapping)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.OverflowMapping), message.GetType());
         TorbevoProtocol.OverflowMapping.Entry[] entries;
         if ((entries = message.entries) is not null)
         {
@@ -254,7 +254,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     
     private static void WriteEntry(TorbevoProtocol.OverflowMapping.Entry message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)message.GetType() != (object)typeof(TorbevoProtocol.OverflowMapping.Entry)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.OverflowMapping.Entry), message.GetType());
+        if (message.GetType() != typeof(TorbevoProtocol.OverflowMapping.Entry)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.OverflowMapping.Entry), message.GetType());
         string guid;
         // Null and empty strings are both left off the wire. After a round trip, an empty string
         // reads back as whatever the Entry constructor sets.

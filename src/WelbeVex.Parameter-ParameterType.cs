@@ -280,7 +280,7 @@ using TorbevoProtocol;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::TorbevoProtocol.DifficultyConfigurationInteger configurationInteger = WelbeVex.ReadDifficultyConfigurationInteger((global::TorbevoProtocol.DifficultyConfigurationInteger) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              basicList2.Add((object) configurationInteger);
+              basicList2.Add(configurationInteger);
             }
             while (source.TryReadFieldHeader(fieldNumber1));
             global::TorbevoProtocol.DifficultyConfigurationInteger[] sourceArray1 = difficultyValuesIntegerArray;
@@ -312,7 +312,7 @@ using TorbevoProtocol;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::TorbevoProtocol.DifficultyConfigurationFloat configurationFloat = WelbeVex.ReadDifficultyConfigurationFloat((global::TorbevoProtocol.DifficultyConfigurationFloat) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              basicList4.Add((object) configurationFloat);
+              basicList4.Add(configurationFloat);
             }
             while (source.TryReadFieldHeader(fieldNumber2));
             global::TorbevoProtocol.DifficultyConfigurationFloat[] sourceArray2 = configurationFloatArray1;
@@ -338,7 +338,7 @@ using TorbevoProtocol;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::TorbevoProtocol.DifficultyConfigurationDouble configurationDouble = WelbeVex.ReadDifficultyConfigurationDouble((global::TorbevoProtocol.DifficultyConfigurationDouble) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              basicList6.Add((object) configurationDouble);
+              basicList6.Add(configurationDouble);
             }
             while (source.TryReadFieldHeader(fieldNumber3));
             global::TorbevoProtocol.DifficultyConfigurationDouble[] sourceArray3 = configurationDoubleArray1;
@@ -364,7 +364,7 @@ using TorbevoProtocol;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::TorbevoProtocol.DifficultyConfigurationString configurationString = WelbeVex.ReadDifficultyConfigurationString((global::TorbevoProtocol.DifficultyConfigurationString) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              basicList8.Add((object) configurationString);
+              basicList8.Add(configurationString);
             }
             while (source.TryReadFieldHeader(fieldNumber4));
             global::TorbevoProtocol.DifficultyConfigurationString[] sourceArray4 = configurationStringArray1;
@@ -390,7 +390,7 @@ using TorbevoProtocol;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::TorbevoProtocol.DifficultyConfigurationEAlertLevel configurationEalertLevel = WelbeVex.ReadDifficultyConfigurationEAlertLevel((global::TorbevoProtocol.DifficultyConfigurationEAlertLevel) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              basicList10.Add((object) configurationEalertLevel);
+              basicList10.Add(configurationEalertLevel);
             }
             while (source.TryReadFieldHeader(fieldNumber5));
             global::TorbevoProtocol.DifficultyConfigurationEAlertLevel[] sourceArray5 = configurationEalertLevelArray1;
@@ -416,7 +416,7 @@ using TorbevoProtocol;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::TorbevoProtocol.DifficultyConfigurationECompare configurationEcompare = WelbeVex.ReadDifficultyConfigurationECompare((global::TorbevoProtocol.DifficultyConfigurationECompare) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              basicList12.Add((object) configurationEcompare);
+              basicList12.Add(configurationEcompare);
             }
             while (source.TryReadFieldHeader(fieldNumber6));
             global::TorbevoProtocol.DifficultyConfigurationECompare[] sourceArray6 = configurationEcompareArray1;
@@ -442,7 +442,7 @@ using TorbevoProtocol;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::TorbevoProtocol.DifficultyConfigurationELimitType configurationElimitType = WelbeVex.ReadDifficultyConfigurationELimitType((global::TorbevoProtocol.DifficultyConfigurationELimitType) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              basicList14.Add((object) configurationElimitType);
+              basicList14.Add(configurationElimitType);
             }
             while (source.TryReadFieldHeader(fieldNumber7));
             global::TorbevoProtocol.DifficultyConfigurationELimitType[] sourceArray7 = configurationElimitTypeArray1;
@@ -468,7 +468,7 @@ using TorbevoProtocol;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::TorbevoProtocol.DifficultyConfigurationEObjectSubCategory subCategory = WelbeVex.ReadDifficultyConfigurationEObjectSubCategory((global::TorbevoProtocol.DifficultyConfigurationEObjectSubCategory) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              basicList16.Add((object) subCategory);
+              basicList16.Add(subCategory);
             }
             while (source.TryReadFieldHeader(fieldNumber8));
             global::TorbevoProtocol.DifficultyConfigurationEObjectSubCategory[] sourceArray8 = subCategoryArray1;
@@ -494,7 +494,7 @@ using TorbevoProtocol;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::TorbevoProtocol.DifficultyConfigurationBoolean configurationBoolean = WelbeVex.ReadDifficultyConfigurationBoolean((global::TorbevoProtocol.DifficultyConfigurationBoolean) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              basicList18.Add((object) configurationBoolean);
+              basicList18.Add(configurationBoolean);
             }
             while (source.TryReadFieldHeader(fieldNumber9));
             global::TorbevoProtocol.DifficultyConfigurationBoolean[] sourceArray9 = configurationBooleanArray1;
@@ -520,7 +520,7 @@ using TorbevoProtocol;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::TorbevoProtocol.DifficultyConfigurationETemplateTargetKind targetKind = WelbeVex.ReadDifficultyConfigurationETemplateTargetKind((global::TorbevoProtocol.DifficultyConfigurationETemplateTargetKind) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              basicList20.Add((object) targetKind);
+              basicList20.Add(targetKind);
             }
             while (source.TryReadFieldHeader(fieldNumber10));
             global::TorbevoProtocol.DifficultyConfigurationETemplateTargetKind[] sourceArray10 = templateTargetKindArray1;
@@ -546,7 +546,7 @@ using TorbevoProtocol;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::TorbevoProtocol.DifficultyConfigurationENpcInteractionType interactionType = WelbeVex.ReadDifficultyConfigurationENpcInteractionType((global::TorbevoProtocol.DifficultyConfigurationENpcInteractionType) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              basicList22.Add((object) interactionType);
+              basicList22.Add(interactionType);
             }
             while (source.TryReadFieldHeader(fieldNumber11));
             global::TorbevoProtocol.DifficultyConfigurationENpcInteractionType[] sourceArray11 = interactionTypeArray1;
@@ -572,7 +572,7 @@ using TorbevoProtocol;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::TorbevoProtocol.DifficultyConfigurationEMissionAreaType missionAreaType = WelbeVex.ReadDifficultyConfigurationEMissionAreaType((global::TorbevoProtocol.DifficultyConfigurationEMissionAreaType) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              basicList24.Add((object) missionAreaType);
+              basicList24.Add(missionAreaType);
             }
             while (source.TryReadFieldHeader(fieldNumber12));
             global::TorbevoProtocol.DifficultyConfigurationEMissionAreaType[] sourceArray12 = areaTypeArray1;
@@ -651,7 +651,7 @@ using TorbevoProtocol;
         // Any value outside the twelve named members, including default(ParameterType) if that is
         // not one of them, throws rather than being written as a raw number.
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
           break;
       }
     }

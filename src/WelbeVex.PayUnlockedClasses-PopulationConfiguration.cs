@@ -101,7 +101,7 @@ public sealed partial class WelbeVex : TypeModel {
           } else {
             reader.ThrowEnumException(typeof(Assassin.EClassTypeId), i7);
           }
-          list5.Add((object)val1);
+          list5.Add(val1);
         }
         ProtoReader.EndSubItem(token6, reader);
       } else {
@@ -123,7 +123,7 @@ public sealed partial class WelbeVex : TypeModel {
           } else {
             reader.ThrowEnumException(typeof(Assassin.EClassTypeId), i9);
           }
-          list5.Add((object)val1);
+          list5.Add(val1);
         } while (reader.TryReadFieldHeader(field8));
       }
       // The merged array is rebuilt on every field-1 occurrence, so obj.classes always refers to a
@@ -346,7 +346,7 @@ public sealed partial class WelbeVex : TypeModel {
         if (temp3 == null) {
         } else {
           ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-          var val4 = ProtoWriter.StartSubItem((object)temp3, writer);
+          var val4 = ProtoWriter.StartSubItem(temp3, writer);
           WriteUnitData(temp3, writer);
           ProtoWriter.EndSubItem(val4, writer);
         }
@@ -521,7 +521,7 @@ public sealed partial class WelbeVex : TypeModel {
         if (temp21 == null) {
         } else {
           ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-          var val22 = ProtoWriter.StartSubItem((object)temp21, writer);
+          var val22 = ProtoWriter.StartSubItem(temp21, writer);
           WriteDifficultyConfigurationInteger(temp21, writer);
           ProtoWriter.EndSubItem(val22, writer);
         }

@@ -2,7 +2,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
     private static void WritePushNotificationSetting(TorbevoProtocol.PushNotificationSetting obj, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A derived instance throws, because its extra members
         // would be lost by this field list.
-        if ((object)obj.GetType() != typeof(TorbevoProtocol.PushNotificationSetting)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.PushNotificationSetting), obj.GetType());;
+        if (obj.GetType() != typeof(TorbevoProtocol.PushNotificationSetting)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.PushNotificationSetting), obj.GetType());;
         TorbevoProtocol.EPushNotificationGroup tmp = obj.pushNotificationGroup;
         // Unknown is treated as the default and is omitted from the stream. A reader that sees no
         // field 1 keeps whatever group the object already had.
@@ -81,7 +81,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void WritePushNotificationTemplates(TorbevoProtocol.PushNotificationTemplates obj, ProtoBuf.ProtoWriter dest) {
-        if ((object)obj.GetType() != typeof(TorbevoProtocol.PushNotificationTemplates)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.PushNotificationTemplates), obj.GetType());;
+        if (obj.GetType() != typeof(TorbevoProtocol.PushNotificationTemplates)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.PushNotificationTemplates), obj.GetType());;
         TorbevoProtocol.PushNotificationTemplates.PushNotificationTemplate[] tmp = obj.templates;
         if (tmp != null) {
             foreach (TorbevoProtocol.PushNotificationTemplates.PushNotificationTemplate tmp2 in tmp) {
@@ -115,7 +115,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each element is read into a fresh object (null is passed in), so nothing
                         // from an existing template is reused when decoding.
-                        newValue.Add((object)ReadPushNotificationTemplate(null, source));
+                        newValue.Add(ReadPushNotificationTemplate(null, source));
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                     } while (source.TryReadFieldHeader(num));
                     int oldLen = oldValue == null ? 0 : oldValue.Length;
@@ -140,7 +140,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void WriteLanguage(TorbevoProtocol.PushNotificationTemplates.Language obj, ProtoBuf.ProtoWriter dest) {
-        if ((object)obj.GetType() != typeof(TorbevoProtocol.PushNotificationTemplates.Language)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.PushNotificationTemplates.Language), obj.GetType());;
+        if (obj.GetType() != typeof(TorbevoProtocol.PushNotificationTemplates.Language)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.PushNotificationTemplates.Language), obj.GetType());;
         string tmp = obj.lang;
         // Null and empty strings are both omitted. On read, the absence of the field leaves the
         // property untouched, so an empty string is not restored as such.
@@ -194,7 +194,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void WritePushNotificationTemplate(TorbevoProtocol.PushNotificationTemplates.PushNotificationTemplate obj, ProtoBuf.ProtoWriter dest) {
-        if ((object)obj.GetType() != typeof(TorbevoProtocol.PushNotificationTemplates.PushNotificationTemplate)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.PushNotificationTemplates.PushNotificationTemplate), obj.GetType());;
+        if (obj.GetType() != typeof(TorbevoProtocol.PushNotificationTemplates.PushNotificationTemplate)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.PushNotificationTemplates.PushNotificationTemplate), obj.GetType());;
         TorbevoProtocol.EPushNotificationType tmp = obj.type;
         // Unknown is the default and is not written. Wire numbers 1–16 follow declaration order
         // and must match the read table below.
@@ -276,7 +276,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each language entry is decoded into a new object, never into one already
                         // held in the array.
-                        newValue.Add((object)ReadLanguage(null, source));
+                        newValue.Add(ReadLanguage(null, source));
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                     } while (source.TryReadFieldHeader(num));
                     int oldLen = oldValue == null ? 0 : oldValue.Length;
@@ -301,7 +301,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void WriteQuality(TorbevoProtocol.Quality obj, ProtoBuf.ProtoWriter dest) {
-        if ((object)obj.GetType() != typeof(TorbevoProtocol.Quality)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.Quality), obj.GetType());;
+        if (obj.GetType() != typeof(TorbevoProtocol.Quality)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.Quality), obj.GetType());;
         // Quality carries no fields of its own. Only extension data is written, so unknown fields
         // survive a round trip.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -351,7 +351,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
         return num;
     }
     private static void WriteQualitySettings(TorbevoProtocol.QualitySettings obj, ProtoBuf.ProtoWriter dest) {
-        if ((object)obj.GetType() != typeof(TorbevoProtocol.QualitySettings)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.QualitySettings), obj.GetType());;
+        if (obj.GetType() != typeof(TorbevoProtocol.QualitySettings)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.QualitySettings), obj.GetType());;
         TorbevoProtocol.EQualityAssetBundle tmp = obj.assetBundleQuality;
         // Default maps to wire 0 and is omitted. Low is sent as 1.
         if (tmp != TorbevoProtocol.EQualityAssetBundle.Default) {

@@ -25,7 +25,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           instance = new TorbevoProtocol.QualitySettings();
           // The new object is registered with the reader at once so later references within the
           // stream can resolve to it.
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         int assetBundleValue = source.ReadInt32();
         switch (assetBundleValue)
@@ -48,7 +48,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QualitySettings();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         int renderingLODValue = source.ReadInt32();
         switch (renderingLODValue)
@@ -83,7 +83,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QualitySettings();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         int qualityLevel = source.ReadInt32();
         instance.qualityLevel = qualityLevel;
@@ -92,7 +92,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QualitySettings();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         float crowdQuality = source.ReadSingle();
         instance.crowdQuality = crowdQuality;
@@ -101,7 +101,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QualitySettings();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         float virtualStickScale = source.ReadSingle();
         instance.virtualStickScale = virtualStickScale;
@@ -110,7 +110,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QualitySettings();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         bool downScaling = source.ReadBoolean();
         instance.downScaling = downScaling;
@@ -119,7 +119,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QualitySettings();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         int textureTypeValue = source.ReadInt32();
         switch (textureTypeValue)
@@ -143,7 +143,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QualitySettings();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         int anTuTuScore = source.ReadInt32();
         instance.anTuTuScore = anTuTuScore;
@@ -152,7 +152,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QualitySettings();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         bool everyPlayEnabled = source.ReadBoolean();
         instance.everyPlayEnabled = everyPlayEnabled;
@@ -161,7 +161,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QualitySettings();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         bool lowEndDeviceWarning = source.ReadBoolean();
         instance.lowEndDeviceWarning = lowEndDeviceWarning;
@@ -172,7 +172,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QualitySettings();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         source.AppendExtensionData((IExtensible) instance);
         continue;
@@ -182,7 +182,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
   if (instance == null)
   {
     instance = new TorbevoProtocol.QualitySettings();
-    ProtoReader.NoteObject((object) instance, source);
+    ProtoReader.NoteObject(instance, source);
   }
   return instance;
   }
@@ -209,7 +209,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
         // The sub-item token lets the writer fill in the length prefix once the nested entry is
         // written.
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) entry, dest);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(entry, dest);
         WelbeVex.WriteEntry(entry, dest);
         ProtoWriter.EndSubItem(subItemToken, dest);
       }
@@ -229,7 +229,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QualitySettingsMapping();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         // A repeated field arrives as consecutive records with the same field number; this loop
         // gathers that whole run in one pass, so the outer loop sees the next different field.
@@ -242,7 +242,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           // other.
           TorbevoProtocol.QualitySettingsMapping.Entry entry = WelbeVex.ReadEntry((TorbevoProtocol.QualitySettingsMapping.Entry) null, source);
           ProtoReader.EndSubItem(token, source);
-          basicList.Add((object) entry);
+          basicList.Add(entry);
         }
         while (source.TryReadFieldHeader(fieldNumber));
         // Entries from earlier runs of field 1 are kept and the new ones are appended after them,
@@ -273,7 +273,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QualitySettingsMapping();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         source.AppendExtensionData((IExtensible) instance);
         continue;
@@ -281,7 +281,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
   if (instance == null)
   {
     instance = new TorbevoProtocol.QualitySettingsMapping();
-    ProtoReader.NoteObject((object) instance, source);
+    ProtoReader.NoteObject(instance, source);
   }
   return instance;
   }
@@ -302,7 +302,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
   if (qualitySettings != null)
   {
     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-    SubItemToken subItemToken = ProtoWriter.StartSubItem((object) qualitySettings, dest);
+    SubItemToken subItemToken = ProtoWriter.StartSubItem(qualitySettings, dest);
     WelbeVex.WriteQualitySettings(qualitySettings, dest);
     ProtoWriter.EndSubItem(subItemToken, dest);
   }
@@ -319,7 +319,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QualitySettingsMapping.Entry();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         string str = source.ReadString();
         if (str == null)
@@ -330,7 +330,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QualitySettingsMapping.Entry();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         // Passing the existing settings in lets a second field-2 record merge into the same object
         // instead of replacing it.
@@ -347,7 +347,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QualitySettingsMapping.Entry();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         source.AppendExtensionData((IExtensible) instance);
         continue;
@@ -355,7 +355,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
   if (instance == null)
   {
     instance = new TorbevoProtocol.QualitySettingsMapping.Entry();
-    ProtoReader.NoteObject((object) instance, source);
+    ProtoReader.NoteObject(instance, source);
   }
   return instance;
   }
@@ -378,7 +378,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
       if (strategy != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) strategy, dest);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(strategy, dest);
         WelbeVex.WriteStrategy(strategy, dest);
         ProtoWriter.EndSubItem(subItemToken, dest);
       }
@@ -394,7 +394,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
       if (configuration != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) configuration, dest);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(configuration, dest);
         WelbeVex.WriteConfiguration(configuration, dest);
         ProtoWriter.EndSubItem(subItemToken, dest);
       }
@@ -412,7 +412,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
   if (questsRerollCosts != null)
   {
     ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-    SubItemToken subItemToken = ProtoWriter.StartSubItem((object) questsRerollCosts, dest);
+    SubItemToken subItemToken = ProtoWriter.StartSubItem(questsRerollCosts, dest);
     WelbeVex.WriteResources(questsRerollCosts, dest);
     ProtoWriter.EndSubItem(subItemToken, dest);
   }
@@ -420,7 +420,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
   if (rankQuestRegenerationCosts != null)
   {
     ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-    SubItemToken subItemToken = ProtoWriter.StartSubItem((object) rankQuestRegenerationCosts, dest);
+    SubItemToken subItemToken = ProtoWriter.StartSubItem(rankQuestRegenerationCosts, dest);
     WelbeVex.WriteResources(rankQuestRegenerationCosts, dest);
     ProtoWriter.EndSubItem(subItemToken, dest);
   }
@@ -441,7 +441,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QuestGenerationMapping();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         TorbevoProtocol.QuestGenerationMapping.Strategy[] oldStrategies = instance.strategies;
         BasicList basicList1 = new BasicList();
@@ -453,7 +453,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           // present.
           TorbevoProtocol.QuestGenerationMapping.Strategy strategy = WelbeVex.ReadStrategy((TorbevoProtocol.QuestGenerationMapping.Strategy) null, source);
           ProtoReader.EndSubItem(token, source);
-          basicList1.Add((object) strategy);
+          basicList1.Add(strategy);
         }
         while (source.TryReadFieldHeader(fieldNumber1));
         int index1;
@@ -476,7 +476,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QuestGenerationMapping();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         TorbevoProtocol.QuestGenerationMapping.Configuration[] oldConfigurations = instance.configurations;
         BasicList basicList2 = new BasicList();
@@ -486,7 +486,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           SubItemToken token = ProtoReader.StartSubItem(source);
           TorbevoProtocol.QuestGenerationMapping.Configuration configuration = WelbeVex.ReadConfiguration((TorbevoProtocol.QuestGenerationMapping.Configuration) null, source);
           ProtoReader.EndSubItem(token, source);
-          basicList2.Add((object) configuration);
+          basicList2.Add(configuration);
         }
         while (source.TryReadFieldHeader(fieldNumber2));
         int index2;
@@ -509,7 +509,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QuestGenerationMapping();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         uint maxNumberOfRerolls = source.ReadUInt32();
         instance.maxNumberOfRerolls = maxNumberOfRerolls;
@@ -518,7 +518,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QuestGenerationMapping();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         // The current costs are passed to the reader so that repeated field-6 records merge into
         // one Resources object.
@@ -535,7 +535,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QuestGenerationMapping();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         // Same merge rule as field 6: later records update the existing regeneration costs rather
         // than replacing them.
@@ -552,7 +552,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QuestGenerationMapping();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         source.AppendExtensionData((IExtensible) instance);
         break;
@@ -560,7 +560,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
   if (instance == null)
   {
     instance = new TorbevoProtocol.QuestGenerationMapping();
-    ProtoReader.NoteObject((object) instance, source);
+    ProtoReader.NoteObject(instance, source);
   }
   return instance;
   }
@@ -573,7 +573,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
   if (chainLength != null)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-    SubItemToken subItemToken = ProtoWriter.StartSubItem((object) chainLength, dest);
+    SubItemToken subItemToken = ProtoWriter.StartSubItem(chainLength, dest);
     WelbeVex.WriteMinMaxRegion(chainLength, dest);
     ProtoWriter.EndSubItem(subItemToken, dest);
   }
@@ -603,7 +603,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QuestGenerationMapping.Configuration();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         // Passing the existing chain length in lets repeated field-1 records merge into one
         // MinMaxRegion.
@@ -620,7 +620,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QuestGenerationMapping.Configuration();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         int[] heroicIndices = instance.heroicIndices;
         int[] array;
@@ -634,7 +634,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           // Inside a packed block values are read until the block's length is used up, not until a
           // new field header appears.
           while (ProtoReader.HasSubValue(WireType.Variant, source))
-            basicList.Add((object) source.ReadInt32());
+            basicList.Add(source.ReadInt32());
           ProtoReader.EndSubItem(subItemToken, source);
           int index;
           if (heroicIndices == null)
@@ -660,7 +660,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           // In the unpacked form each value has its own header, so consecutive field-2 records are
           // read as one run.
           do
-            basicList.Add((object) source.ReadInt32());
+            basicList.Add(source.ReadInt32());
           while (source.TryReadFieldHeader(fieldNumber));
           int index;
           if (heroicIndices == null)
@@ -686,7 +686,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QuestGenerationMapping.Configuration();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         source.AppendExtensionData((IExtensible) instance);
         continue;
@@ -694,7 +694,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
   if (instance == null)
   {
     instance = new TorbevoProtocol.QuestGenerationMapping.Configuration();
-    ProtoReader.NoteObject((object) instance, source);
+    ProtoReader.NoteObject(instance, source);
   }
   return instance;
   }
@@ -734,7 +734,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QuestGenerationMapping.MinMaxRegion();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         uint minValue = source.ReadUInt32();
         instance.minValue = minValue;
@@ -743,7 +743,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QuestGenerationMapping.MinMaxRegion();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         uint maxValue = source.ReadUInt32();
         instance.maxValue = maxValue;
@@ -752,7 +752,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           instance = new TorbevoProtocol.QuestGenerationMapping.MinMaxRegion();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
         source.AppendExtensionData((IExtensible) instance);
         continue;
@@ -760,7 +760,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
   if (instance == null)
   {
     instance = new TorbevoProtocol.QuestGenerationMapping.MinMaxRegion();
-    ProtoReader.NoteObject((object) instance, source);
+    ProtoReader.NoteObject(instance, source);
   }
   return instance;
   }

@@ -12,7 +12,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         // Both null and empty ids are left out of the output. On reading, either one comes back as
         // the value of a fresh Strategy, so the two are not told apart.
         if((obj.strategyId??"") != "") { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(obj.strategyId, writer); }
-        if ((object)obj.template != null)
+        if (obj.template != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             // Each sub-message is framed by a start and end token pair, which records its length.
@@ -22,7 +22,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
             WriteTemplate(obj.template, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token_template, writer);
         }
-        if ((object)obj.slotRarity != null)
+        if (obj.slotRarity != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token_slotRarity = ProtoBuf.ProtoWriter.StartSubItem(obj.slotRarity, writer);
@@ -35,7 +35,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
             {
                 // Null elements are skipped, so an array containing nulls reads back shorter and
                 // without them. This also applies to qualityWeights.
-                if ((object)subItem != null)
+                if (subItem != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
                     ProtoBuf.SubItemToken token_slotLocations = ProtoBuf.ProtoWriter.StartSubItem(subItem, writer);
@@ -44,7 +44,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        if ((object)obj.timesToComplete != null)
+        if (obj.timesToComplete != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token_timesToComplete = ProtoBuf.ProtoWriter.StartSubItem(obj.timesToComplete, writer);
@@ -59,7 +59,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(item, writer);
             }
         }
-        if ((object)obj.reward != null)
+        if (obj.reward != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token_reward = ProtoBuf.ProtoWriter.StartSubItem(obj.reward, writer);
@@ -73,7 +73,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         {
             foreach(TorbevoProtocol.QuestGenerationMapping.Strategy.QualityWeight subItem in obj.qualityWeights)
             {
-                if ((object)subItem != null)
+                if (subItem != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
                     ProtoBuf.SubItemToken token_qualityWeights = ProtoBuf.ProtoWriter.StartSubItem(subItem, writer);
@@ -82,7 +82,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        if ((object)obj.range != null)
+        if (obj.range != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token_range = ProtoBuf.ProtoWriter.StartSubItem(obj.range, writer);
@@ -126,7 +126,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     // its members and absent ones keep their current values.
                     value_template = ReadTemplate(obj.template, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token_template_read, reader);
-                    if ((object)value_template != null) obj.template = value_template;
+                    if (value_template != null) obj.template = value_template;
                     break;
                 case 3:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -134,7 +134,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     var token_slotRarity_read = ProtoBuf.ProtoReader.StartSubItem(reader);
                     value_slotRarity = ReadRarity(obj.slotRarity, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token_slotRarity_read, reader);
-                    if ((object)value_slotRarity != null) obj.slotRarity = value_slotRarity;
+                    if (value_slotRarity != null) obj.slotRarity = value_slotRarity;
                     break;
                 case 4:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -162,7 +162,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     value_slotLocations = new TorbevoProtocol.QuestGenerationMapping.MinMaxRegion[oldLen_slotLocations + newItem_slotLocations.Count];
                     if (oldLen_slotLocations != 0) oldArr_slotLocations.CopyTo(value_slotLocations, 0);
                     newItem_slotLocations.CopyTo(value_slotLocations, oldLen_slotLocations);
-                    if ((object)value_slotLocations != null) obj.slotLocations = value_slotLocations;
+                    if (value_slotLocations != null) obj.slotLocations = value_slotLocations;
                     break;
                 case 5:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -170,7 +170,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     var token_timesToComplete_read = ProtoBuf.ProtoReader.StartSubItem(reader);
                     value_timesToComplete = ReadMinMaxRegion(obj.timesToComplete, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token_timesToComplete_read, reader);
-                    if ((object)value_timesToComplete != null) obj.timesToComplete = value_timesToComplete;
+                    if (value_timesToComplete != null) obj.timesToComplete = value_timesToComplete;
                     break;
                 case 6:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -206,7 +206,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     value_heroicIndices = new int[oldLen_heroicIndices + newItem_heroicIndices.Count];
                     if (oldLen_heroicIndices != 0) oldArr_heroicIndices.CopyTo(value_heroicIndices, 0);
                     newItem_heroicIndices.CopyTo(value_heroicIndices, oldLen_heroicIndices);
-                    if ((object)value_heroicIndices != null) obj.heroicIndices = value_heroicIndices;
+                    if (value_heroicIndices != null) obj.heroicIndices = value_heroicIndices;
                     break;
                 case 7:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -214,7 +214,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     var token_reward_read = ProtoBuf.ProtoReader.StartSubItem(reader);
                     value_reward = ReadLootFilter(obj.reward, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token_reward_read, reader);
-                    if ((object)value_reward != null) obj.reward = value_reward;
+                    if (value_reward != null) obj.reward = value_reward;
                     break;
                 case 8:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -238,7 +238,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     value_qualityWeights = new TorbevoProtocol.QuestGenerationMapping.Strategy.QualityWeight[oldLen_qualityWeights + newItem_qualityWeights.Count];
                     if (oldLen_qualityWeights != 0) oldArr_qualityWeights.CopyTo(value_qualityWeights, 0);
                     newItem_qualityWeights.CopyTo(value_qualityWeights, oldLen_qualityWeights);
-                    if ((object)value_qualityWeights != null) obj.qualityWeights = value_qualityWeights;
+                    if (value_qualityWeights != null) obj.qualityWeights = value_qualityWeights;
                     break;
                 case 10:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -246,7 +246,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     var token_range_read = ProtoBuf.ProtoReader.StartSubItem(reader);
                     value_range = ReadRange(obj.range, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token_range_read, reader);
-                    if ((object)value_range != null) obj.range = value_range;
+                    if (value_range != null) obj.range = value_range;
                     break;
                 case 11:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }

@@ -80,7 +80,7 @@ public sealed partial class WelbeVex : TypeModel
         // Field 7 comes before the payload fields, which keeps the output in ascending field
         // order. Fields 5 and 6 are never written here.
         TorbevoProtocol.EventTrigger eventTrigger = request.eventTrigger;
-        if ((object)eventTrigger == null)
+        if (eventTrigger == null)
         {
         }
         else
@@ -102,7 +102,7 @@ public sealed partial class WelbeVex : TypeModel
         // otherwise the header, a sub-item, the nested writer and the closing sub-item are
         // written.
         TorbevoProtocol.RegisterUserRequest registerUserRequest = request.registerUserRequest;
-        if ((object)registerUserRequest == null)
+        if (registerUserRequest == null)
         {
         }
         else
@@ -116,7 +116,7 @@ public sealed partial class WelbeVex : TypeModel
         }
         // Field 101 is not written by this method; the sequence goes from 100 to 102.
         TorbevoProtocol.AuthAccountRequest authAccountRequest = request.authAccountRequest;
-        if ((object)authAccountRequest == null)
+        if (authAccountRequest == null)
         {
         }
         else
@@ -127,7 +127,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.GetUserProfileRequest getUserProfileRequest = request.getUserProfileRequest;
-        if ((object)getUserProfileRequest == null)
+        if (getUserProfileRequest == null)
         {
         }
         else
@@ -139,7 +139,7 @@ public sealed partial class WelbeVex : TypeModel
         }
         // Field 104 is not written here; the sequence goes from 103 to 105.
         TorbevoProtocol.ModifyProfileNameRequest modifyProfileNameRequest = request.modifyProfileNameRequest;
-        if ((object)modifyProfileNameRequest == null)
+        if (modifyProfileNameRequest == null)
         {
         }
         else
@@ -150,7 +150,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.FBStatusRequest fBStatusRequest = request.fbStatusRequest;
-        if ((object)fBStatusRequest == null)
+        if (fBStatusRequest == null)
         {
         }
         else
@@ -164,7 +164,7 @@ public sealed partial class WelbeVex : TypeModel
         // this payload is WriteFBStatusByIdRequest. The field number is 108, and 107 is not
         // written.
         TorbevoProtocol.FBStatusByIdRequest fBStatusByIsRequest = request.fbStatusByIsRequest;
-        if ((object)fBStatusByIsRequest == null)
+        if (fBStatusByIsRequest == null)
         {
         }
         else
@@ -175,7 +175,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.ModifyUserSettingsRequest modifyUserSettingsRequest = request.modifyUserSettingsRequest;
-        if ((object)modifyUserSettingsRequest == null)
+        if (modifyUserSettingsRequest == null)
         {
         }
         else
@@ -186,7 +186,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.GetQualitySettingsRequest getQualitySettingsRequest = request.getQualitySettingsRequest;
-        if ((object)getQualitySettingsRequest == null)
+        if (getQualitySettingsRequest == null)
         {
         }
         else
@@ -198,7 +198,7 @@ public sealed partial class WelbeVex : TypeModel
         }
         // The payload numbers jump from 110 to 150.
         TorbevoProtocol.DiscoveryServiceRequest discoveryServiceRequest = request.discoveryServiceRequest;
-        if ((object)discoveryServiceRequest == null)
+        if (discoveryServiceRequest == null)
         {
         }
         else
@@ -209,7 +209,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.GetTwitterTimelineRequest getTwitterTimelineRequest = request.getTwitterTimelineRequest;
-        if ((object)getTwitterTimelineRequest == null)
+        if (getTwitterTimelineRequest == null)
         {
         }
         else
@@ -220,7 +220,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.OpenMissionRequest openMissionRequest = request.openMissionRequest;
-        if ((object)openMissionRequest == null)
+        if (openMissionRequest == null)
         {
         }
         else
@@ -231,7 +231,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.EndMissionRequest endMissionRequest = request.endMissionRequest;
-        if ((object)endMissionRequest == null)
+        if (endMissionRequest == null)
         {
         }
         else
@@ -242,7 +242,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.GetMissionInfoRequest getMissionInfoRequest = request.getMissionInfoRequest;
-        if ((object)getMissionInfoRequest == null)
+        if (getMissionInfoRequest == null)
         {
         }
         else
@@ -254,7 +254,7 @@ public sealed partial class WelbeVex : TypeModel
         }
         // Field 203 is not written here; the sequence goes from 202 to 204.
         TorbevoProtocol.ShareMissionRequest shareMissionRequest = request.shareMissionRequest;
-        if ((object)shareMissionRequest == null)
+        if (shareMissionRequest == null)
         {
         }
         else
@@ -266,7 +266,7 @@ public sealed partial class WelbeVex : TypeModel
         }
         // Field 205 is not written here; the sequence goes from 204 to 206.
         TorbevoProtocol.RefreshMissionListRequest refreshMissionListRequest = request.refreshMissionListRequest;
-        if ((object)refreshMissionListRequest == null)
+        if (refreshMissionListRequest == null)
         {
         }
         else
@@ -277,7 +277,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.ReviveRequest reviveRequest = request.reviveRequest;
-        if ((object)reviveRequest == null)
+        if (reviveRequest == null)
         {
         }
         else
@@ -288,7 +288,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.EquipElementRequest equipElementRequest = request.equipElementRequest;
-        if ((object)equipElementRequest == null)
+        if (equipElementRequest == null)
         {
         }
         else
@@ -300,7 +300,7 @@ public sealed partial class WelbeVex : TypeModel
         }
         // Field 301 is not written here; the sequence goes from 300 to 302.
         TorbevoProtocol.UnequipElementRequest unequipElementRequest = request.unequipElementRequest;
-        if ((object)unequipElementRequest == null)
+        if (unequipElementRequest == null)
         {
         }
         else
@@ -311,7 +311,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.SellItemRequest sellItemRequest = request.sellItemRequest;
-        if ((object)sellItemRequest == null)
+        if (sellItemRequest == null)
         {
         }
         else
@@ -322,7 +322,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.CreateAssassinRequest createAssassinRequest = request.createAssassinRequest;
-        if ((object)createAssassinRequest == null)
+        if (createAssassinRequest == null)
         {
         }
         else
@@ -333,7 +333,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.TrainAssassinRequest trainAssassinRequest = request.trainAssassinRequest;
-        if ((object)trainAssassinRequest == null)
+        if (trainAssassinRequest == null)
         {
         }
         else
@@ -344,7 +344,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.TrainAssassinDuringTutorialRequest trainAssassinDuringTutorialRequest = request.trainAssassinDuringTutorialRequest;
-        if ((object)trainAssassinDuringTutorialRequest == null)
+        if (trainAssassinDuringTutorialRequest == null)
         {
         }
         else
@@ -355,7 +355,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.ResetSkillTreeRequest resetSkillTreeRequest = request.resetSkillTreeRequest;
-        if ((object)resetSkillTreeRequest == null)
+        if (resetSkillTreeRequest == null)
         {
         }
         else
@@ -366,7 +366,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.SetExtendedClassTypeRequest setExtendedClassTypeRequest = request.setExtendedClassTypeRequest;
-        if ((object)setExtendedClassTypeRequest == null)
+        if (setExtendedClassTypeRequest == null)
         {
         }
         else
@@ -377,7 +377,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.UpdateSkillWheelRequest updateSkillWheelRequest = request.updateSkillWheelRequest;
-        if ((object)updateSkillWheelRequest == null)
+        if (updateSkillWheelRequest == null)
         {
         }
         else
@@ -388,7 +388,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.QuickFinishTrainingRequest quickFinishTrainingRequest = request.quickFinishTrainingRequest;
-        if ((object)quickFinishTrainingRequest == null)
+        if (quickFinishTrainingRequest == null)
         {
         }
         else
@@ -399,7 +399,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.AbortTrainingRequest abortTrainingRequest = request.abortTrainingRequest;
-        if ((object)abortTrainingRequest == null)
+        if (abortTrainingRequest == null)
         {
         }
         else
@@ -410,7 +410,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.UnlockTierRequest unlockTierRequest = request.unlockTierRequest;
-        if ((object)unlockTierRequest == null)
+        if (unlockTierRequest == null)
         {
         }
         else
@@ -421,7 +421,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.UnlockPassiveSkillRequest unlockPassiveSkillRequest = request.unlockPassiveSkillRequest;
-        if ((object)unlockPassiveSkillRequest == null)
+        if (unlockPassiveSkillRequest == null)
         {
         }
         else
@@ -432,7 +432,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.RemoveHirelingAndMissionRequest removeHirelingAndMissionRequest = request.removeHirelingAndMissionRequest;
-        if ((object)removeHirelingAndMissionRequest == null)
+        if (removeHirelingAndMissionRequest == null)
         {
         }
         else
@@ -443,7 +443,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.DeleteAssassinRequest deleteAssassinRequest = request.deleteAssassinRequest;
-        if ((object)deleteAssassinRequest == null)
+        if (deleteAssassinRequest == null)
         {
         }
         else
@@ -454,7 +454,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.CheatRequest cheatRequest = request.cheatRequest;
-        if ((object)cheatRequest == null)
+        if (cheatRequest == null)
         {
         }
         else
@@ -465,7 +465,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.UpdateStaticsRequest updateStaticsRequest = request.updateStaticsRequest;
-        if ((object)updateStaticsRequest == null)
+        if (updateStaticsRequest == null)
         {
         }
         else
@@ -476,7 +476,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.SimulateLootRollRequest simulateLootRollRequest = request.simulateLootRollRequest;
-        if ((object)simulateLootRollRequest == null)
+        if (simulateLootRollRequest == null)
         {
         }
         else
@@ -487,7 +487,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.ClearStoryMissionsRequest clearStoryMissionsRequest = request.clearStoryMissionsRequest;
-        if ((object)clearStoryMissionsRequest == null)
+        if (clearStoryMissionsRequest == null)
         {
         }
         else
@@ -499,7 +499,7 @@ public sealed partial class WelbeVex : TypeModel
         }
         // The payload numbers jump from 503 to 603, and fields 600 to 602 are not written.
         TorbevoProtocol.GetStaticsRequest getStaticsRequest = request.getStaticsRequest;
-        if ((object)getStaticsRequest == null)
+        if (getStaticsRequest == null)
         {
         }
         else
@@ -510,7 +510,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.GetStaticsMissionGeneratorRequest getStaticsMissionGeneratorRequest = request.getStaticsMissionGeneratorRequest;
-        if ((object)getStaticsMissionGeneratorRequest == null)
+        if (getStaticsMissionGeneratorRequest == null)
         {
         }
         else
@@ -521,7 +521,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.CheckVersionRequest checkVersionRequest = request.checkVersionRequest;
-        if ((object)checkVersionRequest == null)
+        if (checkVersionRequest == null)
         {
         }
         else
@@ -532,7 +532,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.BuyResourcesRequest buyResourcesRequest = request.buyResourcesRequest;
-        if ((object)buyResourcesRequest == null)
+        if (buyResourcesRequest == null)
         {
         }
         else
@@ -543,7 +543,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.GetProductIdentifierRequest getProductIdentifierRequest = request.getProductIdentifierRequest;
-        if ((object)getProductIdentifierRequest == null)
+        if (getProductIdentifierRequest == null)
         {
         }
         else
@@ -554,7 +554,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.VerifyReceiptRequest verifyReceiptRequest = request.verifyReceiptRequest;
-        if ((object)verifyReceiptRequest == null)
+        if (verifyReceiptRequest == null)
         {
         }
         else
@@ -565,7 +565,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.VerifyGoogleReceiptRequest verifyGoogleReceiptRequest = request.verifyGoogleReceiptRequest;
-        if ((object)verifyGoogleReceiptRequest == null)
+        if (verifyGoogleReceiptRequest == null)
         {
         }
         else
@@ -576,7 +576,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.PurchaseInGameItemRequest purchaseInGameItemRequest = request.purchaseInGameItemRequest;
-        if ((object)purchaseInGameItemRequest == null)
+        if (purchaseInGameItemRequest == null)
         {
         }
         else
@@ -587,7 +587,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.PurchaseAssassinSlotRequest purchaseAssassinSlotRequest = request.purchaseAssassinSlotRequest;
-        if ((object)purchaseAssassinSlotRequest == null)
+        if (purchaseAssassinSlotRequest == null)
         {
         }
         else
@@ -598,7 +598,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.PurchaseInventorySlotRequest purchaseInventorySlotRequest = request.purchaseInventorySlotRequest;
-        if ((object)purchaseInventorySlotRequest == null)
+        if (purchaseInventorySlotRequest == null)
         {
         }
         else
@@ -610,7 +610,7 @@ public sealed partial class WelbeVex : TypeModel
         }
         // Fields 903 and 904 are not written here; the sequence goes from 902 to 905.
         TorbevoProtocol.EarlyAccessClassRequest earlyAccessClassRequest = request.earlyAccessClassRequest;
-        if ((object)earlyAccessClassRequest == null)
+        if (earlyAccessClassRequest == null)
         {
         }
         else
@@ -621,7 +621,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.PurchaseEnergyRequest purchaseEnergyRequest = request.purchaseEnergyRequest;
-        if ((object)purchaseEnergyRequest == null)
+        if (purchaseEnergyRequest == null)
         {
         }
         else
@@ -632,7 +632,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.RerollQuestRewardRequest rerollQuestRewardRequest = request.rerollQuestRewardRequest;
-        if ((object)rerollQuestRewardRequest == null)
+        if (rerollQuestRewardRequest == null)
         {
         }
         else
@@ -643,7 +643,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.RegenerateRankQuestsRequest regenerateRankQuestsRequest = request.regenerateRankQuestsRequest;
-        if ((object)regenerateRankQuestsRequest == null)
+        if (regenerateRankQuestsRequest == null)
         {
         }
         else
@@ -654,7 +654,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.GetMailHeadersRequest getMailHeadersRequest = request.getMailHeadersRequest;
-        if ((object)getMailHeadersRequest == null)
+        if (getMailHeadersRequest == null)
         {
         }
         else
@@ -665,7 +665,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.GetMailBodyRequest getMailBodyRequest = request.getMailBodyRequest;
-        if ((object)getMailBodyRequest == null)
+        if (getMailBodyRequest == null)
         {
         }
         else
@@ -677,7 +677,7 @@ public sealed partial class WelbeVex : TypeModel
         }
         // Fields 1002 and 1003 are not written here; the sequence goes from 1001 to 1004.
         TorbevoProtocol.SendMailRequest sendMailRequest = request.sendMailRequest;
-        if ((object)sendMailRequest == null)
+        if (sendMailRequest == null)
         {
         }
         else
@@ -688,7 +688,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.DeleteMailsRequest deleteMailsRequest = request.deleteMailsRequest;
-        if ((object)deleteMailsRequest == null)
+        if (deleteMailsRequest == null)
         {
         }
         else
@@ -701,7 +701,7 @@ public sealed partial class WelbeVex : TypeModel
         // Field 1006 sits in the mail block (1000–1007), not the friends block that starts at
         // 1100.
         TorbevoProtocol.SendFriendRequestRequest sendFriendRequestRequest = request.sendFriendRequestRequest;
-        if ((object)sendFriendRequestRequest == null)
+        if (sendFriendRequestRequest == null)
         {
         }
         else
@@ -712,7 +712,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.ProcessMailRequest processMailRequest = request.processMailRequest;
-        if ((object)processMailRequest == null)
+        if (processMailRequest == null)
         {
         }
         else
@@ -723,7 +723,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.GetMyFriendsRequest getMyFriendsRequest = request.getMyFriendsRequest;
-        if ((object)getMyFriendsRequest == null)
+        if (getMyFriendsRequest == null)
         {
         }
         else
@@ -734,7 +734,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.RemoveFriendRequest removeFriendRequest = request.removeFriendRequest;
-        if ((object)removeFriendRequest == null)
+        if (removeFriendRequest == null)
         {
         }
         else
@@ -746,7 +746,7 @@ public sealed partial class WelbeVex : TypeModel
         }
         // The payload numbers jump from 1101 to 1300.
         TorbevoProtocol.ReadAchievementRequest readAchievementRequest = request.readAchievementRequest;
-        if ((object)readAchievementRequest == null)
+        if (readAchievementRequest == null)
         {
         }
         else
@@ -757,7 +757,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.ClaimAchievementRequest claimAchievementRequest = request.claimAchievementRequest;
-        if ((object)claimAchievementRequest == null)
+        if (claimAchievementRequest == null)
         {
         }
         else
@@ -768,7 +768,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.ReachNewAchievementsRequest reachNewAchievementsRequest = request.reachNewAchievementsRequest;
-        if ((object)reachNewAchievementsRequest == null)
+        if (reachNewAchievementsRequest == null)
         {
         }
         else
@@ -779,7 +779,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.GetDailyRewardInfoRequest getDailyRewardInfoRequest = request.getDailyRewardInfoRequest;
-        if ((object)getDailyRewardInfoRequest == null)
+        if (getDailyRewardInfoRequest == null)
         {
         }
         else
@@ -790,7 +790,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.HandleDailyRewardRequest handleDailyRewardRequest = request.handleDailyRewardRequest;
-        if ((object)handleDailyRewardRequest == null)
+        if (handleDailyRewardRequest == null)
         {
         }
         else
@@ -801,7 +801,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.BuyBackDailyRewardRequest buyBackDailyRewardRequest = request.buyBackDailyRewardRequest;
-        if ((object)buyBackDailyRewardRequest == null)
+        if (buyBackDailyRewardRequest == null)
         {
         }
         else
@@ -813,7 +813,7 @@ public sealed partial class WelbeVex : TypeModel
         }
         // The payload numbers jump from 1402 to 1600.
         TorbevoProtocol.SetTutorialStepRequest setTutorialStepRequest = request.setTutorialStepRequest;
-        if ((object)setTutorialStepRequest == null)
+        if (setTutorialStepRequest == null)
         {
         }
         else
@@ -824,7 +824,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.SkipTutorialRequest skipTutorialRequest = request.skipTutorialRequest;
-        if ((object)skipTutorialRequest == null)
+        if (skipTutorialRequest == null)
         {
         }
         else
@@ -835,7 +835,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.SetTutorialFinishedRequest setTutorialFinishedRequest = request.setTutorialFinishedRequest;
-        if ((object)setTutorialFinishedRequest == null)
+        if (setTutorialFinishedRequest == null)
         {
         }
         else
@@ -846,7 +846,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.OpenMysteryBoxRequest openMysteryBoxRequest = request.openMysteryBoxRequest;
-        if ((object)openMysteryBoxRequest == null)
+        if (openMysteryBoxRequest == null)
         {
         }
         else
@@ -857,7 +857,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.ClaimMysteryBoxRequest claimMysteryBoxRequest = request.claimMysteryBoxRequest;
-        if ((object)claimMysteryBoxRequest == null)
+        if (claimMysteryBoxRequest == null)
         {
         }
         else
@@ -868,7 +868,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.GetMysteryBoxInfoRequest getMysteryBoxInfoRequest = request.getMysteryBoxInfoRequest;
-        if ((object)getMysteryBoxInfoRequest == null)
+        if (getMysteryBoxInfoRequest == null)
         {
         }
         else
@@ -879,7 +879,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.ForgeRequest forgeRequest = request.forgeRequest;
-        if ((object)forgeRequest == null)
+        if (forgeRequest == null)
         {
         }
         else
@@ -890,7 +890,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.ForgeRerollRequest forgeRerollRequest = request.forgeRerollRequest;
-        if ((object)forgeRerollRequest == null)
+        if (forgeRerollRequest == null)
         {
         }
         else
@@ -901,7 +901,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.ForgeDuringTutorialRequest forgeDuringTutorialRequest = request.forgeDuringTutorialRequest;
-        if ((object)forgeDuringTutorialRequest == null)
+        if (forgeDuringTutorialRequest == null)
         {
         }
         else
@@ -912,7 +912,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.ForgeRerollDuringTutorialRequest forgeRerollDuringTutorialRequest = request.forgeRerollDuringTutorialRequest;
-        if ((object)forgeRerollDuringTutorialRequest == null)
+        if (forgeRerollDuringTutorialRequest == null)
         {
         }
         else
@@ -923,7 +923,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.VerifyAppRequest verifyAppRequest = request.verifyAppRequest;
-        if ((object)verifyAppRequest == null)
+        if (verifyAppRequest == null)
         {
         }
         else
@@ -936,7 +936,7 @@ public sealed partial class WelbeVex : TypeModel
         // Field numbers of 2048 or more need a three-byte tag. For field 2100 the tag is (2100 <<
         // 3) | 2 = 16802, which needs 15 bits, so it is written as three varint bytes.
         TorbevoProtocol.ClaimQuestRewardRequest claimQuestRewardRequest = request.claimQuestRewardRequest;
-        if ((object)claimQuestRewardRequest == null)
+        if (claimQuestRewardRequest == null)
         {
         }
         else
@@ -947,7 +947,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.ClaimRankQuestCachedRewardRequest claimRankQuestCachedRewardRequest = request.claimRankQuestCachedRewardRequest;
-        if ((object)claimRankQuestCachedRewardRequest == null)
+        if (claimRankQuestCachedRewardRequest == null)
         {
         }
         else
@@ -959,7 +959,7 @@ public sealed partial class WelbeVex : TypeModel
         }
         // Field 2150 sits between 2101 and 2200.
         TorbevoProtocol.ClaimWeeklyEventRewardRequest claimWeeklyEventRewardRequest = request.claimWeeklyEventRewardRequest;
-        if ((object)claimWeeklyEventRewardRequest == null)
+        if (claimWeeklyEventRewardRequest == null)
         {
         }
         else
@@ -970,7 +970,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.CollectAdRewardsRequest collectAdRewardsRequest = request.collectAdRewardsRequest;
-        if ((object)collectAdRewardsRequest == null)
+        if (collectAdRewardsRequest == null)
         {
         }
         else
@@ -981,7 +981,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.GetLeaderBoardsRequest getLeaderBoardsRequest = request.getLeaderBoardsRequest;
-        if ((object)getLeaderBoardsRequest == null)
+        if (getLeaderBoardsRequest == null)
         {
         }
         else
@@ -992,7 +992,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         TorbevoProtocol.GetForeignAssassinRequest getForeignAssassinRequest = request.getForeignAssassinRequest;
-        if ((object)getForeignAssassinRequest == null)
+        if (getForeignAssassinRequest == null)
         {
         }
         else
@@ -1005,7 +1005,7 @@ public sealed partial class WelbeVex : TypeModel
         // Field 2500 is the highest field number this method writes. Its tag is (2500 << 3) | 2 =
         // 20002, which takes three varint bytes.
         TorbevoProtocol.GetResetProfileRequest getResetProfileRequest = request.getResetProfileRequest;
-        if ((object)getResetProfileRequest == null)
+        if (getResetProfileRequest == null)
         {
         }
         else

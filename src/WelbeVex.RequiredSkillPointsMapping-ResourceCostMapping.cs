@@ -124,7 +124,7 @@ public sealed partial class WelbeVex : TypeModel
                         // entries never merge with one another.
                         global::TorbevoProtocol.RequiredSkillPointsMapping.Class.Tier tmp2 = ReadTier(null, reader);
                         ProtoReader.EndSubItem(token0, reader);
-                        l0.Add((object)tmp2);
+                        l0.Add(tmp2);
                     } while (reader.TryReadFieldHeader(num));
                     global::TorbevoProtocol.RequiredSkillPointsMapping.Class.Tier[] tmp3 = tmp0;
                     num = tmp3 == null ? 0 : tmp3.Length;
@@ -567,7 +567,7 @@ public sealed partial class WelbeVex : TypeModel
                         var token0 = ProtoReader.StartSubItem(reader);
                         global::TorbevoProtocol.ResourceCostMapping.Table tmp2 = ReadTable(null, reader);
                         ProtoReader.EndSubItem(token0, reader);
-                        l0.Add((object)tmp2);
+                        l0.Add(tmp2);
                     } while (reader.TryReadFieldHeader(num));
                     global::TorbevoProtocol.ResourceCostMapping.Table[] tmp3 = tmp0;
                     num = tmp3 == null ? 0 : tmp3.Length;
@@ -592,7 +592,7 @@ public sealed partial class WelbeVex : TypeModel
                         var token1 = ProtoReader.StartSubItem(reader);
                         global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency tmp7 = ReadResourceToSoftCurrency(null, reader);
                         ProtoReader.EndSubItem(token1, reader);
-                        l1.Add((object)tmp7);
+                        l1.Add(tmp7);
                     } while (reader.TryReadFieldHeader(num));
                     global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency[] tmp8 = tmp5;
                     num = tmp8 == null ? 0 : tmp8.Length;

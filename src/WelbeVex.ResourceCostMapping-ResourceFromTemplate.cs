@@ -6,7 +6,7 @@ public sealed partial class WelbeVex : TypeModel {
     private static void WriteEntry(global::TorbevoProtocol.ResourceCostMapping.Entry obj, global::ProtoBuf.ProtoWriter dest) {
         // Only the exact Entry type is accepted; a subclass would lose its extra fields on the
         // wire, so the check throws instead of writing a partial object.
-        if ((object)((object)obj).GetType() != (object)typeof(global::TorbevoProtocol.ResourceCostMapping.Entry)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ResourceCostMapping.Entry), ((object)obj).GetType());
+        if ((obj).GetType() != typeof(global::TorbevoProtocol.ResourceCostMapping.Entry)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ResourceCostMapping.Entry), obj.GetType());
         long value1 = obj.amount;
         // Zero is the proto3-style default and is left off the wire entirely; the reader then
         // leaves amount at whatever the object already holds, which is 0 for a fresh Entry.
@@ -25,7 +25,7 @@ public sealed partial class WelbeVex : TypeModel {
         }
         // Unknown fields captured on read are written back after the known ones, so a round trip
         // through this build keeps fields added by newer schemas.
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj, dest);
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
     /// <summary>
     /// Reads until ReadFieldHeader returns 0, which marks the end of the current sub-item or
@@ -36,7 +36,7 @@ public sealed partial class WelbeVex : TypeModel {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceCostMapping.Entry newObj = new global::TorbevoProtocol.ResourceCostMapping.Entry();
                     ProtoReader.NoteObject(newObj, source);
                     obj = newObj;
@@ -45,7 +45,7 @@ public sealed partial class WelbeVex : TypeModel {
                 obj.amount = newValue1;
                 continue;
             case 2:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceCostMapping.Entry newObj0 = new global::TorbevoProtocol.ResourceCostMapping.Entry();
                     ProtoReader.NoteObject(newObj0, source);
                     obj = newObj0;
@@ -54,17 +54,17 @@ public sealed partial class WelbeVex : TypeModel {
                 obj.exchange = newValue2;
                 continue;
             default:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceCostMapping.Entry newObj1 = new global::TorbevoProtocol.ResourceCostMapping.Entry();
                     ProtoReader.NoteObject(newObj1, source);
                     obj = newObj1;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj);
+                source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                 continue;
         }
         // An empty message still yields a new Entry rather than null, so callers always get an
         // object back even when every field held its default.
-        if ((object)obj == null) {
+        if (obj == null) {
             global::TorbevoProtocol.ResourceCostMapping.Entry newObj2 = new global::TorbevoProtocol.ResourceCostMapping.Entry();
             ProtoReader.NoteObject(newObj2, source);
             obj = newObj2;
@@ -72,7 +72,7 @@ public sealed partial class WelbeVex : TypeModel {
         return obj;
     }
     private static void WriteResourceToSoftCurrency(global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency), ((object)obj).GetType());
+        if ((obj).GetType() != typeof(global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency), obj.GetType());
         global::TorbevoProtocol.EResourceType value1 = obj.resType;
         // EST_INVALID is treated as the default and never written; the case for it in the switch
         // below is therefore unreachable from this branch.
@@ -87,7 +87,7 @@ public sealed partial class WelbeVex : TypeModel {
                 // A value outside the listed members, such as an integer cast into the enum, stops
                 // serialization with an exception instead of writing a number the reader would
                 // reject.
-                ProtoWriter.ThrowEnumException(dest, (object)enumValue1);
+                ProtoWriter.ThrowEnumException(dest, enumValue1);
                 break;
                 case global::TorbevoProtocol.EResourceType.EST_INVALID:
                 ProtoWriter.WriteInt32(1, dest);
@@ -116,7 +116,7 @@ public sealed partial class WelbeVex : TypeModel {
             ProtoWriter.WriteDouble(value2, dest);
         } else {
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj, dest);
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
     private static global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency ReadResourceToSoftCurrency(global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency obj, ProtoReader source) {
         // Declared outside the loop so a later field 1 overwrites the earlier one; the last
@@ -125,7 +125,7 @@ public sealed partial class WelbeVex : TypeModel {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency newObj = new global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency();
                     ProtoReader.NoteObject(newObj, source);
                     obj = newObj;
@@ -160,7 +160,7 @@ public sealed partial class WelbeVex : TypeModel {
                 obj.resType = newValue1;
                 continue;
             case 2:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency newObj0 = new global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency();
                     ProtoReader.NoteObject(newObj0, source);
                     obj = newObj0;
@@ -169,15 +169,15 @@ public sealed partial class WelbeVex : TypeModel {
                 obj.factor = newValue2;
                 continue;
             default:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency newObj1 = new global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency();
                     ProtoReader.NoteObject(newObj1, source);
                     obj = newObj1;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj);
+                source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                 continue;
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency newObj2 = new global::TorbevoProtocol.ResourceCostMapping.ResourceToSoftCurrency();
             ProtoReader.NoteObject(newObj2, source);
             obj = newObj2;
@@ -189,14 +189,14 @@ public sealed partial class WelbeVex : TypeModel {
     /// never packed.
     /// </summary>
     private static void WriteTable(global::TorbevoProtocol.ResourceCostMapping.Table obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::TorbevoProtocol.ResourceCostMapping.Table)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ResourceCostMapping.Table), ((object)obj).GetType());
+        if ((obj).GetType() != typeof(global::TorbevoProtocol.ResourceCostMapping.Table)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ResourceCostMapping.Table), obj.GetType());
         global::TorbevoProtocol.EResourceType value1 = obj.resType;
         if (value1 != global::TorbevoProtocol.EResourceType.EST_INVALID) {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::TorbevoProtocol.EResourceType enumValue1 = value1;
             switch (enumValue1) {
                 default:
-                ProtoWriter.ThrowEnumException(dest, (object)enumValue1);
+                ProtoWriter.ThrowEnumException(dest, enumValue1);
                 break;
                 case global::TorbevoProtocol.EResourceType.EST_INVALID:
                 ProtoWriter.WriteInt32(1, dest);
@@ -232,14 +232,14 @@ public sealed partial class WelbeVex : TypeModel {
             WriteEntry(item, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj, dest);
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
     private static global::TorbevoProtocol.ResourceCostMapping.Table ReadTable(global::TorbevoProtocol.ResourceCostMapping.Table obj, ProtoReader source) {
         global::TorbevoProtocol.EResourceType newValue1 = default;
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceCostMapping.Table newObj = new global::TorbevoProtocol.ResourceCostMapping.Table();
                     ProtoReader.NoteObject(newObj, source);
                     obj = newObj;
@@ -271,7 +271,7 @@ public sealed partial class WelbeVex : TypeModel {
                 obj.resType = newValue1;
                 continue;
             case 2:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceCostMapping.Table newObj0 = new global::TorbevoProtocol.ResourceCostMapping.Table();
                     ProtoReader.NoteObject(newObj0, source);
                     obj = newObj0;
@@ -293,7 +293,7 @@ global::TorbevoProtocol.ResourceCostMapping.Entry[] newArr;
                     // merge into existing array items.
                     global::TorbevoProtocol.ResourceCostMapping.Entry item = ReadEntry((global::TorbevoProtocol.ResourceCostMapping.Entry)null, source);
                     ProtoReader.EndSubItem(itemToken, source);
-                    list.Add((object)item);
+                    list.Add(item);
                 } while (source.TryReadFieldHeader(field));
 global::TorbevoProtocol.ResourceCostMapping.Entry[] oldArr0 = oldArr;
                 int oldLen = oldArr0 == null ? 0 : oldArr0.Length;
@@ -306,15 +306,15 @@ global::TorbevoProtocol.ResourceCostMapping.Entry[] oldArr0 = oldArr;
                 if (newArr != null) obj.entries = newArr;
                 continue;
             default:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceCostMapping.Table newObj1 = new global::TorbevoProtocol.ResourceCostMapping.Table();
                     ProtoReader.NoteObject(newObj1, source);
                     obj = newObj1;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj);
+                source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                 continue;
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             global::TorbevoProtocol.ResourceCostMapping.Table newObj2 = new global::TorbevoProtocol.ResourceCostMapping.Table();
             ProtoReader.NoteObject(newObj2, source);
             obj = newObj2;
@@ -322,7 +322,7 @@ global::TorbevoProtocol.ResourceCostMapping.Entry[] oldArr0 = oldArr;
         return obj;
     }
     private static void WriteResourceDynamicCostMapping(global::TorbevoProtocol.ResourceDynamicCostMapping obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::TorbevoProtocol.ResourceDynamicCostMapping)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ResourceDynamicCostMapping), ((object)obj).GetType());
+        if ((obj).GetType() != typeof(global::TorbevoProtocol.ResourceDynamicCostMapping)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ResourceDynamicCostMapping), obj.GetType());
         // Entries are written before version even though they are field 1 and 2 respectively;
         // protobuf readers accept any field order, and ReadResourceDynamicCostMapping handles
         // either.
@@ -343,13 +343,13 @@ global::TorbevoProtocol.ResourceCostMapping.Entry[] oldArr0 = oldArr;
             ProtoWriter.WriteInt64(value1, dest);
         } else {
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj, dest);
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
     private static global::TorbevoProtocol.ResourceDynamicCostMapping ReadResourceDynamicCostMapping(global::TorbevoProtocol.ResourceDynamicCostMapping obj, ProtoReader source) {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceDynamicCostMapping newObj = new global::TorbevoProtocol.ResourceDynamicCostMapping();
                     ProtoReader.NoteObject(newObj, source);
                     obj = newObj;
@@ -364,7 +364,7 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry[] newArr;
                     SubItemToken itemToken = ProtoReader.StartSubItem(source);
                     global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry item = ReadDynamicCostEntry(null, source);
                     ProtoReader.EndSubItem(itemToken, source);
-                    list.Add((object)item);
+                    list.Add(item);
                 } while (source.TryReadFieldHeader(field));
 global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry[] oldArr0 = oldArr;
                 int oldLen = oldArr0 == null ? 0 : oldArr0.Length;
@@ -375,7 +375,7 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry[] oldArr0 = 
                 if (newArr != null) obj.dynamicCostEntries = newArr;
                 continue;
             case 2:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceDynamicCostMapping newObj0 = new global::TorbevoProtocol.ResourceDynamicCostMapping();
                     ProtoReader.NoteObject(newObj0, source);
                     obj = newObj0;
@@ -384,15 +384,15 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry[] oldArr0 = 
                 obj.version = newValue2;
                 continue;
             default:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceDynamicCostMapping newObj1 = new global::TorbevoProtocol.ResourceDynamicCostMapping();
                     ProtoReader.NoteObject(newObj1, source);
                     obj = newObj1;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj);
+                source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                 continue;
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             global::TorbevoProtocol.ResourceDynamicCostMapping newObj2 = new global::TorbevoProtocol.ResourceDynamicCostMapping();
             ProtoReader.NoteObject(newObj2, source);
             obj = newObj2;
@@ -400,7 +400,7 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry[] oldArr0 = 
         return obj;
     }
     private static void WriteCostEntry(global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry), ((object)obj).GetType());
+        if ((obj).GetType() != typeof(global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry), obj.GetType());
         uint value1 = obj.purchaseIndex;
         // purchaseIndex 0 is omitted like any default, so the first purchase, if indexed from 0,
         // travels with no field 1 at all.
@@ -418,13 +418,13 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry[] oldArr0 = 
             WriteResources(value2, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj, dest);
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
     private static global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry ReadCostEntry(global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry obj, ProtoReader source) {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry newObj = new global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry();
                     ProtoReader.NoteObject(newObj, source);
                     obj = newObj;
@@ -433,7 +433,7 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry[] oldArr0 = 
                 obj.purchaseIndex = newValue1;
                 continue;
             case 2:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry newObj0 = new global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry();
                     ProtoReader.NoteObject(newObj0, source);
                     obj = newObj0;
@@ -451,15 +451,15 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry[] oldArr0 = 
                 if (value2 != null) obj.costs = value2;
                 continue;
             default:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry newObj1 = new global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry();
                     ProtoReader.NoteObject(newObj1, source);
                     obj = newObj1;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj);
+                source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                 continue;
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry newObj2 = new global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry();
             ProtoReader.NoteObject(newObj2, source);
             obj = newObj2;
@@ -467,14 +467,14 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry[] oldArr0 = 
         return obj;
     }
     private static void WriteDynamicCostEntry(global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry), ((object)obj).GetType());
+        if ((obj).GetType() != typeof(global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry), obj.GetType());
         global::TorbevoProtocol.EResourceType value1 = obj.resourceType;
         if (value1 != global::TorbevoProtocol.EResourceType.EST_INVALID) {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::TorbevoProtocol.EResourceType enumValue1 = value1;
             switch (enumValue1) {
                 default:
-                ProtoWriter.ThrowEnumException(dest, (object)enumValue1);
+                ProtoWriter.ThrowEnumException(dest, enumValue1);
                 break;
                 case global::TorbevoProtocol.EResourceType.EST_INVALID:
                 ProtoWriter.WriteInt32(1, dest);
@@ -508,14 +508,14 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry[] oldArr0 = 
             WriteCostEntry(item, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj, dest);
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
     private static global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry ReadDynamicCostEntry(global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry obj, ProtoReader source) {
         global::TorbevoProtocol.EResourceType newValue1 = default;
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry newObj = new global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry();
                     ProtoReader.NoteObject(newObj, source);
                     obj = newObj;
@@ -547,7 +547,7 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry[] oldArr0 = 
                 obj.resourceType = newValue1;
                 continue;
             case 2:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry newObj0 = new global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry();
                     ProtoReader.NoteObject(newObj0, source);
                     obj = newObj0;
@@ -562,7 +562,7 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry[] newArr;
                     SubItemToken itemToken = ProtoReader.StartSubItem(source);
                     global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry item = ReadCostEntry(null, source);
                     ProtoReader.EndSubItem(itemToken, source);
-                    list.Add((object)item);
+                    list.Add(item);
                 } while (source.TryReadFieldHeader(field));
 global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry[] oldArr0 = oldArr;
                 int oldLen = oldArr0 == null ? 0 : oldArr0.Length;
@@ -573,15 +573,15 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry[] oldArr0 = oldArr;
                 if (newArr != null) obj.entries = newArr;
                 continue;
             default:
-                if ((object)obj == null) {
+                if (obj == null) {
                     global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry newObj1 = new global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry();
                     ProtoReader.NoteObject(newObj1, source);
                     obj = newObj1;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj);
+                source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                 continue;
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry newObj2 = new global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry();
             ProtoReader.NoteObject(newObj2, source);
             obj = newObj2;
@@ -591,7 +591,7 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry[] oldArr0 = oldArr;
     private static void WriteResourceFromTemplate(global::TorbevoProtocol.ResourceFromTemplate obj, global::ProtoBuf.ProtoWriter dest) {
         // Only the exact ResourceFromTemplate type is accepted, matching the other writers in this
         // class.
-        if ((object)((object)obj).GetType() != (object)typeof(global::TorbevoProtocol.ResourceFromTemplate)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ResourceFromTemplate), ((object)obj).GetType());
+        if ((obj).GetType() != typeof(global::TorbevoProtocol.ResourceFromTemplate)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.ResourceFromTemplate), obj.GetType());
         global::TorbevoProtocol.Resource value1 = obj.resource;
         if (value1 != null) {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -610,7 +610,7 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry[] oldArr0 = oldArr;
                 default:
                 // A quality value not among the listed members stops serialization with an
                 // exception.
-                ProtoWriter.ThrowEnumException(dest, (object)enumValue2);
+                ProtoWriter.ThrowEnumException(dest, enumValue2);
                 break;
                 case global::TorbevoProtocol.Quality.EQuality.EQ_NONE:
                 ProtoWriter.WriteInt32(1, dest);
@@ -658,6 +658,6 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.CostEntry[] oldArr0 = oldArr;
         }
         // Appended last so unknown fields kept from an earlier read follow the known fields 1 to
         // 5.
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj, dest);
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
 }

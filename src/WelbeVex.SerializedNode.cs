@@ -119,7 +119,7 @@ using TorbevoProtocol;
 					if (obj == null)
 					{
 						TorbevoProtocol.SerializedNode val = new TorbevoProtocol.SerializedNode();
-						ProtoReader.NoteObject((object)val, reader);
+						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
 					TorbevoProtocol.SerializedNode[] subValue3 = obj.Children;
@@ -133,7 +133,7 @@ using TorbevoProtocol;
 						// is a new instance even when its record is empty.
 						val2 = WelbeVex.ReadSerializedNode(val2, reader);
 						ProtoReader.EndSubItem(val3, reader);
-						list.Add((object)val2);
+						list.Add(val2);
 					}
 					while (reader.TryReadFieldHeader(field));
 					TorbevoProtocol.SerializedNode[] obj5 = subValue3;
@@ -168,7 +168,7 @@ using TorbevoProtocol;
 					if (obj == null)
 					{
 						TorbevoProtocol.SerializedNode val = new TorbevoProtocol.SerializedNode();
-						ProtoReader.NoteObject((object)val, reader);
+						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
 					TorbevoProtocol.SerializedNodeComponent[] subValue = obj.Components;
@@ -180,7 +180,7 @@ using TorbevoProtocol;
 						SubItemToken val5 = ProtoReader.StartSubItem(reader);
 						val4 = WelbeVex.ReadSerializedNodeComponent(val4, reader);
 						ProtoReader.EndSubItem(val5, reader);
-						list2.Add((object)val4);
+						list2.Add(val4);
 					}
 					while (reader.TryReadFieldHeader(field2));
 					TorbevoProtocol.SerializedNodeComponent[] obj4 = subValue;
@@ -214,7 +214,7 @@ using TorbevoProtocol;
 					if (obj == null)
 					{
 						TorbevoProtocol.SerializedNode val = new TorbevoProtocol.SerializedNode();
-						ProtoReader.NoteObject((object)val, reader);
+						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
 					float subValue10 = reader.ReadSingle();
@@ -226,7 +226,7 @@ using TorbevoProtocol;
 					if (obj == null)
 					{
 						TorbevoProtocol.SerializedNode val = new TorbevoProtocol.SerializedNode();
-						ProtoReader.NoteObject((object)val, reader);
+						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
 					float subValue9 = reader.ReadSingle();
@@ -238,7 +238,7 @@ using TorbevoProtocol;
 					if (obj == null)
 					{
 						TorbevoProtocol.SerializedNode val = new TorbevoProtocol.SerializedNode();
-						ProtoReader.NoteObject((object)val, reader);
+						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
 					float subValue8 = reader.ReadSingle();
@@ -250,7 +250,7 @@ using TorbevoProtocol;
 					if (obj == null)
 					{
 						TorbevoProtocol.SerializedNode val = new TorbevoProtocol.SerializedNode();
-						ProtoReader.NoteObject((object)val, reader);
+						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
 					string subValue7 = reader.ReadString();
@@ -266,7 +266,7 @@ using TorbevoProtocol;
 					if (obj == null)
 					{
 						TorbevoProtocol.SerializedNode val = new TorbevoProtocol.SerializedNode();
-						ProtoReader.NoteObject((object)val, reader);
+						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
 					float subValue6 = reader.ReadSingle();
@@ -278,7 +278,7 @@ using TorbevoProtocol;
 					if (obj == null)
 					{
 						TorbevoProtocol.SerializedNode val = new TorbevoProtocol.SerializedNode();
-						ProtoReader.NoteObject((object)val, reader);
+						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
 					float subValue5 = reader.ReadSingle();
@@ -290,7 +290,7 @@ using TorbevoProtocol;
 					if (obj == null)
 					{
 						TorbevoProtocol.SerializedNode val = new TorbevoProtocol.SerializedNode();
-						ProtoReader.NoteObject((object)val, reader);
+						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
 					float subValue4 = reader.ReadSingle();
@@ -302,7 +302,7 @@ using TorbevoProtocol;
 					if (obj == null)
 					{
 						TorbevoProtocol.SerializedNode val = new TorbevoProtocol.SerializedNode();
-						ProtoReader.NoteObject((object)val, reader);
+						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
 					// Unknown field numbers are stored rather than skipped, so they can be written
@@ -316,7 +316,7 @@ using TorbevoProtocol;
 			if (obj == null)
 			{
 				TorbevoProtocol.SerializedNode val = new TorbevoProtocol.SerializedNode();
-				ProtoReader.NoteObject((object)val, reader);
+				ProtoReader.NoteObject(val, reader);
 				obj = val;
 			}
 			return obj;

@@ -2,7 +2,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 	private static void WriteShopBundle(TorbevoProtocol.ShopBundle obj, ProtoBuf.ProtoWriter writer) {
 		// Only the exact ShopBundle type is accepted. A subclass would lose its extra members on
 		// the wire, so it throws instead of being written silently as the base type.
-		if (((object)(((object)obj).GetType()) != (object)typeof(TorbevoProtocol.ShopBundle))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.ShopBundle), ((object)obj).GetType());
+		if (((obj.GetType()) != typeof(TorbevoProtocol.ShopBundle))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.ShopBundle), obj.GetType());
 		string s = obj.id;
 		if (s != null) {
 			// Both null and empty ids are left out. A bundle written with an empty id therefore
@@ -466,7 +466,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 	/// Only fields 2 and 5 are known. Other numbers go through extension data.
 	/// </summary>
 	private static void WritePayout(TorbevoProtocol.ShopBundle.Payout obj, ProtoBuf.ProtoWriter writer) {
-		if (((object)(((object)obj).GetType()) != (object)typeof(TorbevoProtocol.ShopBundle.Payout))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.ShopBundle.Payout), ((object)obj).GetType());
+		if (((obj.GetType()) != typeof(TorbevoProtocol.ShopBundle.Payout))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.ShopBundle.Payout), obj.GetType());
 		int p = obj.premiumTime;
 		if (p != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -541,7 +541,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void WriteShopTable(TorbevoProtocol.ShopTable obj, ProtoBuf.ProtoWriter writer) {
-		if (((object)(((object)obj).GetType()) != (object)typeof(TorbevoProtocol.ShopTable))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.ShopTable), ((object)obj).GetType());
+		if (((obj.GetType()) != typeof(TorbevoProtocol.ShopTable))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.ShopTable), obj.GetType());
 		// A version of 0 is not written and reads back as whatever the target already holds, so 0
 		// cannot be told apart from absent.
 		ulong u641 = obj.version;

@@ -49,7 +49,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SimulateLootRollRequest rollRequest = new SimulateLootRollRequest();
-            ProtoReader.NoteObject((object) rollRequest, source);
+            ProtoReader.NoteObject(rollRequest, source);
             obj = rollRequest;
           }
           string str = source.ReadString();
@@ -65,7 +65,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SimulateLootRollRequest rollRequest = new SimulateLootRollRequest();
-            ProtoReader.NoteObject((object) rollRequest, source);
+            ProtoReader.NoteObject(rollRequest, source);
             obj = rollRequest;
           }
           bool flag = source.ReadBoolean();
@@ -75,7 +75,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SimulateLootRollRequest rollRequest = new SimulateLootRollRequest();
-            ProtoReader.NoteObject((object) rollRequest, source);
+            ProtoReader.NoteObject(rollRequest, source);
             obj = rollRequest;
           }
           // Unrecognised field numbers are stored on obj for later re-emission instead of failing
@@ -89,7 +89,7 @@ public sealed partial class WelbeVex : TypeModel
     if (obj == null)
     {
       SimulateLootRollRequest rollRequest = new SimulateLootRollRequest();
-      ProtoReader.NoteObject((object) rollRequest, source);
+      ProtoReader.NoteObject(rollRequest, source);
       obj = rollRequest;
     }
     return obj;
@@ -119,7 +119,7 @@ public sealed partial class WelbeVex : TypeModel
           ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
           // The sub-item token lets the writer back-fill the length prefix of this nested message.
           // Each StartSubItem must be paired with the EndSubItem for the same token.
-          SubItemToken token = ProtoWriter.StartSubItem((object) inventoryElement, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(inventoryElement, dest);
           WelbeVex.WriteInventoryElement(inventoryElement, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -133,7 +133,7 @@ public sealed partial class WelbeVex : TypeModel
         if (resourceFromTemplate != null)
         {
           ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) resourceFromTemplate, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(resourceFromTemplate, dest);
           WelbeVex.WriteResourceFromTemplate(resourceFromTemplate, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -169,7 +169,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SimulateLootRollResponse lootRollResponse = new SimulateLootRollResponse();
-            ProtoReader.NoteObject((object) lootRollResponse, source);
+            ProtoReader.NoteObject(lootRollResponse, source);
             obj = lootRollResponse;
           }
           string str = source.ReadString();
@@ -183,7 +183,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SimulateLootRollResponse lootRollResponse1 = new SimulateLootRollResponse();
-            ProtoReader.NoteObject((object) lootRollResponse1, source);
+            ProtoReader.NoteObject(lootRollResponse1, source);
             obj = lootRollResponse1;
           }
           InventoryElement[] inventoryElementArray1 = obj.elements;
@@ -200,7 +200,7 @@ public sealed partial class WelbeVex : TypeModel
             // create one, and it never receives an existing object to merge into.
             InventoryElement inventoryElement = WelbeVex.ReadInventoryElement((InventoryElement) null, source);
             ProtoReader.EndSubItem(token, source);
-            newItems1.Add((object) inventoryElement);
+            newItems1.Add(inventoryElement);
           }
           while (source.TryReadFieldHeader(fieldNumber1));
           InventoryElement[] inventoryElementArray2 = inventoryElementArray1;
@@ -226,7 +226,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SimulateLootRollResponse lootRollResponse2 = new SimulateLootRollResponse();
-            ProtoReader.NoteObject((object) lootRollResponse2, source);
+            ProtoReader.NoteObject(lootRollResponse2, source);
             obj = lootRollResponse2;
           }
           ResourceFromTemplate[] resourceFromTemplateArray1 = obj.resources;
@@ -237,7 +237,7 @@ public sealed partial class WelbeVex : TypeModel
             SubItemToken token = ProtoReader.StartSubItem(source);
             ResourceFromTemplate resourceFromTemplate = WelbeVex.ReadResourceFromTemplate((ResourceFromTemplate) null, source);
             ProtoReader.EndSubItem(token, source);
-            newItems2.Add((object) resourceFromTemplate);
+            newItems2.Add(resourceFromTemplate);
           }
           while (source.TryReadFieldHeader(fieldNumber2));
           ResourceFromTemplate[] resourceFromTemplateArray2 = resourceFromTemplateArray1;
@@ -262,7 +262,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SimulateLootRollResponse lootRollResponse = new SimulateLootRollResponse();
-            ProtoReader.NoteObject((object) lootRollResponse, source);
+            ProtoReader.NoteObject(lootRollResponse, source);
             obj = lootRollResponse;
           }
           long num3 = source.ReadInt64();
@@ -272,7 +272,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SimulateLootRollResponse lootRollResponse = new SimulateLootRollResponse();
-            ProtoReader.NoteObject((object) lootRollResponse, source);
+            ProtoReader.NoteObject(lootRollResponse, source);
             obj = lootRollResponse;
           }
           long num4 = source.ReadInt64();
@@ -282,7 +282,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SimulateLootRollResponse lootRollResponse = new SimulateLootRollResponse();
-            ProtoReader.NoteObject((object) lootRollResponse, source);
+            ProtoReader.NoteObject(lootRollResponse, source);
             obj = lootRollResponse;
           }
           source.AppendExtensionData((IExtensible) obj);
@@ -292,7 +292,7 @@ public sealed partial class WelbeVex : TypeModel
     if (obj == null)
     {
       SimulateLootRollResponse lootRollResponse = new SimulateLootRollResponse();
-      ProtoReader.NoteObject((object) lootRollResponse, source);
+      ProtoReader.NoteObject(lootRollResponse, source);
       obj = lootRollResponse;
     }
     return obj;
@@ -312,7 +312,7 @@ public sealed partial class WelbeVex : TypeModel
         if (entry != null)
         {
           ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) entry, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(entry, dest);
           WelbeVex.WriteEntry(entry, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -334,7 +334,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SkillTrainingTimeMapping skillTrainingTimeMapping = new SkillTrainingTimeMapping();
-            ProtoReader.NoteObject((object) skillTrainingTimeMapping, source);
+            ProtoReader.NoteObject(skillTrainingTimeMapping, source);
             obj = skillTrainingTimeMapping;
           }
           SkillTrainingTimeMapping.Entry[] entryArray1 = obj.entries;
@@ -345,7 +345,7 @@ public sealed partial class WelbeVex : TypeModel
             SubItemToken token = ProtoReader.StartSubItem(source);
             SkillTrainingTimeMapping.Entry entry = WelbeVex.ReadEntry((SkillTrainingTimeMapping.Entry) null, source);
             ProtoReader.EndSubItem(token, source);
-            newItems.Add((object) entry);
+            newItems.Add(entry);
           }
           while (source.TryReadFieldHeader(fieldNumber1));
           SkillTrainingTimeMapping.Entry[] entryArray2 = entryArray1;
@@ -368,7 +368,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SkillTrainingTimeMapping skillTrainingTimeMapping = new SkillTrainingTimeMapping();
-            ProtoReader.NoteObject((object) skillTrainingTimeMapping, source);
+            ProtoReader.NoteObject(skillTrainingTimeMapping, source);
             obj = skillTrainingTimeMapping;
           }
           source.AppendExtensionData((IExtensible) obj);
@@ -378,7 +378,7 @@ public sealed partial class WelbeVex : TypeModel
     if (obj == null)
     {
       SkillTrainingTimeMapping skillTrainingTimeMapping = new SkillTrainingTimeMapping();
-      ProtoReader.NoteObject((object) skillTrainingTimeMapping, source);
+      ProtoReader.NoteObject(skillTrainingTimeMapping, source);
       obj = skillTrainingTimeMapping;
     }
     return obj;
@@ -418,7 +418,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SkillTrainingTimeMapping.Entry entry = new SkillTrainingTimeMapping.Entry();
-            ProtoReader.NoteObject((object) entry, source);
+            ProtoReader.NoteObject(entry, source);
             obj = entry;
           }
           int num1 = source.ReadInt32();
@@ -428,7 +428,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SkillTrainingTimeMapping.Entry entry = new SkillTrainingTimeMapping.Entry();
-            ProtoReader.NoteObject((object) entry, source);
+            ProtoReader.NoteObject(entry, source);
             obj = entry;
           }
           int num2 = source.ReadInt32();
@@ -438,7 +438,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SkillTrainingTimeMapping.Entry entry = new SkillTrainingTimeMapping.Entry();
-            ProtoReader.NoteObject((object) entry, source);
+            ProtoReader.NoteObject(entry, source);
             obj = entry;
           }
           source.AppendExtensionData((IExtensible) obj);
@@ -448,7 +448,7 @@ public sealed partial class WelbeVex : TypeModel
     if (obj == null)
     {
       SkillTrainingTimeMapping.Entry entry = new SkillTrainingTimeMapping.Entry();
-      ProtoReader.NoteObject((object) entry, source);
+      ProtoReader.NoteObject(entry, source);
       obj = entry;
     }
     return obj;
@@ -466,7 +466,7 @@ public sealed partial class WelbeVex : TypeModel
         if (skillWheelEntry != null)
         {
           ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) skillWheelEntry, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(skillWheelEntry, dest);
           WelbeVex.WriteSkillWheelEntry(skillWheelEntry, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -486,7 +486,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SkillWheel skillWheel = new SkillWheel();
-            ProtoReader.NoteObject((object) skillWheel, source);
+            ProtoReader.NoteObject(skillWheel, source);
             obj = skillWheel;
           }
           SkillWheelEntry[] entries = obj.entries;
@@ -497,7 +497,7 @@ public sealed partial class WelbeVex : TypeModel
             SubItemToken token = ProtoReader.StartSubItem(source);
             SkillWheelEntry skillWheelEntry = WelbeVex.ReadSkillWheelEntry((SkillWheelEntry) null, source);
             ProtoReader.EndSubItem(token, source);
-            newItems.Add((object) skillWheelEntry);
+            newItems.Add(skillWheelEntry);
           }
           while (source.TryReadFieldHeader(fieldNumber1));
           SkillWheelEntry[] skillWheelEntryArray1 = entries;
@@ -520,7 +520,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SkillWheel skillWheel = new SkillWheel();
-            ProtoReader.NoteObject((object) skillWheel, source);
+            ProtoReader.NoteObject(skillWheel, source);
             obj = skillWheel;
           }
           source.AppendExtensionData((IExtensible) obj);
@@ -530,7 +530,7 @@ public sealed partial class WelbeVex : TypeModel
     if (obj == null)
     {
       SkillWheel skillWheel = new SkillWheel();
-      ProtoReader.NoteObject((object) skillWheel, source);
+      ProtoReader.NoteObject(skillWheel, source);
       obj = skillWheel;
     }
     return obj;
@@ -580,7 +580,7 @@ public sealed partial class WelbeVex : TypeModel
           ProtoWriter.WriteInt32(5, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) eclassTypeId2);
+          ProtoWriter.ThrowEnumException(dest, eclassTypeId2);
           break;
       }
     }
@@ -601,7 +601,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SkillWheelEntry skillWheelEntry = new SkillWheelEntry();
-            ProtoReader.NoteObject((object) skillWheelEntry, source);
+            ProtoReader.NoteObject(skillWheelEntry, source);
             obj = skillWheelEntry;
           }
           int num1 = source.ReadInt32();
@@ -611,7 +611,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SkillWheelEntry skillWheelEntry = new SkillWheelEntry();
-            ProtoReader.NoteObject((object) skillWheelEntry, source);
+            ProtoReader.NoteObject(skillWheelEntry, source);
             obj = skillWheelEntry;
           }
           int num2 = source.ReadInt32();
@@ -621,7 +621,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SkillWheelEntry skillWheelEntry = new SkillWheelEntry();
-            ProtoReader.NoteObject((object) skillWheelEntry, source);
+            ProtoReader.NoteObject(skillWheelEntry, source);
             obj = skillWheelEntry;
           }
           int num3 = source.ReadInt32();
@@ -656,7 +656,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             SkillWheelEntry skillWheelEntry = new SkillWheelEntry();
-            ProtoReader.NoteObject((object) skillWheelEntry, source);
+            ProtoReader.NoteObject(skillWheelEntry, source);
             obj = skillWheelEntry;
           }
           source.AppendExtensionData((IExtensible) obj);
@@ -666,7 +666,7 @@ public sealed partial class WelbeVex : TypeModel
     if (obj == null)
     {
       SkillWheelEntry skillWheelEntry = new SkillWheelEntry();
-      ProtoReader.NoteObject((object) skillWheelEntry, source);
+      ProtoReader.NoteObject(skillWheelEntry, source);
       obj = skillWheelEntry;
     }
     return obj;
@@ -693,7 +693,7 @@ public sealed partial class WelbeVex : TypeModel
       if (obj == null)
       {
         SkipTutorialRequest skipTutorialRequest = new SkipTutorialRequest();
-        ProtoReader.NoteObject((object) skipTutorialRequest, source);
+        ProtoReader.NoteObject(skipTutorialRequest, source);
         obj = skipTutorialRequest;
       }
       source.AppendExtensionData((IExtensible) obj);
@@ -701,7 +701,7 @@ public sealed partial class WelbeVex : TypeModel
     if (obj == null)
     {
       SkipTutorialRequest skipTutorialRequest = new SkipTutorialRequest();
-      ProtoReader.NoteObject((object) skipTutorialRequest, source);
+      ProtoReader.NoteObject(skipTutorialRequest, source);
       obj = skipTutorialRequest;
     }
     return obj;
@@ -725,7 +725,7 @@ public sealed partial class WelbeVex : TypeModel
       if (obj == null)
       {
         SkipTutorialResponse skipTutorialResponse = new SkipTutorialResponse();
-        ProtoReader.NoteObject((object) skipTutorialResponse, source);
+        ProtoReader.NoteObject(skipTutorialResponse, source);
         obj = skipTutorialResponse;
       }
       source.AppendExtensionData((IExtensible) obj);
@@ -733,7 +733,7 @@ public sealed partial class WelbeVex : TypeModel
     if (obj == null)
     {
       SkipTutorialResponse skipTutorialResponse = new SkipTutorialResponse();
-      ProtoReader.NoteObject((object) skipTutorialResponse, source);
+      ProtoReader.NoteObject(skipTutorialResponse, source);
       obj = skipTutorialResponse;
     }
     return obj;
@@ -768,7 +768,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             StaticObjectConfigurationData objectConfigurationData = new StaticObjectConfigurationData();
-            ProtoReader.NoteObject((object) objectConfigurationData, source);
+            ProtoReader.NoteObject(objectConfigurationData, source);
             obj = objectConfigurationData;
           }
           string str = source.ReadString();
@@ -784,7 +784,7 @@ public sealed partial class WelbeVex : TypeModel
           if (obj == null)
           {
             StaticObjectConfigurationData objectConfigurationData = new StaticObjectConfigurationData();
-            ProtoReader.NoteObject((object) objectConfigurationData, source);
+            ProtoReader.NoteObject(objectConfigurationData, source);
             obj = objectConfigurationData;
           }
           source.AppendExtensionData((IExtensible) obj);
@@ -795,7 +795,7 @@ public sealed partial class WelbeVex : TypeModel
     if (obj == null)
     {
       StaticObjectConfigurationData objectConfigurationData = new StaticObjectConfigurationData();
-      ProtoReader.NoteObject((object) objectConfigurationData, source);
+      ProtoReader.NoteObject(objectConfigurationData, source);
       obj = objectConfigurationData;
     }
     return obj;

@@ -189,8 +189,8 @@ public sealed partial class WelbeVex : TypeModel {
     private static void WriteTemplateTargetContent(TorbevoProtocol.TemplateTargetContent obj, global::ProtoBuf.ProtoWriter writer) {
         // Only the exact type is written; a derived instance raises an error instead of silently
         // losing its extra fields.
-        if (((object)obj).GetType() != typeof(TorbevoProtocol.TemplateTargetContent))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.TemplateTargetContent), ((object)obj).GetType());
+        if (obj.GetType() != typeof(TorbevoProtocol.TemplateTargetContent))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.TemplateTargetContent), obj.GetType());
         TorbevoProtocol.EObjectSubCategory[] subCategories = obj.SubCategories;
         // A null array writes nothing. Each element gets its own field 2 header (unpacked), which
         // the reader's first branch handles.
@@ -344,8 +344,8 @@ public sealed partial class WelbeVex : TypeModel {
     /// Writes entries as field 1 and version as field 2, then any preserved unknown fields.
     /// </summary>
     private static void WriteTimeToHardCurrencyMapping(TorbevoProtocol.TimeToHardCurrencyMapping obj, global::ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(TorbevoProtocol.TimeToHardCurrencyMapping))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.TimeToHardCurrencyMapping), ((object)obj).GetType());
+        if (obj.GetType() != typeof(TorbevoProtocol.TimeToHardCurrencyMapping))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.TimeToHardCurrencyMapping), obj.GetType());
         TorbevoProtocol.TimeToHardCurrencyMapping.Entry[] entries = obj.entries;
         if (entries != null)
             for (int index = 0; index < entries.Length; index++) {
@@ -443,8 +443,8 @@ public sealed partial class WelbeVex : TypeModel {
     /// so the round trip keeps the values.
     /// </summary>
     private static void WriteEntry(TorbevoProtocol.TimeToHardCurrencyMapping.Entry obj, global::ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(TorbevoProtocol.TimeToHardCurrencyMapping.Entry))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.TimeToHardCurrencyMapping.Entry), ((object)obj).GetType());
+        if (obj.GetType() != typeof(TorbevoProtocol.TimeToHardCurrencyMapping.Entry))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.TimeToHardCurrencyMapping.Entry), obj.GetType());
         uint threshold = obj.threshold;
         if (threshold != 0U) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -508,8 +508,8 @@ public sealed partial class WelbeVex : TypeModel {
     /// ReadTrackingAppInfo exactly.
     /// </summary>
     private static void WriteTrackingAppInfo(TorbevoProtocol.TrackingAppInfo obj, global::ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(TorbevoProtocol.TrackingAppInfo))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.TrackingAppInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(TorbevoProtocol.TrackingAppInfo))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.TrackingAppInfo), obj.GetType());
         string buildNumber = obj.buildNumber;
         // Null and empty strings are both omitted, so the two cannot be told apart after a round
         // trip; the reader leaves the field untouched.
@@ -641,8 +641,8 @@ public sealed partial class WelbeVex : TypeModel {
     /// strings, zero memory, Full textures, Ios platform and a false tv flag.
     /// </summary>
     private static void WriteTrackingDeviceInfo(TorbevoProtocol.TrackingDeviceInfo obj, global::ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(TorbevoProtocol.TrackingDeviceInfo))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.TrackingDeviceInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(TorbevoProtocol.TrackingDeviceInfo))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TorbevoProtocol.TrackingDeviceInfo), obj.GetType());
         string device = obj.device;
         if (device != null && device != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);

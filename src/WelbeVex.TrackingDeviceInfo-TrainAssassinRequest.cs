@@ -27,9 +27,9 @@ public sealed partial class WelbeVex : TypeModel
                     // Each case creates the instance lazily and registers it with NoteObject
                     // before any value is read. This keeps the reader's object tracking consistent
                     // with the returned object.
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
                     }
                     x1 = source.ReadString();
                     // Assigning only when the string is non-null keeps any earlier value on the
@@ -40,9 +40,9 @@ public sealed partial class WelbeVex : TypeModel
                     }
                     break;
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
                     }
                     x1 = source.ReadString();
                     if (x1 != null)
@@ -51,9 +51,9 @@ public sealed partial class WelbeVex : TypeModel
                     }
                     break;
                 case 3:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
                     }
                     x1 = source.ReadString();
                     if (x1 != null)
@@ -62,9 +62,9 @@ public sealed partial class WelbeVex : TypeModel
                     }
                     break;
                 case 4:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
                     }
                     x1 = source.ReadString();
                     if (x1 != null)
@@ -73,17 +73,17 @@ public sealed partial class WelbeVex : TypeModel
                     }
                     break;
                 case 5:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
                     }
                     long x2 = source.ReadInt64();
                     instance.systemMemorySize = x2;
                     break;
                 case 6:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
                     }
                     x1 = source.ReadString();
                     if (x1 != null)
@@ -92,9 +92,9 @@ public sealed partial class WelbeVex : TypeModel
                     }
                     break;
                 case 7:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
                     }
                     int x3 = source.ReadInt32();
                     switch (x3)
@@ -109,9 +109,9 @@ public sealed partial class WelbeVex : TypeModel
                     instance.textureType = x6;
                     break;
                 case 8:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
                     }
                     int x4 = source.ReadInt32();
                     switch (x4)
@@ -126,9 +126,9 @@ public sealed partial class WelbeVex : TypeModel
                     instance.platform = x7;
                     break;
                 case 9:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
                     }
                     bool x5 = source.ReadBoolean();
                     instance.tv = x5;
@@ -136,9 +136,9 @@ public sealed partial class WelbeVex : TypeModel
                 // Unknown field numbers are stored as extension data on the instance instead of
                 // being dropped, so they can be written back later.
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -146,9 +146,9 @@ public sealed partial class WelbeVex : TypeModel
         }
 
         // An empty message still returns a new object, never null.
-        if ((object)instance == null)
+        if (instance == null)
         {
-            ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
+            ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
         }
         return instance;
     }
@@ -157,7 +157,7 @@ public sealed partial class WelbeVex : TypeModel
     {
         // Only the exact type is accepted. A subclass would carry members this writer does not
         // know, so it throws instead of being written partially.
-        if ((object)(instance).GetType() != typeof(global::TorbevoProtocol.TrackingEvent))
+        if ((instance).GetType() != typeof(global::TorbevoProtocol.TrackingEvent))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.TrackingEvent), (instance).GetType());
         }
@@ -193,14 +193,14 @@ public sealed partial class WelbeVex : TypeModel
             {
                 // Null array slots are skipped silently, so a round trip can return a shorter
                 // array than the one written.
-                if ((object)x2[i] != null)
+                if (x2[i] != null)
                 {
                     // Each param is written as its own length-delimited field 2 entry, not packed.
                     // This matches the read loop, which collects repeated field 2 headers.
                     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                     // The token returned by StartSubItem must be passed to the matching EndSubItem
                     // so the length prefix is back-filled correctly.
-                    SubItemToken key = ProtoWriter.StartSubItem((object)(x2[i]), dest);
+                    SubItemToken key = ProtoWriter.StartSubItem((x2[i]), dest);
                     WriteTrackingParam(x2[i], dest);
                     ProtoWriter.EndSubItem(key, dest);
                 }
@@ -219,9 +219,9 @@ public sealed partial class WelbeVex : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingEvent()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingEvent()), source);
                     }
                     int x2 = source.ReadInt32();
                     switch (x2)
@@ -246,9 +246,9 @@ public sealed partial class WelbeVex : TypeModel
                     instance.eventType = x1;
                     break;
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingEvent()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingEvent()), source);
                     }
                     // Field 2 entries are appended to any array already on the instance rather
                     // than replacing it. For example, 2 existing params plus 3 read here give a
@@ -271,11 +271,11 @@ public sealed partial class WelbeVex : TypeModel
                         // never reuses an existing one.
                         var y2 = ReadTrackingParam(null, source);
                         ProtoReader.EndSubItem(y1, source);
-                        x6.Add((object)y2);
+                        x6.Add(y2);
                     } while (source.TryReadFieldHeader(w));
                     // Treat a null existing array as length 0 so that only the newly read entries
                     // are copied.
-                    int x7 = (((object)x3 == null) ? 0 : x3.Length);
+                    int x7 = ((x3 == null) ? 0 : x3.Length);
                     x4 = new global::TorbevoProtocol.TrackingEvent.TrackingParam[x7 + x5.Count];
                     if (x7 != 0)
                     {
@@ -284,15 +284,15 @@ public sealed partial class WelbeVex : TypeModel
                     x5.CopyTo(x4, x7);
                     // x4 is always non-null here, so trackingParams is always replaced with the
                     // merged array.
-                    if ((object)x4 != null)
+                    if (x4 != null)
                     {
                         instance.trackingParams = x4;
                     }
                     break;
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingEvent()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingEvent()), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -300,9 +300,9 @@ public sealed partial class WelbeVex : TypeModel
         }
 
         // A message with no fields still yields a new TrackingEvent rather than null.
-        if ((object)instance == null)
+        if (instance == null)
         {
-            ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingEvent()), source);
+            ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingEvent()), source);
         }
         return instance;
     }
@@ -311,7 +311,7 @@ public sealed partial class WelbeVex : TypeModel
     {
         // Only the exact type is accepted. Subclasses throw rather than being serialized
         // partially.
-        if ((object)(instance).GetType() != typeof(global::TorbevoProtocol.TrackingEvent.TrackingParam))
+        if ((instance).GetType() != typeof(global::TorbevoProtocol.TrackingEvent.TrackingParam))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.TrackingEvent.TrackingParam), (instance).GetType());
         }
@@ -354,9 +354,9 @@ public sealed partial class WelbeVex : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingEvent.TrackingParam()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingEvent.TrackingParam()), source);
                     }
                     x1 = source.ReadString();
                     if (x1 != null)
@@ -365,9 +365,9 @@ public sealed partial class WelbeVex : TypeModel
                     }
                     break;
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingEvent.TrackingParam()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingEvent.TrackingParam()), source);
                     }
                     x1 = source.ReadString();
                     if (x1 != null)
@@ -376,9 +376,9 @@ public sealed partial class WelbeVex : TypeModel
                     }
                     break;
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingEvent.TrackingParam()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingEvent.TrackingParam()), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -386,9 +386,9 @@ public sealed partial class WelbeVex : TypeModel
         }
 
         // A message with no fields still yields a new instance rather than null.
-        if ((object)instance == null)
+        if (instance == null)
         {
-            ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrackingEvent.TrackingParam()), source);
+            ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingEvent.TrackingParam()), source);
         }
         return instance;
     }
@@ -397,7 +397,7 @@ public sealed partial class WelbeVex : TypeModel
     {
         // Only the exact type is accepted. Subclasses throw rather than being serialized
         // partially.
-        if ((object)(instance).GetType() != typeof(global::TorbevoProtocol.TrainAssassinDuringTutorialRequest))
+        if ((instance).GetType() != typeof(global::TorbevoProtocol.TrainAssassinDuringTutorialRequest))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.TrainAssassinDuringTutorialRequest), (instance).GetType());
         }
@@ -469,9 +469,9 @@ public sealed partial class WelbeVex : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialRequest()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialRequest()), source);
                     }
                     string x1 = source.ReadString();
                     if (x1 != null)
@@ -480,9 +480,9 @@ public sealed partial class WelbeVex : TypeModel
                     }
                     break;
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialRequest()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialRequest()), source);
                     }
                     int x3 = source.ReadInt32();
                     switch (x3)
@@ -497,17 +497,17 @@ public sealed partial class WelbeVex : TypeModel
                     instance.skillClass = x2;
                     break;
                 case 3:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialRequest()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialRequest()), source);
                     }
                     int x5 = source.ReadInt32();
                     instance.tierId = x5;
                     break;
                 case 4:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialRequest()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialRequest()), source);
                     }
                     int x6 = source.ReadInt32();
                     switch (x6)
@@ -522,9 +522,9 @@ public sealed partial class WelbeVex : TypeModel
                     instance.skillType = x4;
                     break;
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialRequest()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialRequest()), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -532,9 +532,9 @@ public sealed partial class WelbeVex : TypeModel
         }
 
         // An empty message returns a new request rather than null.
-        if ((object)instance == null)
+        if (instance == null)
         {
-            ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialRequest()), source);
+            ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialRequest()), source);
         }
         return instance;
     }
@@ -543,7 +543,7 @@ public sealed partial class WelbeVex : TypeModel
     {
         // Only the exact type is accepted. Subclasses throw rather than being serialized
         // partially.
-        if ((object)(instance).GetType() != typeof(global::TorbevoProtocol.TrainAssassinDuringTutorialResponse))
+        if ((instance).GetType() != typeof(global::TorbevoProtocol.TrainAssassinDuringTutorialResponse))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.TrainAssassinDuringTutorialResponse), (instance).GetType());
         }
@@ -563,18 +563,18 @@ public sealed partial class WelbeVex : TypeModel
             switch (fieldNumber)
             {
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialResponse()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialResponse()), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
             }
         }
 
-        if ((object)instance == null)
+        if (instance == null)
         {
-            ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialResponse()), source);
+            ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialResponse()), source);
         }
         return instance;
     }
@@ -583,7 +583,7 @@ public sealed partial class WelbeVex : TypeModel
     {
         // Only the exact type is accepted. Subclasses throw rather than being serialized
         // partially.
-        if ((object)(instance).GetType() != typeof(global::TorbevoProtocol.TrainAssassinRequest))
+        if ((instance).GetType() != typeof(global::TorbevoProtocol.TrainAssassinRequest))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.TrainAssassinRequest), (instance).GetType());
         }
@@ -652,9 +652,9 @@ public sealed partial class WelbeVex : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrainAssassinRequest()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinRequest()), source);
                     }
                     string x1 = source.ReadString();
                     if (x1 != null)
@@ -663,9 +663,9 @@ public sealed partial class WelbeVex : TypeModel
                     }
                     break;
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrainAssassinRequest()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinRequest()), source);
                     }
                     int x3 = source.ReadInt32();
                     switch (x3)
@@ -680,17 +680,17 @@ public sealed partial class WelbeVex : TypeModel
                     instance.skillClass = x2;
                     break;
                 case 3:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrainAssassinRequest()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinRequest()), source);
                     }
                     int x5 = source.ReadInt32();
                     instance.tierId = x5;
                     break;
                 case 4:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrainAssassinRequest()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinRequest()), source);
                     }
                     int x6 = source.ReadInt32();
                     switch (x6)
@@ -705,9 +705,9 @@ public sealed partial class WelbeVex : TypeModel
                     instance.skillType = x4;
                     break;
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrainAssassinRequest()), source);
+                        ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinRequest()), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -715,9 +715,9 @@ public sealed partial class WelbeVex : TypeModel
         }
 
         // An empty message returns a new request rather than null.
-        if ((object)instance == null)
+        if (instance == null)
         {
-            ProtoReader.NoteObject((object)(instance = new global::TorbevoProtocol.TrainAssassinRequest()), source);
+            ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinRequest()), source);
         }
         return instance;
     }

@@ -11,7 +11,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
     {
         // The exact-type check rejects subclasses, because only the declared type's fields would
         // be written and a subclass's extra state would be lost without any error.
-        if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.UpdateStaticsResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.UpdateStaticsResponse), obj.GetType());
+        if(obj.GetType() != typeof(global::TorbevoProtocol.UpdateStaticsResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.UpdateStaticsResponse), obj.GetType());
         // This message has no known fields, so only the preserved unknown fields are written. That
         // lets a reply read by this code be re-sent without losing data from a newer schema.
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
@@ -49,7 +49,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 
     private static void WriteUserProfile(global::TorbevoProtocol.UserProfile obj, ProtoBuf.ProtoWriter dest)
     {
-        if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.UserProfile)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.UserProfile), obj.GetType());
+        if(obj.GetType() != typeof(global::TorbevoProtocol.UserProfile)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.UserProfile), obj.GetType());
         double __val_version = obj.version;
         // version has no default check, so it is always written, even when 0.0. A double uses
         // Fixed64, which takes 8 bytes on the wire.
@@ -661,7 +661,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 
     private static void WriteUserSettings(global::TorbevoProtocol.UserSettings obj, ProtoBuf.ProtoWriter dest)
     {
-        if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.UserSettings)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.UserSettings), obj.GetType());
+        if(obj.GetType() != typeof(global::TorbevoProtocol.UserSettings)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.UserSettings), obj.GetType());
         global::TorbevoProtocol.PushNotificationSetting[] __ref_pushNotificationSettings = obj.pushNotificationSettings;
         // A null array and an empty array both write nothing. On read, either one leaves the
         // target's array untouched, so the two cannot be told apart.
@@ -767,7 +767,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 
     private static void WriteVerifyAppRequest(global::TorbevoProtocol.VerifyAppRequest obj, ProtoBuf.ProtoWriter dest)
     {
-        if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.VerifyAppRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.VerifyAppRequest), obj.GetType());
+        if(obj.GetType() != typeof(global::TorbevoProtocol.VerifyAppRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.VerifyAppRequest), obj.GetType());
         string __val_appReceipt = obj.appReceipt;
         // An empty receipt is treated as absent and is not sent at all.
         if (__val_appReceipt != default(global::System.String) && __val_appReceipt != string.Empty)
@@ -821,7 +821,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 
     private static void WriteVerifyAppResponse(global::TorbevoProtocol.VerifyAppResponse obj, ProtoBuf.ProtoWriter dest)
     {
-        if((object)obj.GetType() != (object)typeof(global::TorbevoProtocol.VerifyAppResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.VerifyAppResponse), obj.GetType());
+        if(obj.GetType() != typeof(global::TorbevoProtocol.VerifyAppResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorbevoProtocol.VerifyAppResponse), obj.GetType());
         // The response has no known fields. Only preserved unknown fields are written, so an
         // instance with none serialises to zero bytes.
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
