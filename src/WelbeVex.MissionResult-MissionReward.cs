@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-    public sealed partial class @WelbeVex : TypeModel
+    public sealed partial class WelbeVex : TypeModel
     {
         /// <summary>
         /// Reads one NotorietyStats body until the reader reports no more fields. When instance is

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
-using pb = global::ProtoBuf;
 
 public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 {
@@ -78,28 +77,28 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 				bool flag = num != 0;
 				if (flag)
 				{
-						pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-						pb::ProtoWriter.WriteInt32(num, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 				}
 				int num2 = instance.StayTimerSeconds;
 				bool flag2 = num2 != 0;
 				if (flag2)
 				{
-						pb::ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-						pb::ProtoWriter.WriteInt32(num2, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 				}
 				bool flag3 = instance.MaintainLineOfSight;
 				if (flag3)
 				{
-						pb::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-						pb::ProtoWriter.WriteBoolean(flag3, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+						global::ProtoBuf.ProtoWriter.WriteBoolean(flag3, dest);
 				}
 				long num3 = instance.TargetID;
 				bool flag4 = num3 != 0L;
 				if (flag4)
 				{
-						pb::ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-						pb::ProtoWriter.WriteInt64(num3, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
 				}
 				// The base content goes under field 10 as a length-delimited sub-message. The same
 				// tag is read back by ReadObjectiveStayInRangeContent.
@@ -107,7 +106,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 				bool flag5 = objectiveBaseContent != null;
 				if (flag5)
 				{
-						pb::ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
 						global::ProtoBuf.SubItemToken date = global::ProtoBuf.ProtoWriter.StartSubItem(objectiveBaseContent, dest);
 						WriteObjectiveBaseContent(objectiveBaseContent, dest);
 						global::ProtoBuf.ProtoWriter.EndSubItem(date, dest);
@@ -227,15 +226,15 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 				bool flag = num != 0f;
 				if (flag)
 				{
-						pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
-						pb::ProtoWriter.WriteSingle(num, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
+						global::ProtoBuf.ProtoWriter.WriteSingle(num, dest);
 				}
 				long num2 = instance.ToTargetID;
 				bool flag2 = num2 != 0L;
 				if (flag2)
 				{
-						pb::ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-						pb::ProtoWriter.WriteInt64(num2, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
 				}
 				// The shared stay-in-range fields are nested under field 10 and written by the
 				// same writer used for the static variant.
@@ -243,7 +242,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 				bool flag3 = objectiveStayInRangeContent != null;
 				if (flag3)
 				{
-						pb::ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
 						global::ProtoBuf.SubItemToken date = global::ProtoBuf.ProtoWriter.StartSubItem(objectiveStayInRangeContent, dest);
 						WriteObjectiveStayInRangeContent(objectiveStayInRangeContent, dest);
 						global::ProtoBuf.ProtoWriter.EndSubItem(date, dest);
@@ -337,7 +336,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 				bool flag = objectiveStayInRangeContent != null;
 				if (flag)
 				{
-						pb::ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
 						global::ProtoBuf.SubItemToken date = global::ProtoBuf.ProtoWriter.StartSubItem(objectiveStayInRangeContent, dest);
 						WriteObjectiveStayInRangeContent(objectiveStayInRangeContent, dest);
 						global::ProtoBuf.ProtoWriter.EndSubItem(date, dest);
@@ -403,15 +402,15 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 								long num2 = num[i];
 								// The header is repeated per element. An empty or null array
 								// writes nothing for field 9.
-								pb::ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-								pb::ProtoWriter.WriteInt64(num2, dest);
+								global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+								global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
 						}
 				}
 				global::TorbevoProtocol.ObjectiveBaseContent objectiveBaseContent = instance.ObjectiveBaseContent;
 				bool flag2 = objectiveBaseContent != null;
 				if (flag2)
 				{
-						pb::ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
 						global::ProtoBuf.SubItemToken date = global::ProtoBuf.ProtoWriter.StartSubItem(objectiveBaseContent, dest);
 						WriteObjectiveBaseContent(objectiveBaseContent, dest);
 						global::ProtoBuf.ProtoWriter.EndSubItem(date, dest);
@@ -541,34 +540,34 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 				bool flag = instance.WaitForTimerEnd;
 				if (flag)
 				{
-						pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-						pb::ProtoWriter.WriteBoolean(flag, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+						global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 				}
 				int num = instance.TimeInSeconds;
 				bool flag2 = num != 0;
 				if (flag2)
 				{
-						pb::ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-						pb::ProtoWriter.WriteInt32(num, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 				}
 				int num2 = instance.TimeForRetry;
 				bool flag3 = num2 != 0;
 				if (flag3)
 				{
-						pb::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-						pb::ProtoWriter.WriteInt32(num2, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 				}
 				bool flag4 = instance.Invert;
 				if (flag4)
 				{
-						pb::ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-						pb::ProtoWriter.WriteBoolean(flag4, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+						global::ProtoBuf.ProtoWriter.WriteBoolean(flag4, dest);
 				}
 				global::TorbevoProtocol.ObjectiveBaseContent objectiveBaseContent = instance.ObjectiveBaseContent;
 				bool flag5 = objectiveBaseContent != null;
 				if (flag5)
 				{
-						pb::ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
 						global::ProtoBuf.SubItemToken date = global::ProtoBuf.ProtoWriter.StartSubItem(objectiveBaseContent, dest);
 						WriteObjectiveBaseContent(objectiveBaseContent, dest);
 						global::ProtoBuf.ProtoWriter.EndSubItem(date, dest);
@@ -686,7 +685,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 				bool flag = objectiveBaseContent != null;
 				if (flag)
 				{
-						pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 						global::ProtoBuf.SubItemToken date = global::ProtoBuf.ProtoWriter.StartSubItem(objectiveBaseContent, dest);
 						WriteObjectiveBaseContent(objectiveBaseContent, dest);
 						global::ProtoBuf.ProtoWriter.EndSubItem(date, dest);
@@ -695,8 +694,8 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 				bool flag2 = num != 0;
 				if (flag2)
 				{
-						pb::ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-						pb::ProtoWriter.WriteInt32(num, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 				}
 				// The three results use fields 3, 4 and 5, each as its own nested sub-message. Any
 				// that are null are left out.
@@ -704,7 +703,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 				bool flag3 = initialResult != null;
 				if (flag3)
 				{
-						pb::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 						global::ProtoBuf.SubItemToken date = global::ProtoBuf.ProtoWriter.StartSubItem(initialResult, dest);
 						WriteObjectiveResult(initialResult, dest);
 						global::ProtoBuf.ProtoWriter.EndSubItem(date, dest);
@@ -713,7 +712,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 				bool flag4 = completionResult != null;
 				if (flag4)
 				{
-						pb::ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 						global::ProtoBuf.SubItemToken date = global::ProtoBuf.ProtoWriter.StartSubItem(completionResult, dest);
 						WriteObjectiveResult(completionResult, dest);
 						global::ProtoBuf.ProtoWriter.EndSubItem(date, dest);
@@ -722,7 +721,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 				bool flag5 = terminationResult != null;
 				if (flag5)
 				{
-						pb::ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
 						global::ProtoBuf.SubItemToken date = global::ProtoBuf.ProtoWriter.StartSubItem(terminationResult, dest);
 						WriteObjectiveResult(terminationResult, dest);
 						global::ProtoBuf.ProtoWriter.EndSubItem(date, dest);
@@ -883,7 +882,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 								bool flag2 = triggerAreaSetting != null;
 								if (flag2)
 								{
-										pb::ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+										global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 										global::ProtoBuf.SubItemToken date = global::ProtoBuf.ProtoWriter.StartSubItem(triggerAreaSetting, dest);
 										WriteTriggerAreaSetting(triggerAreaSetting, dest);
 										global::ProtoBuf.ProtoWriter.EndSubItem(date, dest);
@@ -896,7 +895,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 				bool flag3 = objectiveBaseContent != null;
 				if (flag3)
 				{
-						pb::ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
 						global::ProtoBuf.SubItemToken date = global::ProtoBuf.ProtoWriter.StartSubItem(objectiveBaseContent, dest);
 						WriteObjectiveBaseContent(objectiveBaseContent, dest);
 						global::ProtoBuf.ProtoWriter.EndSubItem(date, dest);
