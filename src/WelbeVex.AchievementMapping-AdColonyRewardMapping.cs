@@ -523,8 +523,7 @@ public sealed partial class WelbeVex : TypeModel
                     instance = new global::TorbevoProtocol.AchievementRank();
                     ProtoReader.NoteObject(instance, source);
                 }
-                bool val = source.ReadBoolean();
-                instance.isRead = val;
+                instance.isRead = source.ReadBoolean();
             }
             break;
             default:
@@ -849,8 +848,7 @@ public sealed partial class WelbeVex : TypeModel
                     instance = new global::TorbevoProtocol.AdColonyRewardMapping.RankEntry();
                     ProtoReader.NoteObject(instance, source);
                 }
-                int val = source.ReadInt32();
-                instance.rankIdx = val;
+                instance.rankIdx = source.ReadInt32();
             }
             break;
             default:

@@ -1126,8 +1126,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
                         // The goal is read as an Int64 varint with no range check. Zero and
                         // negative values are stored as they are; a negative value takes a
                         // ten-byte varint on the wire.
-                        long num = source.ReadInt64();
-                        instance.goal = num;
+                        instance.goal = source.ReadInt64();
                         break;
                     }
                 default: {

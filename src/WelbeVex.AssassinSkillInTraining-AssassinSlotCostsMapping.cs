@@ -167,8 +167,7 @@ public sealed partial class WelbeVex : TypeModel {
             ProtoReader.NoteObject(skillInTraining, reader);
             obj = skillInTraining;
           }
-          long startTime = reader.ReadInt64();
-          obj.startTime = startTime;
+          obj.startTime = reader.ReadInt64();
           continue;
         case 4:
           if (obj == null)
@@ -177,8 +176,7 @@ public sealed partial class WelbeVex : TypeModel {
             ProtoReader.NoteObject(skillInTraining, reader);
             obj = skillInTraining;
           }
-          long remainingTimeInMs = reader.ReadInt64();
-          obj.remainingTimeInMs = remainingTimeInMs;
+          obj.remainingTimeInMs = reader.ReadInt64();
           continue;
         case 5:
           if (obj == null)
@@ -187,8 +185,7 @@ public sealed partial class WelbeVex : TypeModel {
             ProtoReader.NoteObject(skillInTraining, reader);
             obj = skillInTraining;
           }
-          long totalTimeInMs = reader.ReadInt64();
-          obj.totalTimeInMs = totalTimeInMs;
+          obj.totalTimeInMs = reader.ReadInt64();
           continue;
         case 6:
           if (obj == null)
@@ -197,8 +194,7 @@ public sealed partial class WelbeVex : TypeModel {
             ProtoReader.NoteObject(skillInTraining, reader);
             obj = skillInTraining;
           }
-          int tierId = reader.ReadInt32();
-          obj.tierId = tierId;
+          obj.tierId = reader.ReadInt32();
           continue;
         // Unrecognised field numbers are stored on the object, not skipped, so
         // WriteAssassinSkillInTraining can emit them again.
@@ -498,8 +494,7 @@ public sealed partial class WelbeVex : TypeModel {
             ProtoReader.NoteObject(skillTier, reader);
             obj = skillTier;
           }
-          int pointsRemaining = reader.ReadInt32();
-          obj.pointsRemaining = pointsRemaining;
+          obj.pointsRemaining = reader.ReadInt32();
           continue;
         default:
           if (obj == null) {
@@ -720,8 +715,7 @@ public sealed partial class WelbeVex : TypeModel {
             ProtoReader.NoteObject(slotCostsMapping, reader);
             obj = slotCostsMapping;
           }
-          long version = reader.ReadInt64();
-          obj.version = version;
+          obj.version = reader.ReadInt64();
           continue;
         default:
           if (obj == null)
@@ -782,8 +776,7 @@ public sealed partial class WelbeVex : TypeModel {
             ProtoReader.NoteObject(entry, reader);
             obj = entry;
           }
-          uint purchaseIndex = reader.ReadUInt32();
-          obj.purchaseIndex = purchaseIndex;
+          obj.purchaseIndex = reader.ReadUInt32();
           continue;
         case 2:
           if (obj == null) {

@@ -247,8 +247,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new TorbevoProtocol.AuthAccountRequest(), reader);
                     // Unlike the string cases, booleans are assigned directly because they cannot
                     // be null.
-                    bool firstAuth = reader.ReadBoolean();
-                    obj.firstAuth = firstAuth;
+                    obj.firstAuth = reader.ReadBoolean();
                     continue;
                 case 9:
                     if (obj == null)
@@ -447,8 +446,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new TorbevoProtocol.AvatarClassDefinitions(), reader);
                     // A repeated version field keeps the last value read.
-                    long version = reader.ReadInt64();
-                    obj.version = version;
+                    obj.version = reader.ReadInt64();
                     continue;
                 case 3:
                     if (obj == null)

@@ -28,8 +28,7 @@ using TorbevoProtocol;
 						// exists, before any of its fields are read.
 						ProtoBuf.ProtoReader.NoteObject(instance = new TorbevoProtocol.BuyResourcesResponse(), source);
 					}
-					long val = source.ReadInt64();
-					instance.paidHardCurrency = val;
+					instance.paidHardCurrency = source.ReadInt64();
 					break;
 					default:
 					if(instance is null)
@@ -261,16 +260,14 @@ using TorbevoProtocol;
 					{
 						ProtoBuf.ProtoReader.NoteObject(instance = new TorbevoProtocol.CampaignCatalog.Campaign(), source);
 					}
-					bool val_H = source.ReadBoolean();
-					instance.hidden = val_H;
+					instance.hidden = source.ReadBoolean();
 					break;
 					case 5:
 					if(instance is null)
 					{
 						ProtoBuf.ProtoReader.NoteObject(instance = new TorbevoProtocol.CampaignCatalog.Campaign(), source);
 					}
-					int val_sortIndex = source.ReadInt32();
-					instance.sortIndex = val_sortIndex;
+					instance.sortIndex = source.ReadInt32();
 					break;
 					case 6:
 					if(instance is null)
@@ -528,8 +525,7 @@ using TorbevoProtocol;
 					{
 						ProtoBuf.ProtoReader.NoteObject(instance = new TorbevoProtocol.ChallengeObjective(), source);
 					}
-					bool val_forced = source.ReadBoolean();
-					instance.forced = val_forced;
+					instance.forced = source.ReadBoolean();
 					break;
 					case 45:
 					if(instance is null)

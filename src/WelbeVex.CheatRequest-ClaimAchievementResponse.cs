@@ -299,8 +299,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
                     value = (global::TorbevoProtocol.CheckVersionRequest)obj;
                 }
                 // A repeated field 1 overwrites the earlier one; the last value on the wire wins.
-                uint protocolVersion = reader.ReadUInt32();
-                value.protocolVersion = protocolVersion;
+                value.protocolVersion = reader.ReadUInt32();
                 continue;
             }
             if (value == null) {
@@ -348,8 +347,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
                     value = (global::TorbevoProtocol.CheckVersionResponse)obj;
                 }
                 // Any nonzero varint reads as true.
-                bool needClientUpdate = reader.ReadBoolean();
-                value.needClientUpdate = needClientUpdate;
+                value.needClientUpdate = reader.ReadBoolean();
                 continue;
             }
             if (num == 2)

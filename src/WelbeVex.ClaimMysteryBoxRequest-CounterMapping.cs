@@ -89,8 +89,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
         if (instance == null)
           ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimQuestRewardRequest()), source);
         // A repeated field 1 overwrites the earlier value, so the last one in the stream wins.
-        int num = source.ReadInt32();
-        instance.rankIdx = num;
+        instance.rankIdx = source.ReadInt32();
       }
       else
       {
@@ -160,8 +159,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
       {
         if (instance == null)
           ProtoBuf.ProtoReader.NoteObject((instance = new TorbevoProtocol.ClaimRankQuestCachedRewardRequest()), source);
-        int num = source.ReadInt32();
-        instance.rankIdx = num;
+        instance.rankIdx = source.ReadInt32();
       }
       else
       {

@@ -793,8 +793,7 @@ using TorbevoProtocol;
                         // If field 2 is absent, isClientTrusted keeps its previous value, which is
                         // false on a new Entry. The flag is taken exactly as it appears on the
                         // wire.
-                        bool tbool = (bool)source.ReadBoolean();
-                        instance.isClientTrusted = tbool;
+                        instance.isClientTrusted = (bool)source.ReadBoolean();
                         break;
                     default:
                         if(instance == null) {

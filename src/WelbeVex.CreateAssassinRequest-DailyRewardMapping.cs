@@ -288,8 +288,7 @@ switch(num)
 {
 case 1:
 if(obj == null) ProtoReader.NoteObject(obj = new TorbevoProtocol.DailyRewardBuyBackMapping.Entry(), reader);
-int val1 = reader.ReadInt32();
-obj.missedDays = val1;
+obj.missedDays = reader.ReadInt32();
 break;
 case 2:
 if(obj == null) ProtoReader.NoteObject(obj = new TorbevoProtocol.DailyRewardBuyBackMapping.Entry(), reader);
@@ -339,8 +338,7 @@ switch(num)
 {
 case 1:
 if(obj == null) ProtoReader.NoteObject(obj = new TorbevoProtocol.DailyRewardDay(), reader);
-int val1 = reader.ReadInt32();
-obj.day = val1;
+obj.day = reader.ReadInt32();
 break;
 case 2:
 if(obj == null) ProtoReader.NoteObject(obj = new TorbevoProtocol.DailyRewardDay(), reader);
@@ -459,8 +457,7 @@ switch(num)
 {
 case 1:
 if(obj == null) ProtoReader.NoteObject(obj = new TorbevoProtocol.DailyRewardMapping.DailyRewardTable(), reader);
-int val1 = reader.ReadInt32();
-obj.day = val1;
+obj.day = reader.ReadInt32();
 break;
 case 2:
 if(obj == null) ProtoReader.NoteObject(obj = new TorbevoProtocol.DailyRewardMapping.DailyRewardTable(), reader);

@@ -722,8 +722,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 						global::ProtoBuf.ProtoReader.NoteObject(__newObjInst, reader);
 						obj = __newObjInst;
 					}
-					int finalVal = reader.ReadInt32();
-					obj.difficultyLevel = finalVal;
+					obj.difficultyLevel = reader.ReadInt32();
 					break;
 				}
 				default:
@@ -819,8 +818,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 						global::ProtoBuf.ProtoReader.NoteObject(__newObjInst, reader);
 						obj = __newObjInst;
 					}
-					int finalVal = reader.ReadInt32();
-					obj.difficultyLevel = finalVal;
+					obj.difficultyLevel = reader.ReadInt32();
 					break;
 				}
 				default:

@@ -92,8 +92,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(endMissionRequest3, reader);
 					obj = endMissionRequest3;
 				}
-				bool flag = reader.ReadBoolean();
-				obj.won = flag;
+				obj.won = reader.ReadBoolean();
 				break;
 			}
 			case 3:
@@ -242,8 +241,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 					obj = energyBar2;
 				}
 				// The value is read raw with no range check. Any uint from the wire is accepted.
-				uint num2 = reader.ReadUInt32();
-				obj.currentEnergy = num2;
+				obj.currentEnergy = reader.ReadUInt32();
 				break;
 			}
 			case 2:
@@ -254,8 +252,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(energyBar3, reader);
 					obj = energyBar3;
 				}
-				ulong num3 = reader.ReadUInt64();
-				obj.updatedSinceTimeStamp = num3;
+				obj.updatedSinceTimeStamp = reader.ReadUInt64();
 				break;
 			}
 			}
@@ -763,8 +760,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 				}
 				// The value is taken as read with no range check. Its unit and epoch are left to
 				// the callers.
-				long num2 = reader.ReadInt64();
-				obj.unlockDate = num2;
+				obj.unlockDate = reader.ReadInt64();
 				break;
 			}
 			}

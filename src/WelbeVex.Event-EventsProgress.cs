@@ -209,8 +209,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         obj = new TorbevoProtocol.Event();
                         ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    long tmpvartmp3 = source.ReadInt64();
-                    obj.startTimeUTC = tmpvartmp3;
+                    obj.startTimeUTC = source.ReadInt64();
                     break;
                 }
                 case 4:
@@ -220,8 +219,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                         obj = new TorbevoProtocol.Event();
                         ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    long tmpvartmp4 = source.ReadInt64();
-                    obj.endTimeUTC = tmpvartmp4;
+                    obj.endTimeUTC = source.ReadInt64();
                     break;
                 }
                 case 5:
@@ -848,8 +846,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     }
                     // A repeated score field keeps the last value read. Scores are not added
                     // together.
-                    long tmpvartmp5 = source.ReadInt64();
-                    obj.score = tmpvartmp5;
+                    obj.score = source.ReadInt64();
                     break;
                 }
                 case 4:
@@ -893,8 +890,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     }
                     // Read as a 32-bit value. A sign-extended negative written by
                     // WriteEventsProgress comes back as the same negative number.
-                    int tmpvartmp9 = source.ReadInt32();
-                    obj.leaderboardPosition = tmpvartmp9;
+                    obj.leaderboardPosition = source.ReadInt32();
                     break;
                 }
                 default:

@@ -65,8 +65,7 @@ using TorbevoProtocol;
                         {
                             ProtoBuf.ProtoReader.NoteObject(obj = new TorbevoProtocol.EventsUserFriendlyMapping.DisplayMessageMappingEntry(), reader);
                         }
-                        int val2 = reader.ReadInt32();
-                        obj.locaKey = val2;
+                        obj.locaKey = reader.ReadInt32();
                         break;
                     }
                     default:
@@ -165,8 +164,7 @@ using TorbevoProtocol;
                         {
                             ProtoBuf.ProtoReader.NoteObject(obj = new TorbevoProtocol.EventsUserFriendlyMapping.LootTemplateNameMappingEntry(), reader);
                         }
-                        int val3 = reader.ReadInt32();
-                        obj.sortingIdx = val3;
+                        obj.sortingIdx = reader.ReadInt32();
                         break;
                     }
                     default:
@@ -755,8 +753,7 @@ using TorbevoProtocol;
                         {
                             ProtoBuf.ProtoReader.NoteObject(obj = new TorbevoProtocol.EventTemplate.PropertyDefinition(), reader);
                         }
-                        bool val = reader.ReadBoolean();
-                        obj.changeable = val;
+                        obj.changeable = reader.ReadBoolean();
                         break;
                     }
                     case 4:
@@ -791,8 +788,7 @@ using TorbevoProtocol;
                         {
                             ProtoBuf.ProtoReader.NoteObject(obj = new TorbevoProtocol.EventTemplate.PropertyDefinition(), reader);
                         }
-                        long val4 = reader.ReadInt64();
-                        obj.minValue = val4;
+                        obj.minValue = reader.ReadInt64();
                         break;
                     }
                     case 7:
@@ -801,8 +797,7 @@ using TorbevoProtocol;
                         {
                             ProtoBuf.ProtoReader.NoteObject(obj = new TorbevoProtocol.EventTemplate.PropertyDefinition(), reader);
                         }
-                        long val5 = reader.ReadInt64();
-                        obj.maxValue = val5;
+                        obj.maxValue = reader.ReadInt64();
                         break;
                     }
                     case 8:
@@ -811,8 +806,7 @@ using TorbevoProtocol;
                         {
                             ProtoBuf.ProtoReader.NoteObject(obj = new TorbevoProtocol.EventTemplate.PropertyDefinition(), reader);
                         }
-                        long val6 = reader.ReadInt64();
-                        obj.stepSize = val6;
+                        obj.stepSize = reader.ReadInt64();
                         break;
                     }
                     case 9:

@@ -25,8 +25,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(__newItem, source);
 						value = __newItem;
 					}
-					float __value = source.ReadSingle();
-					value.levelReferenceFactor = __value;
+					value.levelReferenceFactor = source.ReadSingle();
 					break;
 				}
 				case 2:

@@ -620,8 +620,7 @@ public sealed partial class WelbeVex : TypeModel
 					ProtoReader.NoteObject(instance, reader);
 				}
 				// A repeated field 1 overwrites the earlier one, so the last wins.
-				long num2 = reader.ReadInt64();
-				instance.staticsVersion = num2;
+				instance.staticsVersion = reader.ReadInt64();
 			}
 			else if (num == 2)
 			{

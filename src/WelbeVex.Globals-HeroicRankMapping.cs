@@ -165,8 +165,7 @@ public sealed partial class WelbeVex : TypeModel
             case 8:
             {
                 if(value == null) { value = new TorbevoProtocol.Globals.EnergyBarMapping(); ProtoReader.NoteObject(value, source); }
-                bool fieldValue = source.ReadBoolean();
-                value.reduceEnergyOnRetry = fieldValue;
+                value.reduceEnergyOnRetry = source.ReadBoolean();
                 continue;
             }
             default:
@@ -287,8 +286,7 @@ public sealed partial class WelbeVex : TypeModel
             case 2:
             {
                 if(value == null) { value = new TorbevoProtocol.Globals.ItemComparisonQualityBudgetMapping(); ProtoReader.NoteObject(value, source); }
-                double fieldValue = source.ReadDouble();
-                value.value = fieldValue;
+                value.value = source.ReadDouble();
                 continue;
             }
             default:
@@ -348,8 +346,7 @@ public sealed partial class WelbeVex : TypeModel
             case 2:
             {
                 if(value == null) { value = new TorbevoProtocol.Globals.MissionLevelMapping(); ProtoReader.NoteObject(value, source); }
-                uint fieldValue = source.ReadUInt32();
-                value.powRecommendation = fieldValue;
+                value.powRecommendation = source.ReadUInt32();
                 continue;
             }
             default:
@@ -496,8 +493,7 @@ public sealed partial class WelbeVex : TypeModel
             case 2:
             {
                 if(value == null) { value = new TorbevoProtocol.GlobalVariable(); ProtoReader.NoteObject(value, source); }
-                float fieldValue = source.ReadSingle();
-                value.value = fieldValue;
+                value.value = source.ReadSingle();
                 continue;
             }
             default:
@@ -544,8 +540,7 @@ public sealed partial class WelbeVex : TypeModel
             case 1:
             {
                 if(value == null) { value = new TorbevoProtocol.HandleDailyRewardRequest(); ProtoReader.NoteObject(value, source); }
-                bool fieldValue = source.ReadBoolean();
-                value.claim = fieldValue;
+                value.claim = source.ReadBoolean();
                 continue;
             }
             default:

@@ -108,8 +108,7 @@ public sealed partial class WelbeVex : TypeModel
                     instance = new TorbevoProtocol.HeroicRankMapping.Entry();
                     ProtoReader.NoteObject(instance, source);
                 }
-                double num3 = source.ReadDouble();
-                instance.multiplierHt = num3;
+                instance.multiplierHt = source.ReadDouble();
                 continue;
             }
             if (num == 10)
@@ -119,8 +118,7 @@ public sealed partial class WelbeVex : TypeModel
                     instance = new TorbevoProtocol.HeroicRankMapping.Entry();
                     ProtoReader.NoteObject(instance, source);
                 }
-                int num2 = source.ReadInt32();
-                instance.requiredLockPicks = num2;
+                instance.requiredLockPicks = source.ReadInt32();
                 continue;
             }
             // Unknown field numbers, including 2, are kept as extension data so they survive a
@@ -556,8 +554,7 @@ public sealed partial class WelbeVex : TypeModel
                     instance = new TorbevoProtocol.HirelingAssassin();
                     ProtoReader.NoteObject(instance, source);
                 }
-                int num2 = source.ReadInt32();
-                instance.itemPower = num2;
+                instance.itemPower = source.ReadInt32();
                 continue;
             }
             if (num == 16)

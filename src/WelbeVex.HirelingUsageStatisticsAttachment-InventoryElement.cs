@@ -41,8 +41,7 @@ public sealed partial class WelbeVex : TypeModel
                             existingValue = new global::TorbevoProtocol.HirelingUsageStatisticsAttachment.StatisticsEntry();
                             ProtoReader.NoteObject(existingValue, source);
                         }
-                        int tmp0 = source.ReadInt32();
-                        existingValue.timesUsedByNonFriends = tmp0;
+                        existingValue.timesUsedByNonFriends = source.ReadInt32();
                         continue;
                     }
                 case 3:
@@ -73,8 +72,7 @@ public sealed partial class WelbeVex : TypeModel
                             existingValue = new global::TorbevoProtocol.HirelingUsageStatisticsAttachment.StatisticsEntry();
                             ProtoReader.NoteObject(existingValue, source);
                         }
-                        int tmp1 = source.ReadInt32();
-                        existingValue.timesUsedByFriends = tmp1;
+                        existingValue.timesUsedByFriends = source.ReadInt32();
                         continue;
                     }
                 case 5:
@@ -265,8 +263,7 @@ public sealed partial class WelbeVex : TypeModel
                                     break;
                                 }
                         }
-                        global::TorbevoProtocol.EHotspotParameter tmp0 = tmp1;
-                        existingValue.name = tmp0;
+                        existingValue.name = tmp1;
                         continue;
                     }
                 case 3:
@@ -516,8 +513,7 @@ public sealed partial class WelbeVex : TypeModel
                                     break;
                                 }
                         }
-                        global::TorbevoProtocol.EObjectCategory tmp0 = tmp1;
-                        existingValue.category = tmp0;
+                        existingValue.category = tmp1;
                         continue;
                     }
                 case 3:
@@ -693,8 +689,7 @@ public sealed partial class WelbeVex : TypeModel
                             existingValue = new global::TorbevoProtocol.Inventory();
                             ProtoReader.NoteObject(existingValue, source);
                         }
-                        int tmp0 = source.ReadInt32();
-                        existingValue.maxSize = tmp0;
+                        existingValue.maxSize = source.ReadInt32();
                         continue;
                     }
                 case 3:

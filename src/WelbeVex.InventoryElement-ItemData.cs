@@ -77,8 +77,7 @@ using TorbevoProtocol;
 						token_ = TorbevoProtocol.EInventoryElementCategory.Blueprint;
 						break;
 					}
-					TorbevoProtocol.EInventoryElementCategory @eInventoryElementCategory = token_;
-					object_.category = @eInventoryElementCategory;
+					object_.category = token_;
 					break;
 				}
 				case 3:
@@ -113,8 +112,7 @@ using TorbevoProtocol;
 						token_2 = TorbevoProtocol.Quality.EQuality.Genesis;
 						break;
 					}
-					TorbevoProtocol.Quality.EQuality @eQuality = token_2;
-					object_.quality = @eQuality;
+					object_.quality = token_2;
 					break;
 				}
 				case 5:

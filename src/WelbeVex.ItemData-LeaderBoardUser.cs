@@ -228,8 +228,7 @@ public sealed partial class WelbeVex : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     __instance = instance;
                 }
-                long __newval0 = reader.ReadInt64();
-                __instance.version = __newval0;
+                __instance.version = reader.ReadInt64();
             } else {
                 if (__instance == null)
                 {
@@ -408,8 +407,7 @@ public sealed partial class WelbeVex : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     __instance = instance;
                 }
-                long __newval0 = reader.ReadInt64();
-                __instance.amount = __newval0;
+                __instance.amount = reader.ReadInt64();
             } else {
                 if (__instance == null)
                 {
@@ -481,8 +479,7 @@ public sealed partial class WelbeVex : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     __instance = instance;
                 }
-                int __newval0 = reader.ReadInt32();
-                __instance.male = __newval0;
+                __instance.male = reader.ReadInt32();
             } else {
                 if (__instance == null)
                 {

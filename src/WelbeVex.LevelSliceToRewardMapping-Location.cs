@@ -38,8 +38,7 @@ public sealed partial class WelbeVex : TypeModel {
             }
             case 4: {
                 if (obj==null) { ProtoReader.NoteObject(obj = new TorbevoProtocol.LevelSliceToRewardMapping.RewardMappingSlice.RewardMapping(), source); }
-                int tmp = source.ReadInt32();
-                obj.heroTokens = tmp;
+                obj.heroTokens = source.ReadInt32();
                 continue;
             }
             // Unknown field numbers are stored as extension data rather than skipped. This lets
@@ -126,8 +125,7 @@ public sealed partial class WelbeVex : TypeModel {
             }
             case 4: {
                 if (obj==null) { ProtoReader.NoteObject(obj = new TorbevoProtocol.LevelSliceToRewardMapping.SliceDifferenceMapping(), source); }
-                float tmp = source.ReadSingle();
-                obj.heroTokenMultiplier = tmp;
+                obj.heroTokenMultiplier = source.ReadSingle();
                 continue;
             }
             default:

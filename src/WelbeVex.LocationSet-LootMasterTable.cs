@@ -282,8 +282,7 @@ public sealed partial class WelbeVex : TypeModel {
                         obj = created;
                     }
                     // If version occurs more than once, the last value read wins.
-                    long version = reader.ReadInt64();
-                    obj.version = version;
+                    obj.version = reader.ReadInt64();
                     continue;
                 default:
                     if (obj == null) {
@@ -710,8 +709,7 @@ public sealed partial class WelbeVex : TypeModel {
                         obj = created;
                     }
                     // Last value wins if field 5 repeats.
-                    long version = reader.ReadInt64();
-                    obj.version = version;
+                    obj.version = reader.ReadInt64();
                     continue;
                 default:
                     if (obj == null) {

@@ -177,8 +177,7 @@ public sealed partial class WelbeVex : TypeModel {
           obj = __x;
         }
         // Weight must arrive as a 4-byte float to match the Fixed32 header the writer uses.
-        float val2 = reader.ReadSingle();
-        obj.weight = val2;
+        obj.weight = reader.ReadSingle();
         continue;
         default:
         if (obj == null) {
@@ -378,8 +377,7 @@ break;
           ProtoReader.NoteObject(__x, reader);
           obj = __x;
         }
-        int val3 = reader.ReadInt32();
-        obj.level = val3;
+        obj.level = reader.ReadInt32();
         continue;
         case 3:
         if (obj == null) {
@@ -519,8 +517,7 @@ break;
           ProtoReader.NoteObject(__x, reader);
           obj = __x;
         }
-        int val7 = reader.ReadInt32();
-        obj.itemPowerOverride = val7;
+        obj.itemPowerOverride = reader.ReadInt32();
         continue;
         case 8:
         if (obj == null) {
@@ -779,8 +776,7 @@ break;
           ProtoReader.NoteObject(__x, reader);
           obj = __x;
         }
-        uint val2 = reader.ReadUInt32();
-        obj.minAmount = val2;
+        obj.minAmount = reader.ReadUInt32();
         continue;
         case 3:
         if (obj == null) {
@@ -788,8 +784,7 @@ break;
           ProtoReader.NoteObject(__x, reader);
           obj = __x;
         }
-        uint val3 = reader.ReadUInt32();
-        obj.maxAmount = val3;
+        obj.maxAmount = reader.ReadUInt32();
         continue;
         default:
         if (obj == null) {

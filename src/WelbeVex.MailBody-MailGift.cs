@@ -443,8 +443,7 @@ public sealed partial class WelbeVex : TypeModel
 				}
 				// Each read overwrites the field, so if field 3 or 4 appears twice, the last value
 				// wins.
-				bool withReward = reader.ReadBoolean();
-				value.withReward = withReward;
+				value.withReward = reader.ReadBoolean();
 				break;
 			}
 			case 4:
@@ -455,8 +454,7 @@ public sealed partial class WelbeVex : TypeModel
 					ProtoReader.NoteObject(mailFriendRequest, reader);
 					value = mailFriendRequest;
 				}
-				int userlevel = reader.ReadInt32();
-				value.userlevel = userlevel;
+				value.userlevel = reader.ReadInt32();
 				break;
 			}
 			default:

@@ -459,8 +459,7 @@ using TorbevoProtocol;
                             case (int)global::TorbevoProtocol.EMailPriority.URGENT: priorityOrig = global::TorbevoProtocol.EMailPriority.URGENT; break;
                             default: source.ThrowEnumException(typeof(global::TorbevoProtocol.EMailPriority), enumValue); break;
                         }
-                        global::TorbevoProtocol.EMailPriority val = priorityOrig;
-                        obj.priority = val;
+                        obj.priority = priorityOrig;
                         continue;
                     }
                     default:

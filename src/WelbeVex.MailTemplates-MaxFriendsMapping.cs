@@ -498,8 +498,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoReader.NoteObject(instance, source);
           }
           // Any field-5 value on the wire overwrites the flag, including an explicit false.
-          bool flag = source.ReadBoolean();
-          instance.fullInventory = flag;
+          instance.fullInventory = source.ReadBoolean();
           continue;
         case 6:
           if(instance == null)
@@ -675,8 +674,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoReader.NoteObject(instance, source);
           }
           // Negative levels or limits are accepted as read; no range check is done here.
-          int num1 = source.ReadInt32();
-          instance.level = num1;
+          instance.level = source.ReadInt32();
           continue;
         case 2:
           if(instance == null)
@@ -684,8 +682,7 @@ public sealed partial class WelbeVex : TypeModel
             instance = new TorbevoProtocol.MaxFriendsMapping.Entry();
             ProtoReader.NoteObject(instance, source);
           }
-          int num2 = source.ReadInt32();
-          instance.maxFriends = num2;
+          instance.maxFriends = source.ReadInt32();
           continue;
         default:
           if(instance == null)

@@ -294,8 +294,7 @@ using TorbevoProtocol;
                                     reader.ThrowEnumException(typeof(global::TorbevoProtocol.ERuntimeMissionType), raw);
                                     break;
                             }
-                            global::TorbevoProtocol.ERuntimeMissionType missionType = (global::TorbevoProtocol.ERuntimeMissionType)raw;
-                            instance.type = missionType;
+                            instance.type = (global::TorbevoProtocol.ERuntimeMissionType)raw;
                             break;
                         }
                     case 3: {
@@ -370,8 +369,7 @@ using TorbevoProtocol;
                                     reader.ThrowEnumException(typeof(global::TorbevoProtocol.EObjectiveType), raw);
                                     break;
                             }
-                            global::TorbevoProtocol.EObjectiveType objectiveBaseType = (global::TorbevoProtocol.EObjectiveType)raw;
-                            instance.objectiveBaseType = objectiveBaseType;
+                            instance.objectiveBaseType = (global::TorbevoProtocol.EObjectiveType)raw;
                             break;
                         }
                     case 6: {
@@ -511,8 +509,7 @@ using TorbevoProtocol;
                                     reader.ThrowEnumException(typeof(global::TorbevoProtocol.EMissionKind), raw);
                                     break;
                             }
-                            global::TorbevoProtocol.EMissionKind missionKind = (global::TorbevoProtocol.EMissionKind)raw;
-                            instance.missionKind = missionKind;
+                            instance.missionKind = (global::TorbevoProtocol.EMissionKind)raw;
                             break;
                         }
                     case 16: {
@@ -521,8 +518,7 @@ using TorbevoProtocol;
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
-                            int number = reader.ReadInt32();
-                            instance.difficulty = number;
+                            instance.difficulty = reader.ReadInt32();
                             break;
                         }
                     case 17: {
@@ -531,8 +527,7 @@ using TorbevoProtocol;
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
-                            bool flag = reader.ReadBoolean();
-                            instance.eliteMission = flag;
+                            instance.eliteMission = reader.ReadBoolean();
                             break;
                         }
                     // Unrecognised field numbers, including the unused 4, 12 and 14, are stored as
@@ -823,8 +818,7 @@ using TorbevoProtocol;
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
-                            int number = reader.ReadInt32();
-                            instance.missionFlavorTextLoca = number;
+                            instance.missionFlavorTextLoca = reader.ReadInt32();
                             break;
                         }
                     default:

@@ -91,13 +91,11 @@ public sealed partial class WelbeVex : TypeModel
                     // stored as an undefined enum value. Adding an enum member means updating this
                     // check and the writer's switch together.
                     if ((num1 = reader.ReadInt32()) != 0 && num1 != 1 && num1 != 2 && num1 != 3 && num1 != 4 && num1 != 5 && num1 != 6 && num1 != 7) reader.ThrowEnumException(typeof (EMissionAreaType), num1);
-                    EMissionAreaType missionAreaType = (EMissionAreaType) num1;
-                    obj.Type = missionAreaType;
+                    obj.Type = (EMissionAreaType) num1;
                     continue;
                 case 9:
                     if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaBaseContent()), reader);
-                    bool flag = reader.ReadBoolean();
-                    obj.DoNotRenderOnMiniMap = flag;
+                    obj.DoNotRenderOnMiniMap = reader.ReadBoolean();
                     continue;
                 case 10:
                     if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaBaseContent()), reader);
@@ -182,8 +180,7 @@ public sealed partial class WelbeVex : TypeModel
                     // Only values 0 to 3 are accepted for EAreaSize. Anything else throws instead
                     // of storing an undefined value.
                     if ((num = reader.ReadInt32()) != 0 && num != 1 && num != 2 && num != 3) reader.ThrowEnumException(typeof (EAreaSize), num);
-                    EAreaSize eareaSize = (EAreaSize) num;
-                    obj.AreaSize = eareaSize;
+                    obj.AreaSize = (EAreaSize) num;
                     continue;
                 case 10:
                     if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaContent()), reader);
@@ -247,13 +244,11 @@ public sealed partial class WelbeVex : TypeModel
             switch (field) {
                 case 1:
                     if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaMovingContent()), reader);
-                    long num1 = reader.ReadInt64();
-                    obj.Target = num1;
+                    obj.Target = reader.ReadInt64();
                     continue;
                 case 9:
                     if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaMovingContent()), reader);
-                    float num2 = reader.ReadSingle();
-                    obj.Radius = num2;
+                    obj.Radius = reader.ReadSingle();
                     continue;
                 case 10:
                     if (obj == null) ProtoReader.NoteObject((obj = new MissionAreaMovingContent()), reader);
@@ -440,13 +435,11 @@ public sealed partial class WelbeVex : TypeModel
             switch (field) {
                 case 1:
                     if (obj == null) ProtoReader.NoteObject((obj = new MissionBaseContent()), reader);
-                    long num1 = reader.ReadInt64();
-                    obj.ActivateAtId = num1;
+                    obj.ActivateAtId = reader.ReadInt64();
                     continue;
                 case 2:
                     if (obj == null) ProtoReader.NoteObject((obj = new MissionBaseContent()), reader);
-                    long num2 = reader.ReadInt64();
-                    obj.RemoveAtId = num2;
+                    obj.RemoveAtId = reader.ReadInt64();
                     continue;
                 case 3:
                     if (obj == null) ProtoReader.NoteObject((obj = new MissionBaseContent()), reader);
@@ -454,18 +447,15 @@ public sealed partial class WelbeVex : TypeModel
                     // The same set of accepted values as the writer's switch. An unlisted value
                     // such as 10 throws here.
                     if ((num3 = reader.ReadInt32()) != 0 && num3 != 1 && num3 != 2 && num3 != 3 && num3 != 4 && num3 != 5 && num3 != 6 && num3 != 7 && num3 != 8 && num3 != 9 && num3 != 11 && num3 != 12 && num3 != 15 && num3 != 16 && num3 != 17 && num3 != 18 && num3 != 19 && num3 != 20 && num3 != 21 && num3 != 22 && num3 != 23 && num3 != 24) reader.ThrowEnumException(typeof (EMapIconType), num3);
-                    EMapIconType emapIconType = (EMapIconType) num3;
-                    obj.MapIcon = emapIconType;
+                    obj.MapIcon = (EMapIconType) num3;
                     continue;
                 case 4:
                     if (obj == null) ProtoReader.NoteObject((obj = new MissionBaseContent()), reader);
-                    bool flag1 = reader.ReadBoolean();
-                    obj.ClampMapIconOnBorder = flag1;
+                    obj.ClampMapIconOnBorder = reader.ReadBoolean();
                     continue;
                 case 9:
                     if (obj == null) ProtoReader.NoteObject((obj = new MissionBaseContent()), reader);
-                    long num4 = reader.ReadInt64();
-                    obj.ID = num4;
+                    obj.ID = reader.ReadInt64();
                     continue;
                 default:
                     if (obj == null) ProtoReader.NoteObject((obj = new MissionBaseContent()), reader);

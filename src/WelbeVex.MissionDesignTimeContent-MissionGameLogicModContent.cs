@@ -160,8 +160,7 @@ public sealed partial class WelbeVex : TypeModel
 					// existing value only if that rule ever changes.
 					if(readRootNode != null)
 					{
-						SerializedNode var_RootNode = readRootNode;
-						obj.RootNode = var_RootNode;
+						obj.RootNode = readRootNode;
 					}
 					break;
 				}
@@ -313,12 +312,10 @@ public sealed partial class WelbeVex : TypeModel
 					switch (enumValue)
 					{
 						case 0:
-							EFormationIterationType var_IterationType = (EFormationIterationType)0;
-							obj.IterationType = var_IterationType;
+							obj.IterationType = (EFormationIterationType)0;
 							break;
 						case 1:
-							EFormationIterationType var_IterationType2 = (EFormationIterationType)1;
-							obj.IterationType = var_IterationType2;
+							obj.IterationType = (EFormationIterationType)1;
 							break;
 						default:
 							source.ThrowEnumException(typeof(EFormationIterationType), enumValue);
@@ -337,43 +334,34 @@ public sealed partial class WelbeVex : TypeModel
 					switch (enumValue)
 					{
 						case 0:
-							EPatrolType var_Type = (EPatrolType)0;
-							obj.Type = var_Type;
+							obj.Type = (EPatrolType)0;
 							break;
 						case 1:
-							EPatrolType var_Type2 = (EPatrolType)1;
-							obj.Type = var_Type2;
+							obj.Type = (EPatrolType)1;
 							break;
 						case 2:
-							EPatrolType var_Type3 = (EPatrolType)2;
-							obj.Type = var_Type3;
+							obj.Type = (EPatrolType)2;
 							break;
 						case 3:
-							EPatrolType var_Type4 = (EPatrolType)3;
-							obj.Type = var_Type4;
+							obj.Type = (EPatrolType)3;
 							break;
 						case 4:
-							EPatrolType var_Type5 = (EPatrolType)4;
-							obj.Type = var_Type5;
+							obj.Type = (EPatrolType)4;
 							break;
 						case 5:
-							EPatrolType var_Type6 = (EPatrolType)5;
-							obj.Type = var_Type6;
+							obj.Type = (EPatrolType)5;
 							break;
 						case 6:
-							EPatrolType var_Type7 = (EPatrolType)6;
-							obj.Type = var_Type7;
+							obj.Type = (EPatrolType)6;
 							break;
 						case 7:
-							EPatrolType var_Type8 = (EPatrolType)7;
-							obj.Type = var_Type8;
+							obj.Type = (EPatrolType)7;
 							break;
 						// This must stay in step with the writer's Custom mapping to 10. Any other
 						// value outside 0–7 and 10 throws rather than being stored as an unnamed
 						// enum value.
 						case 10:
-							EPatrolType var_Type9 = (EPatrolType)10;
-							obj.Type = var_Type9;
+							obj.Type = (EPatrolType)10;
 							break;
 						default:
 							source.ThrowEnumException(typeof(EPatrolType), enumValue);
@@ -388,8 +376,7 @@ public sealed partial class WelbeVex : TypeModel
 						obj = new MissionFormationBaseContent();
 						ProtoReader.NoteObject(obj, source);
 					}
-					Boolean var_FixedLeaderSlot = source.ReadBoolean();
-					obj.FixedLeaderSlot = var_FixedLeaderSlot;
+					obj.FixedLeaderSlot = source.ReadBoolean();
 					break;
 				}
 				case 4:
@@ -399,8 +386,7 @@ public sealed partial class WelbeVex : TypeModel
 						obj = new MissionFormationBaseContent();
 						ProtoReader.NoteObject(obj, source);
 					}
-					float var_Radius = source.ReadSingle();
-					obj.Radius = var_Radius;
+					obj.Radius = source.ReadSingle();
 					break;
 				}
 				case 9:
@@ -414,12 +400,10 @@ public sealed partial class WelbeVex : TypeModel
 					switch (enumValue)
 					{
 						case 0:
-							EFormationIterationDirection var_IterationDirection = (EFormationIterationDirection)0;
-							obj.IterationDirection = var_IterationDirection;
+							obj.IterationDirection = (EFormationIterationDirection)0;
 							break;
 						case 1:
-							EFormationIterationDirection var_IterationDirection2 = (EFormationIterationDirection)1;
-							obj.IterationDirection = var_IterationDirection2;
+							obj.IterationDirection = (EFormationIterationDirection)1;
 							break;
 						default:
 							source.ThrowEnumException(typeof(EFormationIterationDirection), enumValue);
@@ -440,8 +424,7 @@ public sealed partial class WelbeVex : TypeModel
 					ProtoReader.EndSubItem(token, source);
 					if(readMissionBaseContent != null)
 					{
-						MissionBaseContent var_MissionBaseContent = readMissionBaseContent;
-						obj.MissionBaseContent = var_MissionBaseContent;
+						obj.MissionBaseContent = readMissionBaseContent;
 					}
 					break;
 				}
@@ -511,8 +494,7 @@ public sealed partial class WelbeVex : TypeModel
 					ProtoReader.EndSubItem(token, source);
 					if(readCombat != null)
 					{
-						MissionGameLogicModContent.MissionCombatSettings var_Combat = readCombat;
-						obj.Combat = var_Combat;
+						obj.Combat = readCombat;
 					}
 					break;
 				}
@@ -531,8 +513,7 @@ public sealed partial class WelbeVex : TypeModel
 					ProtoReader.EndSubItem(token2, source);
 					if(readHealth != null)
 					{
-						MissionGameLogicModContent.MissionHealthSettings var_Health = readHealth;
-						obj.Health = var_Health;
+						obj.Health = readHealth;
 					}
 					break;
 				}
@@ -549,8 +530,7 @@ public sealed partial class WelbeVex : TypeModel
 					ProtoReader.EndSubItem(token3, source);
 					if(readMissionBaseContent != null)
 					{
-						MissionBaseContent var_MissionBaseContent = readMissionBaseContent;
-						obj.MissionBaseContent = var_MissionBaseContent;
+						obj.MissionBaseContent = readMissionBaseContent;
 					}
 					break;
 				}
@@ -666,16 +646,13 @@ public sealed partial class WelbeVex : TypeModel
 					switch (enumValue)
 					{
 						case 0:
-							MissionGameLogicModContent.EBool var_KillTokenKill = (MissionGameLogicModContent.EBool)0;
-							obj.KillTokenKill = var_KillTokenKill;
+							obj.KillTokenKill = (MissionGameLogicModContent.EBool)0;
 							break;
 						case 1:
-							MissionGameLogicModContent.EBool var_KillTokenKill2 = (MissionGameLogicModContent.EBool)1;
-							obj.KillTokenKill = var_KillTokenKill2;
+							obj.KillTokenKill = (MissionGameLogicModContent.EBool)1;
 							break;
 						case 2:
-							MissionGameLogicModContent.EBool var_KillTokenKill3 = (MissionGameLogicModContent.EBool)2;
-							obj.KillTokenKill = var_KillTokenKill3;
+							obj.KillTokenKill = (MissionGameLogicModContent.EBool)2;
 							break;
 						default:
 							source.ThrowEnumException(typeof(MissionGameLogicModContent.EBool), enumValue);
@@ -753,16 +730,13 @@ public sealed partial class WelbeVex : TypeModel
 					switch (enumValue)
 					{
 						case 0:
-							MissionGameLogicModContent.EBool var_SetHealthPercentage = (MissionGameLogicModContent.EBool)0;
-							obj.SetHealthPercentage = var_SetHealthPercentage;
+							obj.SetHealthPercentage = (MissionGameLogicModContent.EBool)0;
 							break;
 						case 1:
-							MissionGameLogicModContent.EBool var_SetHealthPercentage2 = (MissionGameLogicModContent.EBool)1;
-							obj.SetHealthPercentage = var_SetHealthPercentage2;
+							obj.SetHealthPercentage = (MissionGameLogicModContent.EBool)1;
 							break;
 						case 2:
-							MissionGameLogicModContent.EBool var_SetHealthPercentage3 = (MissionGameLogicModContent.EBool)2;
-							obj.SetHealthPercentage = var_SetHealthPercentage3;
+							obj.SetHealthPercentage = (MissionGameLogicModContent.EBool)2;
 							break;
 						default:
 							source.ThrowEnumException(typeof(MissionGameLogicModContent.EBool), enumValue);
@@ -777,8 +751,7 @@ public sealed partial class WelbeVex : TypeModel
 						obj = new MissionGameLogicModContent.MissionHealthSettings();
 						ProtoReader.NoteObject(obj, source);
 					}
-					Int32 var_Percentage = source.ReadInt32();
-					obj.Percentage = var_Percentage;
+					obj.Percentage = source.ReadInt32();
 					break;
 				}
 				default:

@@ -45,25 +45,21 @@ public sealed partial class WelbeVex : TypeModel
                     continue;
                 case 3:
                     if (obj == null) ProtoReader.NoteObject(obj = new MissionGoal(), reader);
-                    long objectiveId = reader.ReadInt64();
-                    obj.objectiveId = objectiveId;
+                    obj.objectiveId = reader.ReadInt64();
                     continue;
                 case 4:
                     if (obj == null) ProtoReader.NoteObject(obj = new MissionGoal(), reader);
-                    int id = reader.ReadInt32();
-                    obj.id = id;
+                    obj.id = reader.ReadInt32();
                     continue;
                 case 5:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new MissionGoal(), reader);
-                    bool forced = reader.ReadBoolean();
-                    obj.forced = forced;
+                    obj.forced = reader.ReadBoolean();
                     continue;
                 }
                 case 6: {
                     if (obj == null) ProtoReader.NoteObject(obj = new MissionGoal(), reader);
-                    bool hidden = reader.ReadBoolean();
-                    obj.hidden = hidden;
+                    obj.hidden = reader.ReadBoolean();
                     continue;
                 }
                 case 7:
@@ -268,8 +264,7 @@ public sealed partial class WelbeVex : TypeModel
                 }
                 case 12:
                     if (obj == null) ProtoReader.NoteObject(obj = new MissionGoal(), reader);
-                    bool elite = reader.ReadBoolean();
-                    obj.elite = elite;
+                    obj.elite = reader.ReadBoolean();
                     continue;
                 default:
                     // Unknown field numbers, including 2, which this reader never handles, are
@@ -448,8 +443,7 @@ public sealed partial class WelbeVex : TypeModel
             }
             case 3:
                 if (obj == null) ProtoReader.NoteObject(obj = new MissionGoal.MappingEntry(), reader);
-                int valueInt = reader.ReadInt32();
-                obj.valueInt = valueInt;
+                obj.valueInt = reader.ReadInt32();
                 continue;
             case 4:
                 if (obj == null) ProtoReader.NoteObject(obj = new MissionGoal.MappingEntry(), reader);
@@ -494,8 +488,7 @@ public sealed partial class WelbeVex : TypeModel
                 continue;
             case 6:
                 if (obj == null) ProtoReader.NoteObject(obj = new MissionGoal.MappingEntry(), reader);
-                float valueFloat = reader.ReadSingle();
-                obj.valueFloat = valueFloat;
+                obj.valueFloat = reader.ReadSingle();
                 continue;
             default:
                 // Unknown fields are kept on the entry as extension data.

@@ -290,8 +290,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
             case 3:
                     {
                     if (value == null) { var newObj = new global::TorbevoProtocol.MissionLootScalingMapping.MissionFlavourEntry.RarityWeighting.Entry(); global::ProtoBuf.ProtoReader.NoteObject(newObj, reader); value = newObj; }
-                    float t = reader.ReadSingle();
-                    value.weight = t;
+                    value.weight = reader.ReadSingle();
                     break;
                     }
             default:
@@ -552,8 +551,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
             case 5:
                     {
                     if (value == null) { var newObj = new global::TorbevoProtocol.MissionObjective(); global::ProtoBuf.ProtoReader.NoteObject(newObj, reader); value = newObj; }
-                    long t = reader.ReadInt64();
-                    value.removalOverride = t;
+                    value.removalOverride = reader.ReadInt64();
                     break;
                     }
             default:

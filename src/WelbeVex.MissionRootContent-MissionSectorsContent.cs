@@ -44,8 +44,7 @@ public sealed partial class WelbeVex
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                int density = reader.ReadInt32();
-                value.CrowdDensity = density;
+                value.CrowdDensity = reader.ReadInt32();
             }
             else if (field == 3)
             {
@@ -113,8 +112,7 @@ public sealed partial class WelbeVex
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                bool flag = reader.ReadBoolean();
-                value.Hidden = flag;
+                value.Hidden = reader.ReadBoolean();
             }
             else if (field == 10)
             {
@@ -151,8 +149,7 @@ public sealed partial class WelbeVex
                 default: reader.ThrowEnumException(typeof(TorbevoProtocol.EMissionType), number);
                     break;
                 }
-                TorbevoProtocol.EMissionType parsedMissionType = missionType;
-                value.MissionType = parsedMissionType;
+                value.MissionType = missionType;
             }
             else if (field == 12)
             {
@@ -188,8 +185,7 @@ public sealed partial class WelbeVex
                 default: reader.ThrowEnumException(typeof(TorbevoProtocol.EMood), number);
                     break;
                 }
-                TorbevoProtocol.EMood parsedMood = mood;
-                value.Mood = parsedMood;
+                value.Mood = mood;
             }
             else if (field == 13)
             {
@@ -248,8 +244,7 @@ public sealed partial class WelbeVex
                 default: reader.ThrowEnumException(typeof(TorbevoProtocol.EObjectiveType), number);
                     break;
                 }
-                TorbevoProtocol.EObjectiveType parsedObjectiveType = objectiveType;
-                value.ObjectiveType = parsedObjectiveType;
+                value.ObjectiveType = objectiveType;
             }
             else if (field == 15)
             {
@@ -298,8 +293,7 @@ public sealed partial class WelbeVex
                 default: reader.ThrowEnumException(typeof(TorbevoProtocol.ERegion), number);
                     break;
                 }
-                TorbevoProtocol.ERegion parsedRegion = region;
-                value.Region = parsedRegion;
+                value.Region = region;
             }
             else if (field == 16)
             {
@@ -356,8 +350,7 @@ public sealed partial class WelbeVex
                 default: reader.ThrowEnumException(typeof(TorbevoProtocol.EEra), number);
                     break;
                 }
-                TorbevoProtocol.EEra parsedEra = era;
-                value.Age = parsedEra;
+                value.Age = era;
             }
             else if (field == 20)
             {
@@ -454,8 +447,7 @@ public sealed partial class WelbeVex
                 default: reader.ThrowEnumException(typeof(TorbevoProtocol.EMissionKind), number);
                     break;
                 }
-                TorbevoProtocol.EMissionKind parsedMissionKind = missionKind;
-                value.MissionKind = parsedMissionKind;
+                value.MissionKind = missionKind;
             }
             else
             {
@@ -794,8 +786,7 @@ public sealed partial class WelbeVex
                     value = created;
                 }
                 // A later field 9 in the same message overwrites an earlier one.
-                int index = reader.ReadInt32();
-                value.Index = index;
+                value.Index = reader.ReadInt32();
             }
             else
             {

@@ -18,8 +18,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoReader.NoteObject(obj = new MissionTextAnnotationContent(), source);
           // Every case first creates the instance if none was passed in, so a message whose first
           // field is any of these still yields an object and registers it with the reader once.
-          bool waitForConfirmation = source.ReadBoolean();
-          obj.WaitForConfirmation = waitForConfirmation;
+          obj.WaitForConfirmation = source.ReadBoolean();
           break;
         case 2:
           if (obj == null)
@@ -53,8 +52,7 @@ public sealed partial class WelbeVex : TypeModel
           }
           // enumVal lives outside the loop, but the default case throws, so only a value matched
           // in this pass reaches the property.
-          EMissionTextAnnotationType type = enumVal;
-          obj.Type = type;
+          obj.Type = enumVal;
           break;
         case 3:
           if (obj == null)
@@ -68,14 +66,12 @@ public sealed partial class WelbeVex : TypeModel
         case 8:
           if (obj == null)
             ProtoReader.NoteObject(obj = new MissionTextAnnotationContent(), source);
-          int headerTextId = source.ReadInt32();
-          obj.HeaderTextId = headerTextId;
+          obj.HeaderTextId = source.ReadInt32();
           break;
         case 9:
           if (obj == null)
             ProtoReader.NoteObject(obj = new MissionTextAnnotationContent(), source);
-          int textId = source.ReadInt32();
-          obj.TextId = textId;
+          obj.TextId = source.ReadInt32();
           break;
         case 10:
           if (obj == null)
@@ -295,14 +291,12 @@ public sealed partial class WelbeVex : TypeModel
         case 7:
           if (obj == null)
             ProtoReader.NoteObject(obj = new MissionToken(), source);
-          long createdAt = source.ReadInt64();
-          obj.createdAt = createdAt;
+          obj.createdAt = source.ReadInt64();
           break;
         case 8:
           if (obj == null)
             ProtoReader.NoteObject(obj = new MissionToken(), source);
-          long expiresAt = source.ReadInt64();
-          obj.expiresAt = expiresAt;
+          obj.expiresAt = source.ReadInt64();
           break;
         case 9:
           if (obj == null)
@@ -373,8 +367,7 @@ public sealed partial class WelbeVex : TypeModel
         case 14:
           if (obj == null)
             ProtoReader.NoteObject(obj = new MissionToken(), source);
-          bool hirelingIsFriend = source.ReadBoolean();
-          obj.hirelingIsFriend = hirelingIsFriend;
+          obj.hirelingIsFriend = source.ReadBoolean();
           break;
         case 15:
           if (obj == null)
@@ -386,20 +379,17 @@ public sealed partial class WelbeVex : TypeModel
         case 16:
           if (obj == null)
             ProtoReader.NoteObject(obj = new MissionToken(), source);
-          int rank = source.ReadInt32();
-          obj.rank = rank;
+          obj.rank = source.ReadInt32();
           break;
         case 17:
           if (obj == null)
             ProtoReader.NoteObject(obj = new MissionToken(), source);
-          bool canBeFriend = source.ReadBoolean();
-          obj.hirelingCanBeFriend = canBeFriend;
+          obj.hirelingCanBeFriend = source.ReadBoolean();
           break;
         case 18:
           if (obj == null)
             ProtoReader.NoteObject(obj = new MissionToken(), source);
-          bool eliteMission = source.ReadBoolean();
-          obj.eliteMission = eliteMission;
+          obj.eliteMission = source.ReadBoolean();
           break;
         default:
           if (obj == null)
@@ -624,8 +614,7 @@ public sealed partial class WelbeVex : TypeModel
               source.ThrowEnumException(typeof (EMissionKind), kindValue);
               break;
           }
-          EMissionKind missionKind = enumVal;
-          obj.missionKind = missionKind;
+          obj.missionKind = enumVal;
           break;
         case 2:
           if (obj == null)

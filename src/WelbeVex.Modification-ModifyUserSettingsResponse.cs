@@ -91,8 +91,7 @@ using TorbevoProtocol;
                             global::ProtoBuf.ProtoReader.NoteObject(_new, reader);
                             obj = _new;
                         }
-                        bool flag = reader.ReadBoolean();
-                        obj.plainItemPower = flag;
+                        obj.plainItemPower = reader.ReadBoolean();
                         break;
                     default:
                         if (obj == null)
@@ -587,8 +586,7 @@ using TorbevoProtocol;
                             global::ProtoBuf.ProtoReader.NoteObject(_new, reader);
                             obj = _new;
                         }
-                        bool flag = reader.ReadBoolean();
-                        obj.forceFacebookLinkToCurrent = flag;
+                        obj.forceFacebookLinkToCurrent = reader.ReadBoolean();
                         break;
                     case 6:
                         if (obj == null)

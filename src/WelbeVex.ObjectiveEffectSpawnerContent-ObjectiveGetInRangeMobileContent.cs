@@ -179,14 +179,12 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
       switch (num) {
         case 1: {
           if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-          int __fieldValue = (int) source.ReadInt32();
-          obj.ID = __fieldValue;
+          obj.ID = (int) source.ReadInt32();
         }
         break;
         case 2: {
           if (obj == null) { obj = new global::TorbevoProtocol.ObjectiveEffectSpawnerContent.ObjectDelay(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-          int __fieldValue1 = (int) source.ReadInt32();
-          obj.DelayMs = __fieldValue1;
+          obj.DelayMs = (int) source.ReadInt32();
         }
         break;
         case 3: {

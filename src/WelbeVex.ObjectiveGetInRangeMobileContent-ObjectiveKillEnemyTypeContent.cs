@@ -21,8 +21,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     }
                     // Range is assigned whatever value is read, including 0.
-                    float num3 = source.ReadSingle();
-                    instanceValue.Range = num3;
+                    instanceValue.Range = source.ReadSingle();
                     continue;
 
                 case 10:
@@ -178,8 +177,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     }
                     // A single boolean field assigns whatever value is read, including false.
-                    bool valueInvert = source.ReadBoolean();
-                    instanceValue.Invert = valueInvert;
+                    instanceValue.Invert = source.ReadBoolean();
                     continue;
 
                 case 9:
@@ -374,8 +372,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
                     }
                     // Minimum is field 7 in this type but field 8 in the kill content. The numbers
                     // are per type and are not interchangeable.
-                    int num1 = source.ReadInt32();
-                    instanceValue.Minimum = num1;
+                    instanceValue.Minimum = source.ReadInt32();
                     continue;
 
                 case 8:
@@ -384,8 +381,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
                         global::System.Object tmp2 = instanceValue = new global::TorbevoProtocol.ObjectiveIdentifyContent();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp2, source);
                     }
-                    bool valueUsePlainSight = source.ReadBoolean();
-                    instanceValue.UsePlainSight = valueUsePlainSight;
+                    instanceValue.UsePlainSight = source.ReadBoolean();
                     continue;
 
                 case 9:
@@ -394,8 +390,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
                         global::System.Object tmp3 = instanceValue = new global::TorbevoProtocol.ObjectiveIdentifyContent();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
                     }
-                    bool valueFailIfTargetDies = source.ReadBoolean();
-                    instanceValue.FailIfTargetDies = valueFailIfTargetDies;
+                    instanceValue.FailIfTargetDies = source.ReadBoolean();
                     continue;
 
                 case 10:
@@ -570,8 +565,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
                     }
                     // Minimum is field 8 in this type. Zero on the wire and an absent field both
                     // end as 0, because the writer skips 0.
-                    int num1 = source.ReadInt32();
-                    instanceValue.Minimum = num1;
+                    instanceValue.Minimum = source.ReadInt32();
                     continue;
 
                 case 9:
@@ -581,8 +575,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     }
                     // The DoNotKill flag is stored as sent. The writer emits it only when true.
-                    bool valueDoNotKill = source.ReadBoolean();
-                    instanceValue.DoNotKill = valueDoNotKill;
+                    instanceValue.DoNotKill = source.ReadBoolean();
                     continue;
 
                 case 10:
@@ -669,8 +662,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
                     }
                     // ForbidToKill is field 1 here, so the numbering differs from DoNotKill in the
                     // kill content. The field numbers are fixed by the protocol.
-                    bool valueForbidToKill = source.ReadBoolean();
-                    instanceValue.ForbidToKill = valueForbidToKill;
+                    instanceValue.ForbidToKill = source.ReadBoolean();
                     continue;
 
                 case 2:
@@ -695,8 +687,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
                     }
                     // KillAmount is assigned whatever value is read, including 0 or a negative
                     // number.
-                    int num1 = source.ReadInt32();
-                    instanceValue.KillAmount = num1;
+                    instanceValue.KillAmount = source.ReadInt32();
                     continue;
 
                 case 10:

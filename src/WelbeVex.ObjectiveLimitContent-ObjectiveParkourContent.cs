@@ -153,8 +153,7 @@ using ProtoBuf.Meta;
 										ProtoBuf.ProtoReader.NoteObject(obj, reader);
 										content = obj;
 									}
-									bool preventFailingOnIncrease = reader.ReadBoolean();
-									content.PreventFailingOnIncrease = preventFailingOnIncrease;
+									content.PreventFailingOnIncrease = reader.ReadBoolean();
 								}
 							}
 							else
@@ -165,8 +164,7 @@ using ProtoBuf.Meta;
 									ProtoBuf.ProtoReader.NoteObject(obj, reader);
 									content = obj;
 								}
-								bool invertedResult = reader.ReadBoolean();
-								content.InvertedResult = invertedResult;
+								content.InvertedResult = reader.ReadBoolean();
 							}
 						}
 						else
@@ -177,8 +175,7 @@ using ProtoBuf.Meta;
 								ProtoBuf.ProtoReader.NoteObject(obj, reader);
 								content = obj;
 							}
-							bool invert = reader.ReadBoolean();
-							content.Invert = invert;
+							content.Invert = reader.ReadBoolean();
 						}
 					}
 					else
@@ -402,8 +399,7 @@ using ProtoBuf.Meta;
 						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						content = obj;
 					}
-					float limit = reader.ReadSingle();
-					content.Limit = limit;
+					content.Limit = reader.ReadSingle();
 				}
 			}
 			if (content == null)
@@ -490,8 +486,7 @@ using ProtoBuf.Meta;
 						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						content = obj;
 					}
-					bool identityActivatesMapIcon = reader.ReadBoolean();
-					content.IdentityActivatesMapIcon = identityActivatesMapIcon;
+					content.IdentityActivatesMapIcon = reader.ReadBoolean();
 				}
 			}
 			if (content == null)
@@ -723,8 +718,7 @@ using ProtoBuf.Meta;
 									ProtoBuf.ProtoReader.NoteObject(obj, reader);
 									content = obj;
 								}
-								bool resetIfInvalidated = reader.ReadBoolean();
-								content.ResetIfInvalidated = resetIfInvalidated;
+								content.ResetIfInvalidated = reader.ReadBoolean();
 							}
 						}
 						else
@@ -791,8 +785,7 @@ using ProtoBuf.Meta;
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 							content = obj;
 						}
-						int stayBelowSec = reader.ReadInt32();
-						content.StayBelowSec = stayBelowSec;
+						content.StayBelowSec = reader.ReadInt32();
 					}
 				}
 				else
@@ -803,8 +796,7 @@ using ProtoBuf.Meta;
 						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						content = obj;
 					}
-					bool failOnTransgression = reader.ReadBoolean();
-					content.FailOnTransgression = failOnTransgression;
+					content.FailOnTransgression = reader.ReadBoolean();
 				}
 			}
 			if (content == null)

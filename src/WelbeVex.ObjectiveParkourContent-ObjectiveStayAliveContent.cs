@@ -53,8 +53,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
                         instance = new global::TorbevoProtocol.ObjectiveParkourContent();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int new3 = source.ReadInt32();
-                    instance.WaypointWaitingDuration = new3;
+                    instance.WaypointWaitingDuration = source.ReadInt32();
                     continue;
                 case 3:
                     if (instance == null) {
@@ -405,16 +404,14 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
                         instance = new global::TorbevoProtocol.ObjectiveSkillLimitContent();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    bool new2 = source.ReadBoolean();
-                    instance.Invert = new2;
+                    instance.Invert = source.ReadBoolean();
                     continue;
                 case 9:
                     if (instance == null) {
                         instance = new global::TorbevoProtocol.ObjectiveSkillLimitContent();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int new3 = source.ReadInt32();
-                    instance.Limit = new3;
+                    instance.Limit = source.ReadInt32();
                     continue;
                 case 10:
                     if (instance == null) {
@@ -612,8 +609,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
                         instance = new global::TorbevoProtocol.ObjectiveSpawnContent.SpawnContent();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    float new4 = source.ReadSingle();
-                    instance.Delay = new4;
+                    instance.Delay = source.ReadSingle();
                     continue;
                 case 4:
                     if (instance == null) {
@@ -628,8 +624,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
                         instance = new global::TorbevoProtocol.ObjectiveSpawnContent.SpawnContent();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    long new6 = source.ReadInt64();
-                    instance.DestinationSpot = new6;
+                    instance.DestinationSpot = source.ReadInt64();
                     continue;
                 case 6:
                     if (instance == null) {

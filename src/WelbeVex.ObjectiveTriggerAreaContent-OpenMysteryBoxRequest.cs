@@ -317,8 +317,7 @@ public sealed partial class WelbeVex : TypeModel
                                 }
                         }
 
-                        TorbevoProtocol.EEffectSpawnerSoundType eEffectSpawnerSoundType2 = eEffectSpawnerSoundType;
-                        instance.SoundTypeIn = eEffectSpawnerSoundType2;
+                        instance.SoundTypeIn = eEffectSpawnerSoundType;
 
                         break;
                     }
@@ -365,8 +364,7 @@ public sealed partial class WelbeVex : TypeModel
                                 }
                         }
 
-                        TorbevoProtocol.EEffectSpawnerSoundType eEffectSpawnerSoundType3 = eEffectSpawnerSoundType;
-                        instance.SoundTypeOut = eEffectSpawnerSoundType3;
+                        instance.SoundTypeOut = eEffectSpawnerSoundType;
 
                         break;
                     }
@@ -533,8 +531,7 @@ public sealed partial class WelbeVex : TypeModel
                                 }
                         }
 
-                        TorbevoProtocol.EAction eAction2 = eAction;
-                        instance.Action = eAction2;
+                        instance.Action = eAction;
 
                         break;
                     }
@@ -548,8 +545,7 @@ public sealed partial class WelbeVex : TypeModel
                             instance = created;
                         }
 
-                        bool waitForInput = reader.ReadBoolean();
-                        instance.WaitForInput = waitForInput;
+                        instance.WaitForInput = reader.ReadBoolean();
 
                         break;
                     }
@@ -873,8 +869,7 @@ public sealed partial class WelbeVex : TypeModel
                             instance = created;
                         }
 
-                        bool retry = reader.ReadBoolean();
-                        instance.retry = retry;
+                        instance.retry = reader.ReadBoolean();
 
                         break;
                     }
@@ -888,8 +883,7 @@ public sealed partial class WelbeVex : TypeModel
                             instance = created;
                         }
 
-                        int rank = reader.ReadInt32();
-                        instance.rank = rank;
+                        instance.rank = reader.ReadInt32();
 
                         break;
                     }

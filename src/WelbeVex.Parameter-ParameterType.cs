@@ -27,8 +27,7 @@ using TorbevoProtocol;
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::TorbevoProtocol.Parameter(), source);
             // Weight is a 32-bit float on the wire. If field 1 appears more than once, the last
             // value wins.
-            float num1 = source.ReadSingle();
-            instance.weight = num1;
+            instance.weight = source.ReadSingle();
             continue;
           case 2:
             if (instance == null)

@@ -85,8 +85,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           instance = new TorbevoProtocol.QualitySettings();
           ProtoReader.NoteObject(instance, source);
         }
-        int qualityLevel = source.ReadInt32();
-        instance.qualityLevel = qualityLevel;
+        instance.qualityLevel = source.ReadInt32();
         continue;
       case 4:
         if (instance == null)
@@ -94,8 +93,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           instance = new TorbevoProtocol.QualitySettings();
           ProtoReader.NoteObject(instance, source);
         }
-        float crowdQuality = source.ReadSingle();
-        instance.crowdQuality = crowdQuality;
+        instance.crowdQuality = source.ReadSingle();
         continue;
       case 5:
         if (instance == null)
@@ -103,8 +101,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           instance = new TorbevoProtocol.QualitySettings();
           ProtoReader.NoteObject(instance, source);
         }
-        float virtualStickScale = source.ReadSingle();
-        instance.virtualStickScale = virtualStickScale;
+        instance.virtualStickScale = source.ReadSingle();
         continue;
       case 6:
         if (instance == null)
@@ -112,8 +109,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           instance = new TorbevoProtocol.QualitySettings();
           ProtoReader.NoteObject(instance, source);
         }
-        bool downScaling = source.ReadBoolean();
-        instance.downScaling = downScaling;
+        instance.downScaling = source.ReadBoolean();
         continue;
       case 7:
         if (instance == null)
@@ -145,8 +141,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           instance = new TorbevoProtocol.QualitySettings();
           ProtoReader.NoteObject(instance, source);
         }
-        int anTuTuScore = source.ReadInt32();
-        instance.anTuTuScore = anTuTuScore;
+        instance.anTuTuScore = source.ReadInt32();
         continue;
       case 9:
         if (instance == null)
@@ -154,8 +149,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           instance = new TorbevoProtocol.QualitySettings();
           ProtoReader.NoteObject(instance, source);
         }
-        bool everyPlayEnabled = source.ReadBoolean();
-        instance.everyPlayEnabled = everyPlayEnabled;
+        instance.everyPlayEnabled = source.ReadBoolean();
         continue;
       case 10:
         if (instance == null)
@@ -163,8 +157,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           instance = new TorbevoProtocol.QualitySettings();
           ProtoReader.NoteObject(instance, source);
         }
-        bool lowEndDeviceWarning = source.ReadBoolean();
-        instance.lowEndDeviceWarning = lowEndDeviceWarning;
+        instance.lowEndDeviceWarning = source.ReadBoolean();
         continue;
       // Fields with unknown numbers are kept as extension data so they are written back unchanged
       // on the next serialization.
@@ -511,8 +504,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           instance = new TorbevoProtocol.QuestGenerationMapping();
           ProtoReader.NoteObject(instance, source);
         }
-        uint maxNumberOfRerolls = source.ReadUInt32();
-        instance.maxNumberOfRerolls = maxNumberOfRerolls;
+        instance.maxNumberOfRerolls = source.ReadUInt32();
         break;
       case 6:
         if (instance == null)
@@ -736,8 +728,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           instance = new TorbevoProtocol.QuestGenerationMapping.MinMaxRegion();
           ProtoReader.NoteObject(instance, source);
         }
-        uint minValue = source.ReadUInt32();
-        instance.minValue = minValue;
+        instance.minValue = source.ReadUInt32();
         continue;
       case 2:
         if (instance == null)
@@ -745,8 +736,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
           instance = new TorbevoProtocol.QuestGenerationMapping.MinMaxRegion();
           ProtoReader.NoteObject(instance, source);
         }
-        uint maxValue = source.ReadUInt32();
-        instance.maxValue = maxValue;
+        instance.maxValue = source.ReadUInt32();
         continue;
       default:
         if (instance == null)

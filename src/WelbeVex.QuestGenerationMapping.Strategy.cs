@@ -218,8 +218,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     break;
                 case 8:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int value_descriptionLocaKey = reader.ReadInt32();
-                    obj.descriptionLocaKey = value_descriptionLocaKey;
+                    obj.descriptionLocaKey = reader.ReadInt32();
                     break;
                 case 9:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -250,13 +249,11 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     break;
                 case 11:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int value_titleLocaKey = reader.ReadInt32();
-                    obj.titleLocaKey = value_titleLocaKey;
+                    obj.titleLocaKey = reader.ReadInt32();
                     break;
                 case 12:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int value_rewardMultiplier = reader.ReadInt32();
-                    obj.rewardMultiplier = value_rewardMultiplier;
+                    obj.rewardMultiplier = reader.ReadInt32();
                     break;
                 default:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -359,8 +356,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy.QualityWeight(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // Weights use the fixed 32-bit encoding, and the writer declares the field
                     // with the Fixed32 wire type to match.
-                    float value_weight = reader.ReadSingle();
-                    obj.weight = value_weight;
+                    obj.weight = reader.ReadSingle();
                     break;
                 default:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy.QualityWeight(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -389,8 +385,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy.Rarity(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    float value_weight = reader.ReadSingle();
-                    obj.weight = value_weight;
+                    obj.weight = reader.ReadSingle();
                     break;
                 default:
                     if (obj == null) { obj = new TorbevoProtocol.QuestGenerationMapping.Strategy.Rarity(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }

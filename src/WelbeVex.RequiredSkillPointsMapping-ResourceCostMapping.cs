@@ -281,8 +281,7 @@ public sealed partial class WelbeVex : TypeModel
                             reader.ThrowEnumException(typeof(global::TorbevoProtocol.EResourceType), num);
                             break;
                     }
-                    global::TorbevoProtocol.EResourceType tmp1 = val0;
-                    obj.paymentResource = tmp1;
+                    obj.paymentResource = val0;
                     break;
                 default:
                     if(obj == null) { obj = new global::TorbevoProtocol.RerollQuestRewardRequest(); ProtoReader.NoteObject(obj, reader); }
@@ -384,8 +383,7 @@ public sealed partial class WelbeVex : TypeModel
                             reader.ThrowEnumException(typeof(global::TorbevoProtocol.AssassinSkillInTraining.SkillClass), num);
                             break;
                     }
-                    global::TorbevoProtocol.AssassinSkillInTraining.SkillClass tmp2 = val0;
-                    obj.skillClass = tmp2;
+                    obj.skillClass = val0;
                     break;
                 default:
                     if(obj == null) { obj = new global::TorbevoProtocol.ResetSkillTreeRequest(); ProtoReader.NoteObject(obj, reader); }
@@ -503,8 +501,7 @@ public sealed partial class WelbeVex : TypeModel
                             reader.ThrowEnumException(typeof(global::TorbevoProtocol.EResourceType), num);
                             break;
                     }
-                    global::TorbevoProtocol.EResourceType tmp1 = val0;
-                    obj.type = tmp1;
+                    obj.type = val0;
                     break;
                 default:
                     if(obj == null) { obj = new global::TorbevoProtocol.Resource(); ProtoReader.NoteObject(obj, reader); }

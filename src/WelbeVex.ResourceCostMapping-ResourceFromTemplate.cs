@@ -41,8 +41,7 @@ public sealed partial class WelbeVex : TypeModel {
                     ProtoReader.NoteObject(newObj, source);
                     obj = newObj;
                 }
-                long newValue1 = source.ReadInt64();
-                obj.amount = newValue1;
+                obj.amount = source.ReadInt64();
                 continue;
             case 2:
                 if (obj == null) {
@@ -50,8 +49,7 @@ public sealed partial class WelbeVex : TypeModel {
                     ProtoReader.NoteObject(newObj0, source);
                     obj = newObj0;
                 }
-                double newValue2 = source.ReadDouble();
-                obj.exchange = newValue2;
+                obj.exchange = source.ReadDouble();
                 continue;
             default:
                 if (obj == null) {
@@ -165,8 +163,7 @@ public sealed partial class WelbeVex : TypeModel {
                     ProtoReader.NoteObject(newObj0, source);
                     obj = newObj0;
                 }
-                double newValue2 = source.ReadDouble();
-                obj.factor = newValue2;
+                obj.factor = source.ReadDouble();
                 continue;
             default:
                 if (obj == null) {
@@ -380,8 +377,7 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry[] oldArr0 = 
                     ProtoReader.NoteObject(newObj0, source);
                     obj = newObj0;
                 }
-                long newValue2 = source.ReadInt64();
-                obj.version = newValue2;
+                obj.version = source.ReadInt64();
                 continue;
             default:
                 if (obj == null) {
@@ -429,8 +425,7 @@ global::TorbevoProtocol.ResourceDynamicCostMapping.DynamicCostEntry[] oldArr0 = 
                     ProtoReader.NoteObject(newObj, source);
                     obj = newObj;
                 }
-                uint newValue1 = source.ReadUInt32();
-                obj.purchaseIndex = newValue1;
+                obj.purchaseIndex = source.ReadUInt32();
                 continue;
             case 2:
                 if (obj == null) {

@@ -327,8 +327,7 @@ public sealed partial class WelbeVex : TypeModel {
                                 instance = created;
                             }
                             // The cap is a 64-bit varint, matching the writer's WriteInt64.
-                            long resourceCap = reader.ReadInt64();
-                            instance.resourceCap = resourceCap;
+                            instance.resourceCap = reader.ReadInt64();
                             continue;
                         }
                     case 3:
@@ -339,8 +338,7 @@ public sealed partial class WelbeVex : TypeModel {
                                 ProtoReader.NoteObject(created, reader);
                                 instance = created;
                             }
-                            bool spendable = reader.ReadBoolean();
-                            instance.spendable = spendable;
+                            instance.spendable = reader.ReadBoolean();
                             continue;
                         }
                 }

@@ -173,8 +173,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
 					// Read as a 64-bit varint. It is a value type, so there is no null check:
 					// every occurrence overwrites the field, including 0. If the field is absent,
 					// serverTime keeps its prior value.
-					long serverTime = source.ReadInt64();
-					instance.serverTime = serverTime;
+					instance.serverTime = source.ReadInt64();
 				}
 				else if (fieldNumber == 100)
 				{

@@ -217,8 +217,7 @@ using TorbevoProtocol;
 						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
-					float subValue10 = reader.ReadSingle();
-					obj.EulerAnglesX = subValue10;
+					obj.EulerAnglesX = reader.ReadSingle();
 					break;
 				}
 				case 4:
@@ -229,8 +228,7 @@ using TorbevoProtocol;
 						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
-					float subValue9 = reader.ReadSingle();
-					obj.EulerAnglesY = subValue9;
+					obj.EulerAnglesY = reader.ReadSingle();
 					break;
 				}
 				case 5:
@@ -241,8 +239,7 @@ using TorbevoProtocol;
 						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
-					float subValue8 = reader.ReadSingle();
-					obj.EulerAnglesZ = subValue8;
+					obj.EulerAnglesZ = reader.ReadSingle();
 					break;
 				}
 				case 6:
@@ -269,8 +266,7 @@ using TorbevoProtocol;
 						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
-					float subValue6 = reader.ReadSingle();
-					obj.PositionX = subValue6;
+					obj.PositionX = reader.ReadSingle();
 					break;
 				}
 				case 8:
@@ -281,8 +277,7 @@ using TorbevoProtocol;
 						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
-					float subValue5 = reader.ReadSingle();
-					obj.PositionY = subValue5;
+					obj.PositionY = reader.ReadSingle();
 					break;
 				}
 				case 9:
@@ -293,8 +288,7 @@ using TorbevoProtocol;
 						ProtoReader.NoteObject(val, reader);
 						obj = val;
 					}
-					float subValue4 = reader.ReadSingle();
-					obj.PositionZ = subValue4;
+					obj.PositionZ = reader.ReadSingle();
 					break;
 				}
 				default:

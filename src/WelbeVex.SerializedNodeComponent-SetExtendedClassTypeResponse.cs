@@ -366,8 +366,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(objToNote, source);
 					obj = objToNote;
 				}
-				long value = source.ReadInt64();
-				obj.closeTime = value;
+				obj.closeTime = source.ReadInt64();
 				continue;
 			}
 			else

@@ -304,8 +304,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 			case 10: {
 				do {
 					if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new TorbevoProtocol.ShopBundle(), reader);
-					uint u = reader.ReadUInt32();
-					obj.position = u;
+					obj.position = reader.ReadUInt32();
 				} while (reader.TryReadFieldHeader(10));
 				break;
 			}
@@ -355,8 +354,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 			case 15: {
 				do {
 					if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new TorbevoProtocol.ShopBundle(), reader);
-					bool ib = reader.ReadBoolean();
-					obj.isShopPreviewEnabled = ib;
+					obj.isShopPreviewEnabled = reader.ReadBoolean();
 				} while (reader.TryReadFieldHeader(15));
 				break;
 			}
@@ -427,16 +425,14 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 			case 20: {
 				do {
 					if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new TorbevoProtocol.ShopBundle(), reader);
-					int i20 = reader.ReadInt32();
-					obj.bundleValue = i20;
+					obj.bundleValue = reader.ReadInt32();
 				} while (reader.TryReadFieldHeader(20));
 				break;
 			}
 			case 23: {
 				do {
 					if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new TorbevoProtocol.ShopBundle(), reader);
-					bool b23 = reader.ReadBoolean();
-					obj.displayPayoutsStacked = b23;
+					obj.displayPayoutsStacked = reader.ReadBoolean();
 				} while (reader.TryReadFieldHeader(23));
 				break;
 			}
@@ -494,8 +490,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 			case 2: {
 				do {
 					if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new TorbevoProtocol.ShopBundle.Payout(), reader);
-					int p = reader.ReadInt32();
-					obj.premiumTime = p;
+					obj.premiumTime = reader.ReadInt32();
 				} while (reader.TryReadFieldHeader(2));
 				break;
 			}
@@ -571,8 +566,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 			case 1: {
 				do {
 					if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new TorbevoProtocol.ShopTable(), reader);
-					ulong u = reader.ReadUInt64();
-					obj.version = u;
+					obj.version = reader.ReadUInt64();
 				} while (reader.TryReadFieldHeader(1));
 				break;
 			}

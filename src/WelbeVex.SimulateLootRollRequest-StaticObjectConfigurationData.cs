@@ -68,8 +68,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoReader.NoteObject(rollRequest, source);
             obj = rollRequest;
           }
-          bool flag = source.ReadBoolean();
-          obj.giveLoot = flag;
+          obj.giveLoot = source.ReadBoolean();
           continue;
         default:
           if (obj == null)
@@ -265,8 +264,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoReader.NoteObject(lootRollResponse, source);
             obj = lootRollResponse;
           }
-          long num3 = source.ReadInt64();
-          obj.currentVersionHash = num3;
+          obj.currentVersionHash = source.ReadInt64();
           continue;
         case 6:
           if (obj == null)
@@ -275,8 +273,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoReader.NoteObject(lootRollResponse, source);
             obj = lootRollResponse;
           }
-          long num4 = source.ReadInt64();
-          obj.rollCodeHash = num4;
+          obj.rollCodeHash = source.ReadInt64();
           continue;
         default:
           if (obj == null)
@@ -421,8 +418,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoReader.NoteObject(entry, source);
             obj = entry;
           }
-          int num1 = source.ReadInt32();
-          obj.spentSkillPoints = num1;
+          obj.spentSkillPoints = source.ReadInt32();
           continue;
         case 2:
           if (obj == null)
@@ -431,8 +427,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoReader.NoteObject(entry, source);
             obj = entry;
           }
-          int num2 = source.ReadInt32();
-          obj.trainingTimeSeconds = num2;
+          obj.trainingTimeSeconds = source.ReadInt32();
           continue;
         default:
           if (obj == null)
@@ -604,8 +599,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoReader.NoteObject(skillWheelEntry, source);
             obj = skillWheelEntry;
           }
-          int num1 = source.ReadInt32();
-          obj.tierId = num1;
+          obj.tierId = source.ReadInt32();
           continue;
         case 2:
           if (obj == null)
@@ -614,8 +608,7 @@ public sealed partial class WelbeVex : TypeModel
             ProtoReader.NoteObject(skillWheelEntry, source);
             obj = skillWheelEntry;
           }
-          int num2 = source.ReadInt32();
-          obj.position = num2;
+          obj.position = source.ReadInt32();
           continue;
         case 3:
           if (obj == null)

@@ -108,8 +108,7 @@ public sealed partial class WelbeVex : TypeModel
 																																		// Field 99 is a plain varint int64 and overwrites
 																																		// any earlier value, so when the field repeats, the
 																																		// last occurrence wins.
-																																		long num2 = source.ReadInt64();
-																																		instance.staticsVersion = num2;
+																																		instance.staticsVersion = source.ReadInt64();
 																																	}
 																																}
 																																else

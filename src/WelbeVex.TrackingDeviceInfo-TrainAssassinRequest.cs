@@ -77,8 +77,7 @@ public sealed partial class WelbeVex : TypeModel
                     {
                         ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
                     }
-                    long x2 = source.ReadInt64();
-                    instance.systemMemorySize = x2;
+                    instance.systemMemorySize = source.ReadInt64();
                     break;
                 case 6:
                     if (instance == null)
@@ -130,8 +129,7 @@ public sealed partial class WelbeVex : TypeModel
                     {
                         ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrackingDeviceInfo()), source);
                     }
-                    bool x5 = source.ReadBoolean();
-                    instance.tv = x5;
+                    instance.tv = source.ReadBoolean();
                     break;
                 // Unknown field numbers are stored as extension data on the instance instead of
                 // being dropped, so they can be written back later.
@@ -501,8 +499,7 @@ public sealed partial class WelbeVex : TypeModel
                     {
                         ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinDuringTutorialRequest()), source);
                     }
-                    int x5 = source.ReadInt32();
-                    instance.tierId = x5;
+                    instance.tierId = source.ReadInt32();
                     break;
                 case 4:
                     if (instance == null)
@@ -684,8 +681,7 @@ public sealed partial class WelbeVex : TypeModel
                     {
                         ProtoReader.NoteObject((instance = new global::TorbevoProtocol.TrainAssassinRequest()), source);
                     }
-                    int x5 = source.ReadInt32();
-                    instance.tierId = x5;
+                    instance.tierId = source.ReadInt32();
                     break;
                 case 4:
                     if (instance == null)

@@ -45,8 +45,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    int value = source.ReadInt32();
-                    obj.end = value;
+                    obj.end = source.ReadInt32();
                     break;
                 }
                 default: {
@@ -207,8 +206,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    int value = source.ReadInt32();
-                    obj.retweetCount = value;
+                    obj.retweetCount = source.ReadInt32();
                     break;
                 }
                 case 5: {
@@ -427,8 +425,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    int value = source.ReadInt32();
-                    obj.end = value;
+                    obj.end = source.ReadInt32();
                     break;
                 }
                 default: {
@@ -639,8 +636,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    int value = source.ReadInt32();
-                    obj.unlockLevel = value;
+                    obj.unlockLevel = source.ReadInt32();
                     break;
                 }
                 default: {
@@ -777,8 +773,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
                             break;
                         }
                     }
-                    global::TorbevoProtocol.AssassinSkillInTraining.SkillClass value = skillClass;
-                    obj.skillClass = value;
+                    obj.skillClass = skillClass;
                     break;
                 }
                 default: {
@@ -949,8 +944,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel {
                             break;
                         }
                     }
-                    global::TorbevoProtocol.AssassinSkillInTraining.SkillClass value = skillClass;
-                    obj.skillClass = value;
+                    obj.skillClass = skillClass;
                     break;
                 }
                 default: {

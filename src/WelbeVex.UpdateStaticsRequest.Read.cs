@@ -795,8 +795,7 @@ public sealed partial class WelbeVex : global::ProtoBuf.Meta.TypeModel
 					// with no sub-item. Each occurrence overwrites the previous value, so the last
 					// one wins, unlike the message fields, which merge. Its key is (56 << 3) | 0 =
 					// 448, sent as the two bytes 0xC0 0x03.
-					int num2 = source.ReadInt32();
-					instance.articyPerforceChangeList = num2;
+					instance.articyPerforceChangeList = source.ReadInt32();
 					break;
 				}
 				case 57:

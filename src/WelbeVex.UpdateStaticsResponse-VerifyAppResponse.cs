@@ -289,8 +289,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                 }
                 // This must be ReadDouble to match the Fixed64 wire type used by the writer. Any
                 // other read would misalign the stream.
-                double __val_version = source.ReadDouble();
-                obj.version = __val_version;
+                obj.version = source.ReadDouble();
                 break;
             case 2:
                 if(obj == null)
@@ -321,8 +320,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
-                int __val_level = source.ReadInt32();
-                obj.level = __val_level;
+                obj.level = source.ReadInt32();
                 break;
             case 7:
                 if(obj == null)
@@ -408,8 +406,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
-                long __val_lastActivity = source.ReadInt64();
-                obj.lastActivity = __val_lastActivity;
+                obj.lastActivity = source.ReadInt64();
                 break;
             case 18:
                 if(obj == null)
@@ -418,8 +415,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
-                int __val_dirtyFlags = source.ReadInt32();
-                obj.dirtyFlags = __val_dirtyFlags;
+                obj.dirtyFlags = source.ReadInt32();
                 break;
             case 19:
                 if(obj == null)
@@ -454,8 +450,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
-                int __val_maxFriends = source.ReadInt32();
-                obj.maxFriends = __val_maxFriends;
+                obj.maxFriends = source.ReadInt32();
                 break;
             case 22:
                 if(obj == null)
@@ -480,8 +475,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
-                long __val_nextDailyRewardCheck = source.ReadInt64();
-                obj.nextDailyRewardCheck = __val_nextDailyRewardCheck;
+                obj.nextDailyRewardCheck = source.ReadInt64();
                 break;
             case 27:
                 if(obj == null)
@@ -534,8 +528,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
-                long __val_mysteryBoxExpireTime = source.ReadInt64();
-                obj.mysteryBoxExpireTime = __val_mysteryBoxExpireTime;
+                obj.mysteryBoxExpireTime = source.ReadInt64();
                 break;
             case 32:
                 if(obj == null)
@@ -608,8 +601,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
-                int __val_maxRankIdx = source.ReadInt32();
-                obj.maxRankIdx = __val_maxRankIdx;
+                obj.maxRankIdx = source.ReadInt32();
                 break;
             case 37:
                 if(obj == null)
@@ -634,8 +626,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
-                long __val_maxItemPower = source.ReadInt64();
-                obj.maxItemPower = __val_maxItemPower;
+                obj.maxItemPower = source.ReadInt64();
                 break;
             case 39:
                 if(obj == null)
@@ -644,8 +635,7 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
                 }
-                bool __val_pirate = source.ReadBoolean();
-                obj.pirate = __val_pirate;
+                obj.pirate = source.ReadBoolean();
                 break;
             }
         }
