@@ -11,15 +11,15 @@
 using TorbevoProtocol;
 	public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel {
 		/// <summary>
-		/// Reads one InventoryElement, merging into object_ when it is given. Handled field numbers
+		/// Reads one InventoryElement, merging into instance when it is given. Handled field numbers
 		/// are 1, 2, 3, 5–13 and 20–24. Every other number, including 4, goes to extension data so
 		/// it is written back unchanged.
 		/// </summary>
-		private static TorbevoProtocol.InventoryElement ReadInventoryElement(TorbevoProtocol.InventoryElement object_, ProtoBuf.ProtoReader source)
+		private static TorbevoProtocol.InventoryElement ReadInventoryElement(TorbevoProtocol.InventoryElement instance, ProtoBuf.ProtoReader source)
 		{
 			// Declared outside the loop, so if a field repeats, the last value read wins.
-			TorbevoProtocol.EInventoryElementCategory token_ = default;
-			TorbevoProtocol.Quality.EQuality token_2 = default;
+			TorbevoProtocol.EInventoryElementCategory category = default;
+			TorbevoProtocol.Quality.EQuality quality = default;
 			string text;
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -30,27 +30,27 @@ using TorbevoProtocol;
 					// The instance is created only when the first field arrives. It is registered
 					// with NoteObject before any property is set, and the same pattern repeats in
 					// every case.
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement, source);
-						object_ = inventoryElement;
+						instance = inventoryElement;
 					}
 					text = source.ReadString();
 					// A null string keeps the previous id instead of clearing it. The other string
 					// fields follow the same rule.
 					if (text != null)
 					{
-						object_.id = text;
+						instance.id = text;
 					}
 					break;
 				case 2:
 				{
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement2 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement2, source);
-						object_ = inventoryElement2;
+						instance = inventoryElement2;
 					}
 					// The contract is these wire numbers (1–5), not the C# enum's underlying
 					// values. Changing either side needs the matching write map changed too. 0 or
@@ -62,31 +62,31 @@ using TorbevoProtocol;
 						source.ThrowEnumException(typeof(TorbevoProtocol.EInventoryElementCategory), num2);
 						break;
 					case 1:
-						token_ = TorbevoProtocol.EInventoryElementCategory.Slot;
+						category = TorbevoProtocol.EInventoryElementCategory.Slot;
 						break;
 					case 2:
-						token_ = TorbevoProtocol.EInventoryElementCategory.Attribute;
+						category = TorbevoProtocol.EInventoryElementCategory.Attribute;
 						break;
 					case 3:
-						token_ = TorbevoProtocol.EInventoryElementCategory.Item;
+						category = TorbevoProtocol.EInventoryElementCategory.Item;
 						break;
 					case 4:
-						token_ = TorbevoProtocol.EInventoryElementCategory.Module;
+						category = TorbevoProtocol.EInventoryElementCategory.Module;
 						break;
 					case 5:
-						token_ = TorbevoProtocol.EInventoryElementCategory.Blueprint;
+						category = TorbevoProtocol.EInventoryElementCategory.Blueprint;
 						break;
 					}
-					object_.category = token_;
+					instance.category = category;
 					break;
 				}
 				case 3:
 				{
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement3 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement3, source);
-						object_ = inventoryElement3;
+						instance = inventoryElement3;
 					}
 					// Quality uses the same explicit 1–5 wire mapping, and any other number
 					// throws.
@@ -97,48 +97,48 @@ using TorbevoProtocol;
 						source.ThrowEnumException(typeof(TorbevoProtocol.Quality.EQuality), num2);
 						break;
 					case 1:
-						token_2 = TorbevoProtocol.Quality.EQuality.City;
+						quality = TorbevoProtocol.Quality.EQuality.City;
 						break;
 					case 2:
-						token_2 = TorbevoProtocol.Quality.EQuality.Wild;
+						quality = TorbevoProtocol.Quality.EQuality.Wild;
 						break;
 					case 3:
-						token_2 = TorbevoProtocol.Quality.EQuality.Danger;
+						quality = TorbevoProtocol.Quality.EQuality.Danger;
 						break;
 					case 4:
-						token_2 = TorbevoProtocol.Quality.EQuality.Legacy;
+						quality = TorbevoProtocol.Quality.EQuality.Legacy;
 						break;
 					case 5:
-						token_2 = TorbevoProtocol.Quality.EQuality.Genesis;
+						quality = TorbevoProtocol.Quality.EQuality.Genesis;
 						break;
 					}
-					object_.quality = token_2;
+					instance.quality = quality;
 					break;
 				}
 				case 5:
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement4 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement4, source);
-						object_ = inventoryElement4;
+						instance = inventoryElement4;
 					}
 					text = source.ReadString();
 					if (text != null)
 					{
-						object_.guid = text;
+						instance.guid = text;
 					}
 					break;
 				case 6:
 				{
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement5 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement5, source);
-						object_ = inventoryElement5;
+						instance = inventoryElement5;
 					}
 					// The current value is passed in, so a repeated field 6 merges into the
 					// existing LangKey instead of replacing it.
-					TorbevoProtocol.LangKey val = object_.langKey;
+					TorbevoProtocol.LangKey val = instance.langKey;
 					ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(source);
 					TorbevoProtocol.LangKey val3 = ReadLangKey(val, source);
 					ProtoBuf.ProtoReader.EndSubItem(val2, source);
@@ -146,215 +146,215 @@ using TorbevoProtocol;
 					val = val3;
 					if (val != null)
 					{
-						object_.langKey = val;
+						instance.langKey = val;
 					}
 					break;
 				}
 				case 7:
 				{
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement6 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement6, source);
-						object_ = inventoryElement6;
+						instance = inventoryElement6;
 					}
-					TorbevoProtocol.LangKey val = object_.descriptionlangKey;
+					TorbevoProtocol.LangKey val = instance.descriptionlangKey;
 					ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(source);
 					TorbevoProtocol.LangKey val4 = ReadLangKey(val, source);
 					ProtoBuf.ProtoReader.EndSubItem(val2, source);
 					val = val4;
 					if (val != null)
 					{
-						object_.descriptionlangKey = val;
+						instance.descriptionlangKey = val;
 					}
 					break;
 				}
 				case 8:
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement7 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement7, source);
-						object_ = inventoryElement7;
+						instance = inventoryElement7;
 					}
 					// The int64 is stored as read, with no unit conversion here.
-					object_.createdAt = source.ReadInt64();
+					instance.createdAt = source.ReadInt64();
 					break;
 				case 9:
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement8 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement8, source);
-						object_ = inventoryElement8;
+						instance = inventoryElement8;
 					}
 					text = source.ReadString();
 					if (text != null)
 					{
-						object_.templateName = text;
+						instance.templateName = text;
 					}
 					break;
 				case 10:
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement9 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement9, source);
-						object_ = inventoryElement9;
+						instance = inventoryElement9;
 					}
-					object_.stackSize = source.ReadInt32();
+					instance.stackSize = source.ReadInt32();
 					break;
 				case 11:
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement10 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement10, source);
-						object_ = inventoryElement10;
+						instance = inventoryElement10;
 					}
 					text = source.ReadString();
 					if (text != null)
 					{
-						object_.debugRollCode = text;
+						instance.debugRollCode = text;
 					}
 					break;
 				case 12:
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement11 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement11, source);
-						object_ = inventoryElement11;
+						instance = inventoryElement11;
 					}
-					object_.isEquipable = source.ReadBoolean();
+					instance.isEquipable = source.ReadBoolean();
 					break;
 				case 13:
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement12 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement12, source);
-						object_ = inventoryElement12;
+						instance = inventoryElement12;
 					}
 					text = source.ReadString();
 					if (text != null)
 					{
-						object_.technicalName = text;
+						instance.technicalName = text;
 					}
 					break;
 				case 20:
 				{
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement13 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement13, source);
-						object_ = inventoryElement13;
+						instance = inventoryElement13;
 					}
 					// Fields 20–24 follow the same merge rule: the existing sub-object is passed
 					// to its reader, and only a non-null result is assigned.
-					TorbevoProtocol.ItemData val5 = object_.itemData;
+					TorbevoProtocol.ItemData val5 = instance.itemData;
 					ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(source);
 					TorbevoProtocol.ItemData val6 = ReadItemData(val5, source);
 					ProtoBuf.ProtoReader.EndSubItem(val2, source);
 					TorbevoProtocol.ItemData val7 = val6;
 					if (val7 != null)
 					{
-						object_.itemData = val7;
+						instance.itemData = val7;
 					}
 					break;
 				}
 				case 21:
 				{
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement14 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement14, source);
-						object_ = inventoryElement14;
+						instance = inventoryElement14;
 					}
-					TorbevoProtocol.ModuleData val8 = object_.moduleData;
+					TorbevoProtocol.ModuleData val8 = instance.moduleData;
 					ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(source);
 					TorbevoProtocol.ModuleData val9 = ReadModuleData(val8, source);
 					ProtoBuf.ProtoReader.EndSubItem(val2, source);
 					TorbevoProtocol.ModuleData val10 = val9;
 					if (val10 != null)
 					{
-						object_.moduleData = val10;
+						instance.moduleData = val10;
 					}
 					break;
 				}
 				case 22:
 				{
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement15 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement15, source);
-						object_ = inventoryElement15;
+						instance = inventoryElement15;
 					}
-					TorbevoProtocol.BlueprintData val11 = object_.blueprintData;
+					TorbevoProtocol.BlueprintData val11 = instance.blueprintData;
 					ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(source);
 					TorbevoProtocol.BlueprintData val12 = ReadBlueprintData(val11, source);
 					ProtoBuf.ProtoReader.EndSubItem(val2, source);
 					TorbevoProtocol.BlueprintData val13 = val12;
 					if (val13 != null)
 					{
-						object_.blueprintData = val13;
+						instance.blueprintData = val13;
 					}
 					break;
 				}
 				case 23:
 				{
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement16 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement16, source);
-						object_ = inventoryElement16;
+						instance = inventoryElement16;
 					}
-					TorbevoProtocol.MysteryBoxData val14 = object_.mysteryBoxData;
+					TorbevoProtocol.MysteryBoxData val14 = instance.mysteryBoxData;
 					ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(source);
 					TorbevoProtocol.MysteryBoxData val15 = ReadMysteryBoxData(val14, source);
 					ProtoBuf.ProtoReader.EndSubItem(val2, source);
 					TorbevoProtocol.MysteryBoxData val16 = val15;
 					if (val16 != null)
 					{
-						object_.mysteryBoxData = val16;
+						instance.mysteryBoxData = val16;
 					}
 					break;
 				}
 				case 24:
 				{
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement17 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement17, source);
-						object_ = inventoryElement17;
+						instance = inventoryElement17;
 					}
-					TorbevoProtocol.CustomLootData val17 = object_.customLootData;
+					TorbevoProtocol.CustomLootData val17 = instance.customLootData;
 					ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(source);
 					TorbevoProtocol.CustomLootData val18 = ReadCustomLootData(val17, source);
 					ProtoBuf.ProtoReader.EndSubItem(val2, source);
 					TorbevoProtocol.CustomLootData val19 = val18;
 					if (val19 != null)
 					{
-						object_.customLootData = val19;
+						instance.customLootData = val19;
 					}
 					break;
 				}
 				default:
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElement inventoryElement18 = new TorbevoProtocol.InventoryElement();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElement18, source);
-						object_ = inventoryElement18;
+						instance = inventoryElement18;
 					}
 					// Unknown fields are kept on the object, so data from a newer schema survives
 					// a read and a write.
-					source.AppendExtensionData(object_);
+					source.AppendExtensionData(instance);
 					break;
 				}
 			}
 			// An empty message still yields a new registered instance, so the method never returns
 			// null.
-			if (object_ == null)
+			if (instance == null)
 			{
 				TorbevoProtocol.InventoryElement inventoryElement19 = new TorbevoProtocol.InventoryElement();
 				ProtoBuf.ProtoReader.NoteObject(inventoryElement19, source);
-				object_ = inventoryElement19;
+				instance = inventoryElement19;
 			}
-			return object_;
+			return instance;
 		}
 		private static void WriteInventoryElements(TorbevoProtocol.InventoryElements value, ProtoBuf.ProtoWriter session)
 		{
@@ -386,7 +386,7 @@ using TorbevoProtocol;
 			// Extension data captured on read is appended after the known fields.
 			ProtoBuf.ProtoWriter.AppendExtensionData(value, session);
 		}
-		private static TorbevoProtocol.InventoryElements ReadInventoryElements(TorbevoProtocol.InventoryElements object_, ProtoBuf.ProtoReader source)
+		private static TorbevoProtocol.InventoryElements ReadInventoryElements(TorbevoProtocol.InventoryElements instance, ProtoBuf.ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -395,14 +395,14 @@ using TorbevoProtocol;
 				{
 				case 1:
 				{
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElements inventoryElements = new TorbevoProtocol.InventoryElements();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElements, source);
-						object_ = inventoryElements;
+						instance = inventoryElements;
 					}
 					// The existing array is kept so that new elements extend it.
-					TorbevoProtocol.InventoryElement[] array = object_.elements;
+					TorbevoProtocol.InventoryElement[] array = instance.elements;
 					TorbevoProtocol.InventoryElement[] array2;
 					ProtoBuf.Meta.BasicList basicList = new ProtoBuf.Meta.BasicList();
 					int num2 = source.FieldNumber;
@@ -444,29 +444,29 @@ using TorbevoProtocol;
 					basicList.CopyTo(array2, num2);
 					if (array2 != null)
 					{
-						object_.elements = array2;
+						instance.elements = array2;
 					}
 					break;
 				}
 				default:
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventoryElements inventoryElements2 = new TorbevoProtocol.InventoryElements();
 						ProtoBuf.ProtoReader.NoteObject(inventoryElements2, source);
-						object_ = inventoryElements2;
+						instance = inventoryElements2;
 					}
-					source.AppendExtensionData(object_);
+					source.AppendExtensionData(instance);
 					break;
 				}
 			}
 			// An empty message still yields a new registered instance.
-			if (object_ == null)
+			if (instance == null)
 			{
 				TorbevoProtocol.InventoryElements inventoryElements3 = new TorbevoProtocol.InventoryElements();
 				ProtoBuf.ProtoReader.NoteObject(inventoryElements3, source);
-				object_ = inventoryElements3;
+				instance = inventoryElements3;
 			}
-			return object_;
+			return instance;
 		}
 		private static void WriteInventorySlotCostsMapping(TorbevoProtocol.InventorySlotCostsMapping value, ProtoBuf.ProtoWriter session)
 		{
@@ -501,7 +501,7 @@ using TorbevoProtocol;
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(value, session);
 		}
-		private static TorbevoProtocol.InventorySlotCostsMapping ReadInventorySlotCostsMapping(TorbevoProtocol.InventorySlotCostsMapping object_, ProtoBuf.ProtoReader source)
+		private static TorbevoProtocol.InventorySlotCostsMapping ReadInventorySlotCostsMapping(TorbevoProtocol.InventorySlotCostsMapping instance, ProtoBuf.ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -510,13 +510,13 @@ using TorbevoProtocol;
 				{
 				case 1:
 				{
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventorySlotCostsMapping inventorySlotCostsMapping = new TorbevoProtocol.InventorySlotCostsMapping();
 						ProtoBuf.ProtoReader.NoteObject(inventorySlotCostsMapping, source);
-						object_ = inventorySlotCostsMapping;
+						instance = inventorySlotCostsMapping;
 					}
-					TorbevoProtocol.InventorySlotCostsMapping.Entry[] array = object_.entries;
+					TorbevoProtocol.InventorySlotCostsMapping.Entry[] array = instance.entries;
 					TorbevoProtocol.InventorySlotCostsMapping.Entry[] array2;
 					ProtoBuf.Meta.BasicList basicList = new ProtoBuf.Meta.BasicList();
 					// As with inventory elements, consecutive field-1 entries are read in one run
@@ -551,37 +551,37 @@ using TorbevoProtocol;
 					basicList.CopyTo(array2, num2);
 					if (array2 != null)
 					{
-						object_.entries = array2;
+						instance.entries = array2;
 					}
 					break;
 				}
 				case 2:
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventorySlotCostsMapping inventorySlotCostsMapping2 = new TorbevoProtocol.InventorySlotCostsMapping();
 						ProtoBuf.ProtoReader.NoteObject(inventorySlotCostsMapping2, source);
-						object_ = inventorySlotCostsMapping2;
+						instance = inventorySlotCostsMapping2;
 					}
-					object_.version = source.ReadInt64();
+					instance.version = source.ReadInt64();
 					break;
 				default:
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventorySlotCostsMapping inventorySlotCostsMapping3 = new TorbevoProtocol.InventorySlotCostsMapping();
 						ProtoBuf.ProtoReader.NoteObject(inventorySlotCostsMapping3, source);
-						object_ = inventorySlotCostsMapping3;
+						instance = inventorySlotCostsMapping3;
 					}
-					source.AppendExtensionData(object_);
+					source.AppendExtensionData(instance);
 					break;
 				}
 			}
-			if (object_ == null)
+			if (instance == null)
 			{
 				TorbevoProtocol.InventorySlotCostsMapping inventorySlotCostsMapping4 = new TorbevoProtocol.InventorySlotCostsMapping();
 				ProtoBuf.ProtoReader.NoteObject(inventorySlotCostsMapping4, source);
-				object_ = inventorySlotCostsMapping4;
+				instance = inventorySlotCostsMapping4;
 			}
-			return object_;
+			return instance;
 		}
 		private static void WriteEntry(TorbevoProtocol.InventorySlotCostsMapping.Entry value, ProtoBuf.ProtoWriter session)
 		{
@@ -615,7 +615,7 @@ using TorbevoProtocol;
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(value, session);
 		}
-		private static TorbevoProtocol.InventorySlotCostsMapping.Entry ReadEntry(TorbevoProtocol.InventorySlotCostsMapping.Entry object_, ProtoBuf.ProtoReader source)
+		private static TorbevoProtocol.InventorySlotCostsMapping.Entry ReadEntry(TorbevoProtocol.InventorySlotCostsMapping.Entry instance, ProtoBuf.ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -623,61 +623,61 @@ using TorbevoProtocol;
 				switch (num)
 				{
 				case 1:
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventorySlotCostsMapping.Entry entry = new TorbevoProtocol.InventorySlotCostsMapping.Entry();
 						ProtoBuf.ProtoReader.NoteObject(entry, source);
-						object_ = entry;
+						instance = entry;
 					}
-					object_.purchaseIndex = source.ReadUInt32();
+					instance.purchaseIndex = source.ReadUInt32();
 					break;
 				case 2:
 				{
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventorySlotCostsMapping.Entry entry2 = new TorbevoProtocol.InventorySlotCostsMapping.Entry();
 						ProtoBuf.ProtoReader.NoteObject(entry2, source);
-						object_ = entry2;
+						instance = entry2;
 					}
 					// The existing Resources is passed in, so a repeated field 2 merges into it.
-					TorbevoProtocol.Resources val = object_.costs;
+					TorbevoProtocol.Resources val = instance.costs;
 					ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(source);
 					TorbevoProtocol.Resources val3 = ReadResources(val, source);
 					ProtoBuf.ProtoReader.EndSubItem(val2, source);
 					TorbevoProtocol.Resources val4 = val3;
 					if (val4 != null)
 					{
-						object_.costs = val4;
+						instance.costs = val4;
 					}
 					break;
 				}
 				case 3:
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventorySlotCostsMapping.Entry entry3 = new TorbevoProtocol.InventorySlotCostsMapping.Entry();
 						ProtoBuf.ProtoReader.NoteObject(entry3, source);
-						object_ = entry3;
+						instance = entry3;
 					}
-					object_.amount = source.ReadUInt32();
+					instance.amount = source.ReadUInt32();
 					break;
 				default:
-					if (object_ == null)
+					if (instance == null)
 					{
 						TorbevoProtocol.InventorySlotCostsMapping.Entry entry4 = new TorbevoProtocol.InventorySlotCostsMapping.Entry();
 						ProtoBuf.ProtoReader.NoteObject(entry4, source);
-						object_ = entry4;
+						instance = entry4;
 					}
-					source.AppendExtensionData(object_);
+					source.AppendExtensionData(instance);
 					break;
 				}
 			}
-			if (object_ == null)
+			if (instance == null)
 			{
 				TorbevoProtocol.InventorySlotCostsMapping.Entry entry5 = new TorbevoProtocol.InventorySlotCostsMapping.Entry();
 				ProtoBuf.ProtoReader.NoteObject(entry5, source);
-				object_ = entry5;
+				instance = entry5;
 			}
-			return object_;
+			return instance;
 		}
 		/// <summary>
 		/// Item has no declared fields here. Only its extension data is written, so whatever
@@ -694,26 +694,26 @@ using TorbevoProtocol;
 		/// <summary>
 		/// Every field number is stored as extension data. Nothing is mapped to a property.
 		/// </summary>
-		private static TorbevoProtocol.Item ReadItem(TorbevoProtocol.Item object_, ProtoBuf.ProtoReader source)
+		private static TorbevoProtocol.Item ReadItem(TorbevoProtocol.Item instance, ProtoBuf.ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
-				if (object_ == null)
+				if (instance == null)
 				{
 					TorbevoProtocol.Item item = new TorbevoProtocol.Item();
 					ProtoBuf.ProtoReader.NoteObject(item, source);
-					object_ = item;
+					instance = item;
 				}
-				source.AppendExtensionData(object_);
+				source.AppendExtensionData(instance);
 			}
-			if (object_ == null)
+			if (instance == null)
 			{
 				TorbevoProtocol.Item item2 = new TorbevoProtocol.Item();
 				ProtoBuf.ProtoReader.NoteObject(item2, source);
-				object_ = item2;
+				instance = item2;
 			}
-			return object_;
+			return instance;
 		}
 		/// <summary>
 		/// Writes field 1 unconditionally, including for Field. Wire values are 1–14, and any other
@@ -775,9 +775,9 @@ using TorbevoProtocol;
 		/// The result depends only on the wire number read, mapped 1–14 in the same order as
 		/// WriteEItemCategory. Any other number throws.
 		/// </summary>
-		private static TorbevoProtocol.Item.EItemCategory ReadEItemCategory(TorbevoProtocol.Item.EItemCategory token_, ProtoBuf.ProtoReader source)
+		private static TorbevoProtocol.Item.EItemCategory ReadEItemCategory(TorbevoProtocol.Item.EItemCategory value, ProtoBuf.ProtoReader source)
 		{
-			TorbevoProtocol.Item.EItemCategory token_2 = default;
+			TorbevoProtocol.Item.EItemCategory category = default;
 			int num = source.ReadInt32();
 			switch (num)
 			{
@@ -785,50 +785,49 @@ using TorbevoProtocol;
 				source.ThrowEnumException(typeof(TorbevoProtocol.Item.EItemCategory), num);
 				break;
 			case 1:
-				token_2 = TorbevoProtocol.Item.EItemCategory.Field;
+				category = TorbevoProtocol.Item.EItemCategory.Field;
 				break;
 			case 2:
-				token_2 = TorbevoProtocol.Item.EItemCategory.Ingredient;
+				category = TorbevoProtocol.Item.EItemCategory.Ingredient;
 				break;
 			case 3:
-				token_2 = TorbevoProtocol.Item.EItemCategory.Food;
+				category = TorbevoProtocol.Item.EItemCategory.Food;
 				break;
 			case 4:
-				token_2 = TorbevoProtocol.Item.EItemCategory.Recycling;
+				category = TorbevoProtocol.Item.EItemCategory.Recycling;
 				break;
 			case 5:
-				token_2 = TorbevoProtocol.Item.EItemCategory.Gift;
+				category = TorbevoProtocol.Item.EItemCategory.Gift;
 				break;
 			case 6:
-				token_2 = TorbevoProtocol.Item.EItemCategory.RifleAmmo;
+				category = TorbevoProtocol.Item.EItemCategory.RifleAmmo;
 				break;
 			case 7:
-				token_2 = TorbevoProtocol.Item.EItemCategory.PistolAmmo;
+				category = TorbevoProtocol.Item.EItemCategory.PistolAmmo;
 				break;
 			case 8:
-				token_2 = TorbevoProtocol.Item.EItemCategory.ShotgunAmmo;
+				category = TorbevoProtocol.Item.EItemCategory.ShotgunAmmo;
 				break;
 			case 9:
-				token_2 = TorbevoProtocol.Item.EItemCategory.SMGAmmo;
+				category = TorbevoProtocol.Item.EItemCategory.SMGAmmo;
 				break;
 			case 10:
-				token_2 = TorbevoProtocol.Item.EItemCategory.SniperAmmo;
+				category = TorbevoProtocol.Item.EItemCategory.SniperAmmo;
 				break;
 			case 11:
-				token_2 = TorbevoProtocol.Item.EItemCategory.Mine;
+				category = TorbevoProtocol.Item.EItemCategory.Mine;
 				break;
 			case 12:
-				token_2 = TorbevoProtocol.Item.EItemCategory.Throwable;
+				category = TorbevoProtocol.Item.EItemCategory.Throwable;
 				break;
 			case 13:
-				token_2 = TorbevoProtocol.Item.EItemCategory.FridgeFood;
+				category = TorbevoProtocol.Item.EItemCategory.FridgeFood;
 				break;
 			case 14:
-				token_2 = TorbevoProtocol.Item.EItemCategory.Instant;
+				category = TorbevoProtocol.Item.EItemCategory.Instant;
 				break;
 			}
-			TorbevoProtocol.Item.EItemCategory @eItemCategory = token_2;
-			return @eItemCategory;
+			return category;
 		}
 		private static void WriteItemData(TorbevoProtocol.ItemData value, ProtoBuf.ProtoWriter session)
 		{

@@ -27,9 +27,9 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
                 // written by WriteMissionPhase.
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int)(1), ProtoBuf.WireType.String, writer);
                 {
-                    var token_ = ProtoBuf.ProtoWriter.StartSubItem(phase, writer);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(phase, writer);
                     WriteMissionPhase(phase, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(token_, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 } // .phases
             } } } // for each item
         } // mission.phases
@@ -217,9 +217,9 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
             if (globalParameters != null) { foreach (var parameter in globalParameters) { if (parameter != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int)(8), ProtoBuf.WireType.String, writer);
                 {
-                    var token_ = ProtoBuf.ProtoWriter.StartSubItem(parameter, writer);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(parameter, writer);
                     WriteGlobalMissionParameter(parameter, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(token_, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             } } } // for each item
         } // mission.globalParameters
@@ -231,9 +231,9 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
             if (challenges != null) { foreach (var challenge in challenges) { if (challenge != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int)(9), ProtoBuf.WireType.String, writer);
                 {
-                    var token_ = ProtoBuf.ProtoWriter.StartSubItem(challenge, writer);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(challenge, writer);
                     WriteChallengeObjective(challenge, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(token_, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             } } } // for each item
         } // mission.challenges
@@ -244,9 +244,9 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
             if (challengeCounts != null) { foreach (var challengeCount in challengeCounts) { if (challengeCount != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int)(10), ProtoBuf.WireType.String, writer);
                 {
-                    var token_ = ProtoBuf.ProtoWriter.StartSubItem(challengeCount, writer);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(challengeCount, writer);
                     WriteDifficultyConfigurationInteger(challengeCount, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(token_, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             } } } // for each item
         } // mission.challengeCount
@@ -256,9 +256,9 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
             if (modifiers != null) { foreach (var modifier in modifiers) { if (modifier != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int)(11), ProtoBuf.WireType.String, writer);
                 {
-                    var token_ = ProtoBuf.ProtoWriter.StartSubItem(modifier, writer);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(modifier, writer);
                     WriteModifierObjective(modifier, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(token_, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             } } } // for each item
         } // mission.modifiers
@@ -267,9 +267,9 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
             if (modifierCounts != null) { foreach (var modifierCount in modifierCounts) { if (modifierCount != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int)(12), ProtoBuf.WireType.String, writer);
                 {
-                    var token_ = ProtoBuf.ProtoWriter.StartSubItem(modifierCount, writer);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(modifierCount, writer);
                     WriteDifficultyConfigurationInteger(modifierCount, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(token_, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             } } } // for each item
         } // mission.modifierCount
@@ -278,9 +278,9 @@ public sealed partial class WelbeVex : ProtoBuf.Meta.TypeModel
             if (forcedChallenges != null) { foreach (var forcedChallenge in forcedChallenges) { if (forcedChallenge != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int)(14), ProtoBuf.WireType.String, writer);
                 {
-                    var token_ = ProtoBuf.ProtoWriter.StartSubItem(forcedChallenge, writer);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(forcedChallenge, writer);
                     WriteChallengeObjective(forcedChallenge, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(token_, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             } } } // for each item
         } // mission.forcedChallenges
